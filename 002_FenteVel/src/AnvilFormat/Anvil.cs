@@ -1,0 +1,76 @@
+using FenteVel.Database;
+using System;
+using System.IO;
+using FenteVel.NBTFormat;
+
+namespace FenteVel.AnvilFormat
+{
+    /// <summary>
+    /// Locates a block in a world save: maps a game coordinate to a region file, copies that file,
+    /// and reads the copy into memory.
+    /// </summary>
+    public class Anvil
+    {
+        public MCServer Server { get; private set; }
+        public MCWorld World { get; private set; }
+        public Anvil(MCServer server, MCWorld world)
+        {
+            Server = server;
+            World = world;
+            // Both checks test server, so a null world is never rejected here and only fails later
+            // in LoadRegion.
+            if (server == null) throw new NullReferenceException("Parameter server cannot be null");
+            if (server == null) throw new NullReferenceException("parameter world cannot be null");
+        }
+
+        public RegionCoordinate GameCoordinateToRegionCoordinate(BlockCoordinate coordinate)
+        {
+            // Arithmetic shift floors toward negative infinity, so X = -1 gives region -1 and X =
+            // 40 gives region 1.
+            return new RegionCoordinate(coordinate.X >> 5, coordinate.Z >> 5);
+        }
+
+        /// <summary>
+        /// Shifts game 3D coordinates into Chunk's 3D coordinate system.
+        /// </summary>
+        public ChunkCoordinate GameCoordinateToChunkCoordinate(BlockCoordinate coordinate)
+        {
+            // Wraps negative values into 0..31: X = -5 gives -5 % 32 + 32 = 27. A multiple of 32
+            // below zero yields 32, not 0.
+            return new ChunkCoordinate(coordinate.X % 32 + (coordinate.X < 0 ? 32 : 0), coordinate.Y % 32 + (coordinate.Y < 0 ? 32 : 0), coordinate.Z % 32 + (coordinate.Z < 0 ? 32 : 0));
+        }
+
+
+        public AnvilRegion LoadRegion(RegionCoordinate regionCoordinate)
+        {
+            string folder = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            string folder2 = string.Format("{0}\\{1}", folder, "Fentevel Server");
+            string folder3 = string.Format("{0}\\Servers", folder2);
+            string folder4 = string.Format("{0}\\{1}", folder3, Server.Name);
+            string folder5 = string.Format("{0}\\{1}", folder4, World.Name);
+            string folder6 = string.Format("{0}\\{1}", folder5, "region");
+
+            string regionFile = string.Format("{0}\\{1}", folder6, string.Format("r.{0}.{1}.mca", regionCoordinate.X, regionCoordinate.Z));
+            string regionCopyFile = string.Format("{0}\\{1}", folder6, string.Format("r.{0}.{1}_FenteVelCopy.mca", regionCoordinate.X, regionCoordinate.Z));
+
+            if (!File.Exists(regionFile)) throw new AnvilException(string.Format("Region file {0} does not exists", regionFile));
+            // The copy is always recreated, so a stale copy from an earlier call is never read.
+            if (File.Exists(regionCopyFile)) File.Delete(regionCopyFile);
+            // Reading a copy leaves the live region file untouched while the server may be writing
+            // it.
+            File.Copy(regionFile, regionCopyFile);
+
+            FileInfo regionFileInfo = new FileInfo(regionCopyFile);
+            byte[] regionBytes = new byte[regionFileInfo.Length];
+            FileStream fs = regionFileInfo.OpenRead();
+            // A single Read call is assumed to fill the whole buffer.
+            fs.Read(regionBytes, 0, regionBytes.Length);
+            fs.Close();
+
+            AnvilRegion region = new AnvilRegion(regionBytes);
+
+            return region;
+        }
+
+    }
+}
