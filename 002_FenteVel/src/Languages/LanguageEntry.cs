@@ -1,0 +1,11 @@
+namespace FenteVel.Languages
+{
+    /// <summary>
+    /// One translated text of a language, looked up by its key.
+    /// </summary>
+    public class LanguageEntry
+    {
+        public string Key { get; set; }
+        public string Label { get; set; }
+    }
+}
