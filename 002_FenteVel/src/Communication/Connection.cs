@@ -136,8 +136,18 @@ namespace FenteVel.Communication
                         }
                         while (radPos < k)
                         {
-                            if (radCount == 0)
+                            if (radCount == 0 && radLen == 0)
                             {
+                                while (bc < sizeof(Int32))
+                                {// the length itself may arrive split across reads
+                                    Array.Copy(bytes, radPos, bytes, 0, bc);
+                                    radPos = 0;
+                                    int r = ConnectionStream.Read(bytes, bc, BUFFER_SIZE - bc);
+                                    if (r == 0)
+                                        throw new System.IO.EndOfStreamException();
+                                    bc += r;
+                                    k = bc;
+                                }
                                 radLen = BitConverter.ToInt32(bytes, radPos);
                                 if (radLen < 0)
                                 {
@@ -231,9 +241,9 @@ namespace FenteVel.Communication
         public void Disconnect()
         {
             Running = false;
-            ConnectionStream.Close();
-            TcpClient.Close();
-            CommunicationThread.Interrupt();
+            ConnectionStream?.Close();
+            TcpClient?.Close();
+            CommunicationThread?.Interrupt();
             DoEncrypt = false;
             if (m_Disconnected != null)
                 m_Disconnected(this, new EventArgs());

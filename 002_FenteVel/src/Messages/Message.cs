@@ -175,7 +175,7 @@ namespace FenteVel.Messages
 
 
             var deserializer = new ObjectDeserializer(serializedMessage, currentIndex);
-            message.Version = deserializer.GetInt16((ushort)FieldNumbers.MessageVersion);
+            message.Version = deserializer.GetInt16((ushort)FieldNumbers.MessageVersion, message.Version);
             message.MessageId = deserializer.GetInt32((ushort)FieldNumbers.MessageId);
             message.MessageDateTime = deserializer.GetDateTime((ushort)FieldNumbers.MessageDateTime);
             byte[] messageBytes = deserializer.GetBytes((ushort)FieldNumbers.MessageBytes);

@@ -50,6 +50,7 @@ namespace FenteVel.Serialization {
         /// <param name="fieldId"></param>
         /// <param name="fieldValue"></param>
         public void AddField(UInt16 fieldId, object fieldValue) {
+            if (fieldValue == null) return;
             AddField(fieldId, fieldValue, ObjectDeserializer.GetDefaultValue(fieldValue));
         }
 
@@ -129,8 +130,6 @@ namespace FenteVel.Serialization {
         #region Serialization Methods
 
         private void AddBytes(ObjectSerializerField field, byte[] destination, ref int offset) {
-            if (field.FieldSize == 0) return;
-
             if (field.IncludeMeta) {
                 Array.Copy(field.MetaBytes, 0, destination, offset, field.FieldMetaSize);
                 offset += field.FieldMetaSize;
