@@ -1,0 +1,98 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+using FenteVel.Languages;
+using FenteVel.Shared;
+using FenteVel.XmlData;
+using Xunit;
+
+namespace FenteVel.Tests
+{
+    public class DataTests
+    {
+        // The data file the client ships, read as Function.LoadXml does (UTF-8 after the BOM).
+        private static string ShippedXml()
+        {
+            byte[] data = File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "FenteVelData.xml"));
+            return Encoding.UTF8.GetString(data, 3, data.Length - 3);
+        }
+
+        private static Data LoadShipped()
+        {
+            var data = new Data();
+            data.Load(ShippedXml());
+            return data;
+        }
+
+        private static string[] Groups(Data data)
+        {
+            return data.RecipeItems.OfType<DCRecipeItem_ItemGroup>()
+                .Select(g => g.ItemId + ":" + g.Name + ":" + string.Join(",", g.RecipeItems.Select(r => r.ItemId))).ToArray();
+        }
+
+        private static string[] Recipes(Data data)
+        {
+            return data.Recipes.Select(r => r.RecipeId + ":" + r.RecipeType + ":" + r.Shapeless + ":" + r.OutputItemSlot.RecipeItem.ItemId + "x" + r.OutputItemSlot.Quantity + ":"
+                + string.Join(",", r.InputItemsSlot.Select(s => s.RecipeItem?.ItemId + "x" + s.Quantity))).ToArray();
+        }
+
+        [Fact]
+        public void ShippedDataLoadsSavesAndLoadsAgain()
+        {
+            Data data = LoadShipped();
+            Assert.Equal(40, data.RecipeItems.OfType<DCRecipeItem_ItemGroup>().Count());
+            Assert.Contains(data.Recipes, r => r.RecipeType == RecipeType.Crafting && r.Shapeless);
+            Assert.Contains(data.Recipes, r => r.RecipeType == RecipeType.Melting);
+            Assert.Contains(data.Recipes, r => r.RecipeType == RecipeType.Brewing);
+            // a group made in the program has no image names until set; saving must still work
+            data.AddRecipeItemGroup(new DCRecipeItem_ItemGroup("New group") { ItemId = Guid.NewGuid() });
+
+            string file = Path.GetTempFileName();
+            try
+            {
+                data.Save(file);
+                var again = new Data();
+                again.Load(File.ReadAllText(file));
+
+                Assert.Equal(data.Items.Select(i => i.ItemId + i.Name + i.MinecraftId + i.LabelKey + i.Category + i.Visible + i.ImageSmallFileName),
+                    again.Items.Select(i => i.ItemId + i.Name + i.MinecraftId + i.LabelKey + i.Category + i.Visible + i.ImageSmallFileName));
+                Assert.Equal(Groups(data), Groups(again));
+                Assert.Equal(Recipes(data), Recipes(again));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void EnglishTranslatesEveryShippedLabelKey()
+        {
+            LanguageHandler handler = LanguageHandler.Handler;
+            Assert.Equal("en_US", handler.MainLanguage.Code);
+            foreach (DCItem item in LoadShipped().Items)
+                Assert.True(handler.Translate(item.LabelKey) != null, item.LabelKey);
+            Assert.Equal("Oak Wood", handler.Translate("tile.oak_wood.name"));
+            Assert.Equal("Splash Potion of Healing", handler.Translate("potion.prefix.grenade| |item.potion_of_healing.name"));
+            Assert.Null(handler.Translate("tile.no_such_block.name"));
+        }
+
+        [Fact]
+        public void XmlLanguageLoadsWithCodeAndName()
+        {
+            var language = new Language();
+            language.LoadLanguageEntries("<Language Code=\"de-DE\" Name=\"Deutsch\"><Entry Key=\"tile.oak_wood.name\" Label=\"Eichenholz\"/></Language>");
+            Assert.Equal("de-DE", language.Code);
+            Assert.Equal("Deutsch", language.ToString());
+            Assert.Equal("Eichenholz", LanguageHandler.Handler.Translate("tile.oak_wood.name", language));
+        }
+
+        [Fact]
+        public void PublicResourcesGiveImages()
+        {
+            Assert.NotNull(PublicResources.GetImage("Stone_x16"));
+            Assert.Null(PublicResources.GetImage("No_Such_Image_x16"));
+        }
+    }
+}
