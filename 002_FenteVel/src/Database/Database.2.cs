@@ -85,25 +85,6 @@ namespace FenteVel.Database
     }
     
     /// <summary>
-    /// There are no comments for FenteVel.Database.MCRecipeItemGroupItemField in the schema.
-    /// </summary>
-    public enum MCRecipeItemGroupItemField
-    {
-        
-        RecordId,
-        
-        RecipeItemGroupItemId,
-        
-        RecipeItemGroupId,
-        
-        SortKey,
-        
-        ReferenceType,
-        
-        ReferenceId,
-    }
-    
-    /// <summary>
     /// There are no comments for FenteVel.Database.MCUserCacheListEntryField in the schema.
     /// </summary>
     public enum MCUserCacheListEntryField
@@ -267,25 +248,6 @@ namespace FenteVel.Database
     }
     
     /// <summary>
-    /// There are no comments for FenteVel.Database.MCInventoryGainLossJournalField in the schema.
-    /// </summary>
-    public enum MCInventoryGainLossJournalField
-    {
-        
-        RecordId,
-        
-        InventoryGainLossJournalId,
-        
-        InventoryId,
-        
-        IsPosted,
-        
-        CreatedDateTime,
-        
-        PostedDateTime,
-    }
-    
-    /// <summary>
     /// There are no comments for FenteVel.Database.RecipeSlotType in the schema.
     /// </summary>
     public enum RecipeSlotType
@@ -403,35 +365,6 @@ namespace FenteVel.Database
     }
     
     /// <summary>
-    /// There are no comments for FenteVel.Database.MCInventoryGainLossLineField in the schema.
-    /// </summary>
-    public enum MCInventoryGainLossLineField
-    {
-        
-        RecordId,
-        
-        InventoryGainLossLineId,
-        
-        LineNumber,
-        
-        Quantity,
-        
-        InventoryId,
-        
-        InventoryItemId,
-        
-        IsPosted,
-        
-        InventoryTransactionId,
-        
-        InventoryGainLossJournalId,
-        
-        CreatedDateTime,
-        
-        PostedDateTime,
-    }
-    
-    /// <summary>
     /// There are no comments for FenteVel.Database.MCInventoryItemTransactionField in the schema.
     /// </summary>
     public enum MCInventoryItemTransactionField
@@ -524,29 +457,6 @@ namespace FenteVel.Database
         FileType,
         
         FileVersion,
-    }
-    
-    /// <summary>
-    /// There are no comments for FenteVel.Database.MCRecipeSlotItemField in the schema.
-    /// </summary>
-    public enum MCRecipeSlotItemField
-    {
-        
-        RecordId,
-        
-        RecipeSlotItemId,
-        
-        SlotType,
-        
-        SlotId,
-        
-        Quantity,
-        
-        ReferenceType,
-        
-        ReferenceId,
-        
-        RecipeId,
     }
     
     /// <summary>
@@ -1458,4 +1368,44 @@ namespace FenteVel.Database
         
         Group,
     }
+    
+    /// <summary>
+    /// What MCInventoryItem.InventoryItemReference and MCInventoryItemSum.InventoryItemReference
+    /// point to; stored as an int.
+    /// </summary>
+    public enum InventoryItemReferenceType
+    {
+        
+        Item,
+    }
+    
+    /// <summary>
+    /// The kind of an MCEmbeddedFile; stored as an int.
+    /// </summary>
+    public enum FileType
+    {
+        
+        /// <summary>
+        /// A world image (MCWorld.WorldImageId).
+        /// </summary>
+        WorldImage,
+    }
+    
+    /// <summary>
+    /// The entity an MCItem describes; stored as an int. The names match the EntityType values of
+    /// the item data file.
+    /// </summary>
+    public enum EntityType
+    {
+        
+        Block,
+        
+        Item,
+        
+        Mob,
+    }
+}
+
+namespace FenteVel.Framework
+{
 }

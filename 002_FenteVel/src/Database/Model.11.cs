@@ -364,8 +364,8 @@ namespace FenteVel.Database
                 // GetOperator yields BETWEEN.
                 if (c.Operator == Operator.Between)
                 {
-                    if (c.Value is Record)
-                        cmd.Parameters.AddWithValue("@" + c.Field.ToString() + (c.Number == 0 ? "" : c.Number.ToString()), (c.Value as Record).RecordID);
+                    if (c.ValueB is Record)
+                        cmd.Parameters.AddWithValue("@" + c.Field.ToString() + (c.Number == 0 ? "" : c.Number.ToString()) + "B", (c.ValueB as Record).RecordID);
                     else
                         cmd.Parameters.AddWithValue("@" + c.Field.ToString() + (c.Number == 0 ? "" : c.Number.ToString()) + "B", c.ValueB);
 
@@ -729,8 +729,8 @@ namespace FenteVel.Database
                 // Between adds a second bound, named with a trailing B.
                 if (c.Operator == Operator.Between)
                 {
-                    if (c.Value is Record)
-                        cmd.Parameters.AddWithValue("@" + c.Field.ToString() + (c.Number == 0 ? "" : c.Number.ToString()), (c.Value as Record).RecordID);
+                    if (c.ValueB is Record)
+                        cmd.Parameters.AddWithValue("@" + c.Field.ToString() + (c.Number == 0 ? "" : c.Number.ToString()) + "B", (c.ValueB as Record).RecordID);
                     else
                         cmd.Parameters.AddWithValue("@" + c.Field.ToString() + (c.Number == 0 ? "" : c.Number.ToString()) + "B", c.ValueB);
 

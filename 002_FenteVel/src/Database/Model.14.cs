@@ -43,8 +43,8 @@ namespace FenteVel.Database {
 				// with a trailing B. With Number 0 on Value, this produces "Value BETWEEN @Value
 				// AND @ValueB" once GetOperator maps the operator.
 				if(c.Operator == Operator.Between) {
-					if(c.Value is Record)
-						cmd.Parameters.AddWithValue(("@" + c.Field.ToString()) + (c.Number == 0 ? "" : c.Number.ToString()), ((Record)(c.Value)).RecordID);
+					if(c.ValueB is Record)
+						cmd.Parameters.AddWithValue(("@" + c.Field.ToString()) + (c.Number == 0 ? "" : c.Number.ToString()) + "B", ((Record)(c.ValueB)).RecordID);
 					else
 						cmd.Parameters.AddWithValue(("@" + c.Field.ToString()) + (c.Number == 0 ? "" : c.Number.ToString()) + "B", c.ValueB);
 					// The column name comes from the enum's ToString and is not bracketed. Enum
@@ -351,8 +351,8 @@ namespace FenteVel.Database {
 				else
 					query.Append(" AND ");
 				if(c.Operator == Operator.Between) {
-					if(c.Value is Record)
-						cmd.Parameters.AddWithValue(("@" + c.Field.ToString()) + (c.Number == 0 ? "" : c.Number.ToString()), ((Record)(c.Value)).RecordID);
+					if(c.ValueB is Record)
+						cmd.Parameters.AddWithValue(("@" + c.Field.ToString()) + (c.Number == 0 ? "" : c.Number.ToString()) + "B", ((Record)(c.ValueB)).RecordID);
 					else
 						cmd.Parameters.AddWithValue(("@" + c.Field.ToString()) + (c.Number == 0 ? "" : c.Number.ToString()) + "B", c.ValueB);
 					query.Append(string.Format("{0} {2} @{1} AND @{1}B", c.Field.ToString(), c.Field.ToString() + (c.Number == 0 ? "" : c.Number.ToString()), GetOperator(c.Operator)));
@@ -622,8 +622,8 @@ namespace FenteVel.Database {
 				else
 					query.Append(" AND ");
 				if(c.Operator == Operator.Between) {
-					if(c.Value is Record)
-						cmd.Parameters.AddWithValue(("@" + c.Field.ToString()) + (c.Number == 0 ? "" : c.Number.ToString()), ((Record)(c.Value)).RecordID);
+					if(c.ValueB is Record)
+						cmd.Parameters.AddWithValue(("@" + c.Field.ToString()) + (c.Number == 0 ? "" : c.Number.ToString()) + "B", ((Record)(c.ValueB)).RecordID);
 					else
 						cmd.Parameters.AddWithValue(("@" + c.Field.ToString()) + (c.Number == 0 ? "" : c.Number.ToString()) + "B", c.ValueB);
 					query.Append(string.Format("{0} {2} @{1} AND @{1}B", c.Field.ToString(), c.Field.ToString() + (c.Number == 0 ? "" : c.Number.ToString()), GetOperator(c.Operator)));

@@ -219,8 +219,8 @@ namespace FenteVel.Database
 				// supplies the keyword.
 				if (condition.Operator == Operator.Between)
 				{
-					if (condition.Value is Record)
-						cmd.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()), (condition.Value as Record).RecordID);
+					if (condition.ValueB is Record)
+						cmd.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) + "B", (condition.ValueB as Record).RecordID);
 					else
 						cmd.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString())+ "B", condition.ValueB);
 
@@ -592,8 +592,8 @@ namespace FenteVel.Database
 
 				if (condition.Operator == Operator.Between)
 				{
-					if (condition.Value is Record)
-						cmd.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()), (condition.Value as Record).RecordID);
+					if (condition.ValueB is Record)
+						cmd.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) + "B", (condition.ValueB as Record).RecordID);
 					else
 						cmd.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString())+ "B", condition.ValueB);
 
@@ -960,8 +960,8 @@ namespace FenteVel.Database
 
 				if (condition.Operator == Operator.Between)
 				{
-					if (condition.Value is Record)
-						cmd.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()), (condition.Value as Record).RecordID);
+					if (condition.ValueB is Record)
+						cmd.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) + "B", (condition.ValueB as Record).RecordID);
 					else
 						cmd.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString())+ "B", condition.ValueB);
 
@@ -1007,6 +1007,358 @@ namespace FenteVel.Database
 		public MCWorldCollection FetchAllMCWorld(params Condition[] conditions)
 		{
 			return FetchAllMCWorld(new ConditionCollection(conditions));
+		}
+		#endregion
+		#region Fetch
+		/// <summary>
+		/// Retrieve a single record from the MCWorld table.
+		/// </summary>
+		/// <returns>A MCWorld object representing the record.</returns>
+		public MCWorld FetchMCWorld(Guid pWorldId)
+		{
+			SqlCommand cmd = con.CreateCommand();
+			cmd.Transaction = trans;
+			cmd.Parameters.Clear();
+			cmd.Parameters.AddWithValue("@WorldId", pWorldId);
+			cmd.CommandText = "SELECT * FROM [MCWorld] WITH(ROWLOCK) WHERE WorldId = @WorldId";
+			lock (con)
+			{
+				SqlDataReader reader = null;
+				try
+				{
+					cmd.CommandType = System.Data.CommandType.Text;
+					OpenConnection();
+					reader = cmd.ExecuteReader();
+					if (reader.Read())
+						return ReadMCWorldRecord(reader);
+					else
+						return null;
+				}
+				finally
+				{
+					if (reader != null) reader.Close();
+					CloseConnection();
+				}
+			}
+		}
+		#endregion
+		#region ReadRecord
+		private MCWorld ReadMCWorldRecord(SqlDataReader reader)
+		{
+			return new MCWorld(this, reader.GetInt32(reader.GetOrdinal("RecordId")), reader.GetGuid(reader.GetOrdinal("WorldId")), reader.GetString(reader.GetOrdinal("Name")), reader.GetGuid(reader.GetOrdinal("WorldImageId")), reader.GetGuid(reader.GetOrdinal("ServerId")), reader.GetInt32(reader.GetOrdinal("WorldImageVersion")), reader.GetGuid(reader.GetOrdinal("InventoryId")));
+		}
+		#endregion
+		#region Construct
+		/// <summary>
+		/// Get a new uninitialized MCWorld object.
+		/// </summary>
+		public MCWorld ConstructMCWorld()
+		{
+			return new MCWorld(this);
+		}
+		#endregion
+		#region Edit
+		/// <summary>
+		/// Edit a record in the MCWorld table and save it in the database.
+		/// </summary>
+		/// <param name="MCWorld">The MCWorld object to be saved. This object must have been retrieved from this wrapper object.</param>
+		public MCWorld EditMCWorld(MCWorld MCWorld)
+		{
+			StringBuilder sb = new StringBuilder();
+
+			SqlCommand cmd = con.CreateCommand();
+			cmd.Transaction = trans;
+			cmd.Parameters.Clear();
+
+			sb.Append("UPDATE [MCWorld] WITH(ROWLOCK) Set ");
+
+			bool first = true;
+			for (int i = 0; i < MCWorld.FieldCount; i++)
+			{
+				if ((int)MCWorld.KeyField == i) continue;
+
+				MCWorldField tempField = (MCWorldField)(i);
+				if (!MCWorld.IsFieldChanged(tempField)) continue;
+				if (!first)
+					sb.Append(", ");
+				sb.Append(string.Format("[{0}] = @{0}", tempField.ToString()));
+				cmd.Parameters.AddWithValue("@" + tempField.ToString(), MCWorld[tempField]);
+				first = false;
+			}
+			if (first) return MCWorld;
+
+
+			cmd.Parameters.AddWithValue("@WorldId", MCWorld.WorldId);
+
+			sb.Append(string.Format(" WHERE [{0}] = @{0}", MCWorld.KeyField.ToString()));
+			cmd.CommandText = sb.ToString();
+
+			lock (con)
+			{
+				try
+				{
+					cmd.CommandType = System.Data.CommandType.Text;
+					cmd.Transaction = trans;
+					OpenConnection();
+					cmd.ExecuteNonQuery();
+					return new MCWorld(this, MCWorld.RecordId, MCWorld.WorldId, MCWorld.Name, MCWorld.WorldImageId, MCWorld.ServerId, MCWorld.WorldImageVersion, MCWorld.InventoryId);
+				}
+				finally
+				{
+					CloseConnection();
+				}
+			}
+		}
+
+		#endregion
+		#region Insert
+		/// <summary>
+		/// Insert a record into the MCWorld table
+		/// </summary>
+		/// <returns>The database record encapsulated inside a MCWorld</returns>
+		public MCWorld InsertMCWorld(MCWorld MCWorld)
+		{
+			SqlCommand cmd = con.CreateCommand();
+			cmd.Transaction = trans;
+			cmd.Parameters.Clear();
+			cmd.Parameters.AddWithValue("@WorldId", MCWorld.WorldId);
+			cmd.Parameters.AddWithValue("@Name", MCWorld.Name);
+			cmd.Parameters.AddWithValue("@WorldImageId", MCWorld.WorldImageId);
+			cmd.Parameters.AddWithValue("@ServerId", MCWorld.ServerId);
+			cmd.Parameters.AddWithValue("@WorldImageVersion", MCWorld.WorldImageVersion);
+			cmd.Parameters.AddWithValue("@InventoryId", MCWorld.InventoryId);
+			cmd.CommandText = "INSERT INTO [MCWorld] WITH(ROWLOCK) ([WorldId], [Name], [WorldImageId], [ServerId], [WorldImageVersion], [InventoryId]) Values(@WorldId, @Name, @WorldImageId, @ServerId, @WorldImageVersion, @InventoryId); SELECT cast(@@identity AS int);";
+			lock (con)
+			{
+				try
+				{
+					cmd.CommandType = System.Data.CommandType.Text;
+					cmd.Transaction = trans;
+					OpenConnection();
+
+					SqlDataReader sqlReader = cmd.ExecuteReader();
+					sqlReader.Read();
+					int id = sqlReader.GetInt32(0);
+					sqlReader.Close();
+					return new MCWorld(this, id, MCWorld.WorldId, MCWorld.Name, MCWorld.WorldImageId, MCWorld.ServerId, MCWorld.WorldImageVersion, MCWorld.InventoryId);
+				}
+				finally
+				{
+					CloseConnection();
+				}
+			}
+		}
+		#endregion
+		#endregion
+		#region Partial Vars MCWorldPlayer
+		#region FetchAll
+		/// <summary>
+		/// Retrieve records from the MCWorldPlayer table according to a set of conditions.
+		/// </summary>
+		/// <param name="conditions">Represents a collection of conditions that will be used to produce a specific set of records from the table.</param>
+		/// <returns>A collection of MCWorldPlayer objects representing the specific records in the table.</returns>
+		public MCWorldPlayerCollection FetchAllMCWorldPlayer(ConditionCollection conditions)
+		{
+			StringBuilder sb = new StringBuilder();
+
+			SqlCommand cmd = con.CreateCommand();
+			cmd.Transaction = trans;
+			cmd.Parameters.Clear();
+
+			bool first = true;
+
+			sb.Append("SELECT * FROM [MCWorldPlayer]");
+
+			foreach (Condition condition in conditions)
+			{
+				if (!(condition.Field is MCWorldPlayerField))
+					throw new System.Exception("Invalid field");
+
+				if (condition.Value is Record)
+					cmd.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()), (condition.Value as Record).RecordID);
+				else
+					cmd.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()), condition.Value);
+
+				if (first)
+					sb.Append(" WHERE ");
+				else
+					sb.Append(" AND ");
+
+				if (condition.Operator == Operator.Between)
+				{
+					if (condition.ValueB is Record)
+						cmd.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) + "B", (condition.ValueB as Record).RecordID);
+					else
+						cmd.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString())+ "B", condition.ValueB);
+
+					sb.Append(string.Format("{0} {2} @{1} AND @{1}B", condition.Field.ToString(), condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()), GetOperator(condition.Operator)));
+				}
+				else
+					sb.Append(string.Format("{0} {2} @{1}", condition.Field.ToString(), condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()), GetOperator(condition.Operator)));
+
+				first = false;
+			}
+
+			cmd.CommandText = sb.ToString();
+
+			lock (con)
+			{
+				SqlDataReader reader = null;
+				try
+				{
+					cmd.CommandType = System.Data.CommandType.Text;
+					OpenConnection();
+					reader = cmd.ExecuteReader();
+					MCWorldPlayerCollection collection = new MCWorldPlayerCollection();
+					while (reader.Read())
+						collection.Add(ReadMCWorldPlayerRecord(reader));
+					return collection;
+				}
+				finally
+				{
+					if (reader != null) reader.Close();
+					CloseConnection();
+				}
+			}
+		}
+		#endregion
+		#region Fetch
+		/// <summary>
+		/// Retrieve a single record from the MCWorldPlayer table.
+		/// </summary>
+		/// <returns>A MCWorldPlayer object representing the record.</returns>
+		public MCWorldPlayer FetchMCWorldPlayer(Guid pWorldPlayerId)
+		{
+			SqlCommand cmd = con.CreateCommand();
+			cmd.Transaction = trans;
+			cmd.Parameters.Clear();
+			cmd.Parameters.AddWithValue("@WorldPlayerId", pWorldPlayerId);
+			cmd.CommandText = "SELECT * FROM [MCWorldPlayer] WITH(ROWLOCK) WHERE WorldPlayerId = @WorldPlayerId";
+			lock (con)
+			{
+				SqlDataReader reader = null;
+				try
+				{
+					cmd.CommandType = System.Data.CommandType.Text;
+					OpenConnection();
+					reader = cmd.ExecuteReader();
+					if (reader.Read())
+						return ReadMCWorldPlayerRecord(reader);
+					else
+						return null;
+				}
+				finally
+				{
+					if (reader != null) reader.Close();
+					CloseConnection();
+				}
+			}
+		}
+		#endregion
+		#region ReadRecord
+		private MCWorldPlayer ReadMCWorldPlayerRecord(SqlDataReader reader)
+		{
+			return new MCWorldPlayer(this, reader.GetInt32(reader.GetOrdinal("RecordId")), reader.GetGuid(reader.GetOrdinal("WorldPlayerId")), reader.GetGuid(reader.GetOrdinal("PlayerId")), reader.GetGuid(reader.GetOrdinal("PlayerSlotId")), reader.GetGuid(reader.GetOrdinal("WorldId")), reader.GetInt32(reader.GetOrdinal("Money")));
+		}
+		#endregion
+		#region Construct
+		/// <summary>
+		/// Get a new uninitialized MCWorldPlayer object.
+		/// </summary>
+		public MCWorldPlayer ConstructMCWorldPlayer()
+		{
+			return new MCWorldPlayer(this);
+		}
+		#endregion
+		#region Edit
+		/// <summary>
+		/// Edit a record in the MCWorldPlayer table and save it in the database.
+		/// </summary>
+		/// <param name="MCWorldPlayer">The MCWorldPlayer object to be saved. This object must have been retrieved from this wrapper object.</param>
+		public MCWorldPlayer EditMCWorldPlayer(MCWorldPlayer MCWorldPlayer)
+		{
+			StringBuilder sb = new StringBuilder();
+
+			SqlCommand cmd = con.CreateCommand();
+			cmd.Transaction = trans;
+			cmd.Parameters.Clear();
+
+			sb.Append("UPDATE [MCWorldPlayer] WITH(ROWLOCK) Set ");
+
+			bool first = true;
+			for (int i = 0; i < MCWorldPlayer.FieldCount; i++)
+			{
+				if ((int)MCWorldPlayer.KeyField == i) continue;
+
+				MCWorldPlayerField tempField = (MCWorldPlayerField)(i);
+				if (!MCWorldPlayer.IsFieldChanged(tempField)) continue;
+				if (!first)
+					sb.Append(", ");
+				sb.Append(string.Format("[{0}] = @{0}", tempField.ToString()));
+				cmd.Parameters.AddWithValue("@" + tempField.ToString(), MCWorldPlayer[tempField]);
+				first = false;
+			}
+			if (first) return MCWorldPlayer;
+
+
+			cmd.Parameters.AddWithValue("@WorldPlayerId", MCWorldPlayer.WorldPlayerId);
+
+			sb.Append(string.Format(" WHERE [{0}] = @{0}", MCWorldPlayer.KeyField.ToString()));
+			cmd.CommandText = sb.ToString();
+
+			lock (con)
+			{
+				try
+				{
+					cmd.CommandType = System.Data.CommandType.Text;
+					cmd.Transaction = trans;
+					OpenConnection();
+					cmd.ExecuteNonQuery();
+					return new MCWorldPlayer(this, MCWorldPlayer.RecordId, MCWorldPlayer.WorldPlayerId, MCWorldPlayer.PlayerId, MCWorldPlayer.PlayerSlotId, MCWorldPlayer.WorldId, MCWorldPlayer.Money);
+				}
+				finally
+				{
+					CloseConnection();
+				}
+			}
+		}
+
+		#endregion
+		#region Insert
+		/// <summary>
+		/// Insert a record into the MCWorldPlayer table
+		/// </summary>
+		/// <returns>The database record encapsulated inside a MCWorldPlayer</returns>
+		public MCWorldPlayer InsertMCWorldPlayer(MCWorldPlayer MCWorldPlayer)
+		{
+			SqlCommand cmd = con.CreateCommand();
+			cmd.Transaction = trans;
+			cmd.Parameters.Clear();
+			cmd.Parameters.AddWithValue("@WorldPlayerId", MCWorldPlayer.WorldPlayerId);
+			cmd.Parameters.AddWithValue("@PlayerId", MCWorldPlayer.PlayerId);
+			cmd.Parameters.AddWithValue("@PlayerSlotId", MCWorldPlayer.PlayerSlotId);
+			cmd.Parameters.AddWithValue("@WorldId", MCWorldPlayer.WorldId);
+			cmd.Parameters.AddWithValue("@Money", MCWorldPlayer.Money);
+			cmd.CommandText = "INSERT INTO [MCWorldPlayer] WITH(ROWLOCK) ([WorldPlayerId], [PlayerId], [PlayerSlotId], [WorldId], [Money]) Values(@WorldPlayerId, @PlayerId, @PlayerSlotId, @WorldId, @Money); SELECT cast(@@identity AS int);";
+			lock (con)
+			{
+				try
+				{
+					cmd.CommandType = System.Data.CommandType.Text;
+					cmd.Transaction = trans;
+					OpenConnection();
+
+					SqlDataReader sqlReader = cmd.ExecuteReader();
+					sqlReader.Read();
+					int id = sqlReader.GetInt32(0);
+					sqlReader.Close();
+					return new MCWorldPlayer(this, id, MCWorldPlayer.WorldPlayerId, MCWorldPlayer.PlayerId, MCWorldPlayer.PlayerSlotId, MCWorldPlayer.WorldId, MCWorldPlayer.Money);
+				}
+				finally
+				{
+					CloseConnection();
+				}
+			}
 		}
 		#endregion
 		#endregion

@@ -2,7 +2,7 @@ using System;
 
 namespace FenteVel.Database
 {
-    public class Model
+    public partial class Model
     {
         /// <summary>
         /// Returns the field identifier for a table and column, matched without regard to letter

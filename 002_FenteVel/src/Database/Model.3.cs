@@ -511,8 +511,8 @@ namespace FenteVel.Database
 		// ValueB as the upper bound.
 		if (condition.Operator == Operator.Between)
 		{
-		if(condition.Value is Record)
-		command.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()), (condition.Value as Record).RecordID);
+		if(condition.ValueB is Record)
+		command.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) + "B", (condition.ValueB as Record).RecordID);
 		else
 		command.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) + "B", condition.ValueB);
 		// For example, field ExpiresDateTime with Number 1 renders as "ExpiresDateTime <op>

@@ -107,8 +107,8 @@ namespace FenteVel.Database
 				// trailing B.
 				if(condition.Operator == Operator.Between)
 				{
-					if(condition.Value is Record)
-						cmdSelect.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()), (condition.Value as Record).RecordID);
+					if(condition.ValueB is Record)
+						cmdSelect.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) + "B", (condition.ValueB as Record).RecordID);
 					else
 						cmdSelect.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) + "B", condition.ValueB);
 
@@ -490,8 +490,8 @@ namespace FenteVel.Database
 
 				if(condition.Operator == Operator.Between)
 				{
-					if(condition.Value is Record)
-						cmdSelect.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()), (condition.Value as Record).RecordID);
+					if(condition.ValueB is Record)
+						cmdSelect.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) + "B", (condition.ValueB as Record).RecordID);
 					else
 						cmdSelect.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) + "B", condition.ValueB);
 

@@ -237,8 +237,8 @@ namespace FenteVel.Database
 				// @FieldB".
 				if (condition.Operator == Operator.Between)
 				{
-					if (condition.Value is Record)
-						Command.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) ,  (condition.Value as Database.Record).RecordID);
+					if (condition.ValueB is Record)
+						Command.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) + "B" ,  (condition.ValueB as Database.Record).RecordID);
 					else
 						Command.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) + "B" , condition.ValueB);
 
@@ -643,8 +643,8 @@ namespace FenteVel.Database
 				// The upper bound is bound as the parameter name plus "B", taken from ValueB.
 				if (condition.Operator == Operator.Between)
 				{
-					if (condition.Value is Record)
-						Command.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) ,  (condition.Value as Database.Record).RecordID);
+					if (condition.ValueB is Record)
+						Command.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) + "B" ,  (condition.ValueB as Database.Record).RecordID);
 					else
 						Command.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) + "B" , condition.ValueB);
 

@@ -218,7 +218,7 @@ public partial class Model
             // Between needs a second bound, which is carried in ValueB.
             if (condition.Operator == Operator.Between)
             {
-                if (condition.Value is Record) cmd.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()), (condition.Value as Record).RecordID); else cmd.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) + "B", condition.ValueB);
+                if (condition.ValueB is Record) cmd.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) + "B", (condition.ValueB as Record).RecordID); else cmd.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) + "B", condition.ValueB);
 
                 // The upper bound uses the same name with a "B" suffix. For Quantity with Number
                 // 0, this renders "Quantity <op> @Quantity AND @QuantityB".
@@ -585,7 +585,7 @@ public partial class Model
 
             if (condition.Operator == Operator.Between)
             {
-                if (condition.Value is Record) cmd.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()), (condition.Value as Record).RecordID); else cmd.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) + "B", condition.ValueB);
+                if (condition.ValueB is Record) cmd.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) + "B", (condition.ValueB as Record).RecordID); else cmd.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) + "B", condition.ValueB);
 
                 // Renders "Field <op> @Name AND @NameB" for a range on a movement field.
                 builder.Append(string.Format("{0} {2} @{1} AND @{1}B", condition.Field.ToString(), condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()), GetOperator(condition.Operator)));

@@ -5,6 +5,311 @@ namespace FenteVel.Database {
 	public partial class Model
 	{
 		/// <summary>
+		/// Returns the MCItemProperty records from the database that match the specified conditions
+		/// </summary>
+		public FenteVel.Database.MCItemPropertyCollection FetchAllMCItemProperty(ConditionCollection conditions) {
+			System.Text.StringBuilder __sql = new System.Text.StringBuilder();
+			System.Data.SqlClient.SqlCommand __sqlCommand = con.CreateCommand();
+			__sqlCommand.Transaction = trans;
+			__sqlCommand.Parameters.Clear();
+			bool __firstCondition = true;
+			__sql.Append("SELECT * FROM [MCItemProperty]");
+			foreach(Condition condition in conditions) {
+				if(!(condition.Field is MCItemPropertyField)) throw new System.Exception("Invalid field");
+				//do we need to use the referenced record's RecordID instead of
+				//the object itself?
+				if(condition.Value is Record) {
+					__sqlCommand.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()), (condition.Value as Record).RecordID);
+				} else {
+					__sqlCommand.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()), condition.Value);
+				}
+				if(__firstCondition) __sql.Append(" WHERE ");
+				else __sql.Append(" AND ");
+				if(condition.Operator == Operator.Between) {
+					//do we need to use the referenced record's RecordID instead of
+					//the object itself?
+					if(condition.ValueB is Record) {
+						__sqlCommand.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) + "B", (condition.ValueB as Record).RecordID);
+					} else {
+						__sqlCommand.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) + "B", condition.ValueB);
+					}
+					__sql.Append(string.Format("{0} {2} @{1} AND @{1}B", condition.Field.ToString(), condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()), GetOperator(condition.Operator)));
+				} else {
+					__sql.Append(string.Format("{0} {2} @{1}", condition.Field.ToString(), condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()), GetOperator(condition.Operator)));
+				}
+				__firstCondition = false;
+			}
+			__sqlCommand.CommandText = __sql.ToString();
+			System.Data.SqlClient.SqlDataReader __sqlReader;
+			FenteVel.Database.MCItemPropertyCollection __ret;
+			lock(con) {
+				__sqlReader = null;
+				__sqlCommand.CommandType = System.Data.CommandType.Text;
+				OpenConnection();
+				try {
+					__sqlReader = __sqlCommand.ExecuteReader();
+					__ret = new MCItemPropertyCollection();
+					while(__sqlReader.Read())
+						__ret.Add(ReadMCItemPropertyRecord(__sqlReader));
+					return __ret;
+				}
+				finally {
+					if(__sqlReader != null) __sqlReader.Close();
+					CloseConnection();
+				}
+			}
+		}
+		/// <summary>
+		/// Returns the MCItemProperty record with the matching key from the database
+		/// </summary>
+		public FenteVel.Database.MCItemProperty FetchMCItemProperty(System.Guid pItemPropertyId) {
+			System.Data.SqlClient.SqlCommand __sqlCommand = con.CreateCommand();
+			__sqlCommand.Transaction = trans;
+			__sqlCommand.Parameters.Clear();
+			__sqlCommand.Parameters.AddWithValue("@ItemPropertyId", pItemPropertyId);
+			__sqlCommand.CommandText = "SELECT * FROM [MCItemProperty] WITH(ROWLOCK) WHERE ItemPropertyId = @ItemPropertyId";
+			System.Data.SqlClient.SqlDataReader __sqlReader;
+			lock(con) {
+				__sqlReader = null;
+				__sqlCommand.CommandType = System.Data.CommandType.Text;
+				OpenConnection();
+				try {
+					__sqlReader = __sqlCommand.ExecuteReader();
+					if(__sqlReader.Read())
+						return ReadMCItemPropertyRecord(__sqlReader);
+					else
+						return null;
+				}
+				finally {
+					if(__sqlReader != null) __sqlReader.Close();
+					CloseConnection();
+				}
+			}
+		}
+		/// <summary>
+		/// This function will take a data reader and return an MCItemProperty object
+		/// </summary>
+		/// <param name="reader">
+		/// The reader we will read the data from
+		/// </param>
+		private FenteVel.Database.MCItemProperty ReadMCItemPropertyRecord(System.Data.SqlClient.SqlDataReader reader) {
+			return new MCItemProperty(this, reader.GetInt32(reader.GetOrdinal("RecordId")), reader.GetGuid(reader.GetOrdinal("ItemPropertyId")), reader.GetGuid(reader.GetOrdinal("ItemPropertyTypeId")), reader.GetGuid(reader.GetOrdinal("ItemPropertyValueId")), reader.GetGuid(reader.GetOrdinal("ItemId")));
+		}
+		/// <summary>
+		/// Creates a new instance of a MCItemProperty object (not record)
+		/// </summary>
+		public FenteVel.Database.MCItemProperty ConstructMCItemProperty() {
+			return new MCItemProperty(this);
+		}
+		/// <summary>
+		/// This function updates the record in the database with the values
+		/// from the passed MCItemProperty object
+		/// </summary>
+		/// <returns>
+		/// Returns the MCItemProperty that was updated
+		/// </returns>
+		public FenteVel.Database.MCItemProperty EditMCItemProperty(FenteVel.Database.MCItemProperty MCItemProperty) {
+			lock(con) {
+				System.Text.StringBuilder __sql = new System.Text.StringBuilder();
+				System.Data.SqlClient.SqlCommand __sqlCommand = con.CreateCommand();
+				__sqlCommand.Transaction = trans;
+				__sqlCommand.Parameters.Clear();
+				__sql.Append("UPDATE [MCItemProperty] WITH(ROWLOCK) Set ");
+				//now apply the proper values to the record
+				bool firstField = true;
+				for(int __i = 0;__i < (int)MCItemProperty.FieldCount;__i++) {
+					//skip the key field
+					if((MCItemPropertyField)__i == MCItemProperty.KeyField) continue;
+					if(!MCItemProperty.IsFieldChanged((MCItemPropertyField)__i)) continue;
+					if(!firstField) __sql.Append(", ");
+					__sql.Append(string.Format("[{0}] = @{0}", ((MCItemPropertyField)__i).ToString()));
+					__sqlCommand.Parameters.AddWithValue("@" + ((MCItemPropertyField)__i).ToString(), MCItemProperty[(MCItemPropertyField)__i]);
+					firstField = false;
+				}
+				//if none of the fields were changed, don't waste a query
+				if(firstField) return MCItemProperty;
+				__sqlCommand.Parameters.AddWithValue("@ItemPropertyId", MCItemProperty.ItemPropertyId);
+				__sql.Append(string.Format(" WHERE [{0}] = @{0}", MCItemProperty.KeyField.ToString()));
+				__sqlCommand.CommandText = __sql.ToString();
+				__sqlCommand.CommandType = System.Data.CommandType.Text;
+				__sqlCommand.Transaction = trans;
+				OpenConnection();
+				try {
+					__sqlCommand.ExecuteNonQuery();
+					return new MCItemProperty(this, MCItemProperty.RecordId, MCItemProperty.ItemPropertyId, MCItemProperty.ItemPropertyTypeId, MCItemProperty.ItemPropertyValueId, MCItemProperty.ItemId);
+				}
+				finally { CloseConnection(); }
+			}
+		}
+		/// <summary>
+		/// Inserts the passed MCItemProperty record into the database
+		/// </summary>
+		/// <returns>
+		/// Returns the newly created MCItemProperty record
+		/// </returns>
+		public FenteVel.Database.MCItemProperty InsertMCItemProperty(FenteVel.Database.MCItemProperty MCItemProperty) {
+			System.Data.SqlClient.SqlCommand __sqlCommand = con.CreateCommand();
+			__sqlCommand.Transaction = trans;
+			__sqlCommand.Parameters.Clear();
+			__sqlCommand.Parameters.AddWithValue("@ItemPropertyId", MCItemProperty.ItemPropertyId);
+			__sqlCommand.Parameters.AddWithValue("@ItemPropertyTypeId", MCItemProperty.ItemPropertyTypeId);
+			__sqlCommand.Parameters.AddWithValue("@ItemPropertyValueId", MCItemProperty.ItemPropertyValueId);
+			__sqlCommand.Parameters.AddWithValue("@ItemId", MCItemProperty.ItemId);
+			__sqlCommand.CommandText = "INSERT INTO [MCItemProperty] WITH(ROWLOCK) ([ItemPropertyId], [ItemPropertyTypeId], [ItemPropertyValueId], [ItemId]) Values(@ItemPropertyId, @ItemPropertyTypeId, @ItemPropertyValueId, @ItemId); SELECT cast(@@identity AS int);";
+			System.Data.SqlClient.SqlDataReader __sqlReader;
+			int __ret;
+			lock(con) {
+				__sqlCommand.CommandType = System.Data.CommandType.Text;
+				__sqlCommand.Transaction = trans;
+				OpenConnection();
+				try {
+					__sqlReader = __sqlCommand.ExecuteReader();
+					__sqlReader.Read();
+					__ret = __sqlReader.GetInt32(0);
+					__sqlReader.Close();
+				}
+				finally { CloseConnection(); }
+			}
+			return new MCItemProperty(this, __ret, MCItemProperty.ItemPropertyId, MCItemProperty.ItemPropertyTypeId, MCItemProperty.ItemPropertyValueId, MCItemProperty.ItemId);
+		}
+		/// <summary>
+		/// Returns the MCItemPropertyType records from the database that match the specified conditions
+		/// </summary>
+		public FenteVel.Database.MCItemPropertyTypeCollection FetchAllMCItemPropertyType(ConditionCollection conditions) {
+			System.Text.StringBuilder __sql = new System.Text.StringBuilder();
+			System.Data.SqlClient.SqlCommand __sqlCommand = con.CreateCommand();
+			__sqlCommand.Transaction = trans;
+			__sqlCommand.Parameters.Clear();
+			bool __firstCondition = true;
+			__sql.Append("SELECT * FROM [MCItemPropertyType]");
+			foreach(Condition condition in conditions) {
+				if(!(condition.Field is MCItemPropertyTypeField)) throw new System.Exception("Invalid field");
+				//do we need to use the referenced record's RecordID instead of
+				//the object itself?
+				if(condition.Value is Record) {
+					__sqlCommand.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()), (condition.Value as Record).RecordID);
+				} else {
+					__sqlCommand.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()), condition.Value);
+				}
+				if(__firstCondition) __sql.Append(" WHERE ");
+				else __sql.Append(" AND ");
+				if(condition.Operator == Operator.Between) {
+					//do we need to use the referenced record's RecordID instead of
+					//the object itself?
+					if(condition.ValueB is Record) {
+						__sqlCommand.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) + "B", (condition.ValueB as Record).RecordID);
+					} else {
+						__sqlCommand.Parameters.AddWithValue("@" + condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()) + "B", condition.ValueB);
+					}
+					__sql.Append(string.Format("{0} {2} @{1} AND @{1}B", condition.Field.ToString(), condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()), GetOperator(condition.Operator)));
+				} else {
+					__sql.Append(string.Format("{0} {2} @{1}", condition.Field.ToString(), condition.Field.ToString() + (condition.Number == 0 ? "" : condition.Number.ToString()), GetOperator(condition.Operator)));
+				}
+				__firstCondition = false;
+			}
+			__sqlCommand.CommandText = __sql.ToString();
+			System.Data.SqlClient.SqlDataReader __sqlReader;
+			FenteVel.Database.MCItemPropertyTypeCollection __ret;
+			lock(con) {
+				__sqlReader = null;
+				__sqlCommand.CommandType = System.Data.CommandType.Text;
+				OpenConnection();
+				try {
+					__sqlReader = __sqlCommand.ExecuteReader();
+					__ret = new MCItemPropertyTypeCollection();
+					while(__sqlReader.Read())
+						__ret.Add(ReadMCItemPropertyTypeRecord(__sqlReader));
+					return __ret;
+				}
+				finally {
+					if(__sqlReader != null) __sqlReader.Close();
+					CloseConnection();
+				}
+			}
+		}
+		/// <summary>
+		/// Returns the MCItemPropertyType record with the matching key from the database
+		/// </summary>
+		public FenteVel.Database.MCItemPropertyType FetchMCItemPropertyType(System.Guid pItemPropertyTypeId) {
+			System.Data.SqlClient.SqlCommand __sqlCommand = con.CreateCommand();
+			__sqlCommand.Transaction = trans;
+			__sqlCommand.Parameters.Clear();
+			__sqlCommand.Parameters.AddWithValue("@ItemPropertyTypeId", pItemPropertyTypeId);
+			__sqlCommand.CommandText = "SELECT * FROM [MCItemPropertyType] WITH(ROWLOCK) WHERE ItemPropertyTypeId = @ItemPropertyTypeId";
+			System.Data.SqlClient.SqlDataReader __sqlReader;
+			lock(con) {
+				__sqlReader = null;
+				__sqlCommand.CommandType = System.Data.CommandType.Text;
+				OpenConnection();
+				try {
+					__sqlReader = __sqlCommand.ExecuteReader();
+					if(__sqlReader.Read())
+						return ReadMCItemPropertyTypeRecord(__sqlReader);
+					else
+						return null;
+				}
+				finally {
+					if(__sqlReader != null) __sqlReader.Close();
+					CloseConnection();
+				}
+			}
+		}
+		/// <summary>
+		/// This function will take a data reader and return an MCItemPropertyType object
+		/// </summary>
+		/// <param name="reader">
+		/// The reader we will read the data from
+		/// </param>
+		private FenteVel.Database.MCItemPropertyType ReadMCItemPropertyTypeRecord(System.Data.SqlClient.SqlDataReader reader) {
+			return new MCItemPropertyType(this, reader.GetInt32(reader.GetOrdinal("RecordId")), reader.GetGuid(reader.GetOrdinal("ItemPropertyTypeId")), reader.GetString(reader.GetOrdinal("Name")), reader.GetInt32(reader.GetOrdinal("SortKey")), (PropertyDataType)reader.GetInt32(reader.GetOrdinal("PropertyDataType")));
+		}
+		/// <summary>
+		/// Creates a new instance of a MCItemPropertyType object (not record)
+		/// </summary>
+		public FenteVel.Database.MCItemPropertyType ConstructMCItemPropertyType() {
+			return new MCItemPropertyType(this);
+		}
+		/// <summary>
+		/// This function updates the record in the database with the values
+		/// from the passed MCItemPropertyType object
+		/// </summary>
+		/// <returns>
+		/// Returns the MCItemPropertyType that was updated
+		/// </returns>
+		public FenteVel.Database.MCItemPropertyType EditMCItemPropertyType(FenteVel.Database.MCItemPropertyType MCItemPropertyType) {
+			lock(con) {
+				System.Text.StringBuilder __sql = new System.Text.StringBuilder();
+				System.Data.SqlClient.SqlCommand __sqlCommand = con.CreateCommand();
+				__sqlCommand.Transaction = trans;
+				__sqlCommand.Parameters.Clear();
+				__sql.Append("UPDATE [MCItemPropertyType] WITH(ROWLOCK) Set ");
+				//now apply the proper values to the record
+				bool firstField = true;
+				for(int __i = 0;__i < (int)MCItemPropertyType.FieldCount;__i++) {
+					//skip the key field
+					if((MCItemPropertyTypeField)__i == MCItemPropertyType.KeyField) continue;
+					if(!MCItemPropertyType.IsFieldChanged((MCItemPropertyTypeField)__i)) continue;
+					if(!firstField) __sql.Append(", ");
+					__sql.Append(string.Format("[{0}] = @{0}", ((MCItemPropertyTypeField)__i).ToString()));
+					__sqlCommand.Parameters.AddWithValue("@" + ((MCItemPropertyTypeField)__i).ToString(), MCItemPropertyType[(MCItemPropertyTypeField)__i]);
+					firstField = false;
+				}
+				//if none of the fields were changed, don't waste a query
+				if(firstField) return MCItemPropertyType;
+				__sqlCommand.Parameters.AddWithValue("@ItemPropertyTypeId", MCItemPropertyType.ItemPropertyTypeId);
+				__sql.Append(string.Format(" WHERE [{0}] = @{0}", MCItemPropertyType.KeyField.ToString()));
+				__sqlCommand.CommandText = __sql.ToString();
+				__sqlCommand.CommandType = System.Data.CommandType.Text;
+				__sqlCommand.Transaction = trans;
+				OpenConnection();
+				try {
+					__sqlCommand.ExecuteNonQuery();
+					return new MCItemPropertyType(this, MCItemPropertyType.RecordId, MCItemPropertyType.ItemPropertyTypeId, MCItemPropertyType.Name, MCItemPropertyType.SortKey, MCItemPropertyType.PropertyDataType);
+				}
+				finally { CloseConnection(); }
+			}
+		}
+		/// <summary>
 		/// Inserts the passed MCItemPropertyType record into the database
 		/// </summary>
 		/// <returns>

@@ -27,6 +27,17 @@ namespace FenteVel.Database
             m_RecordDictionary = new Dictionary<Object, Record>();
         }
         
+        /// <summary>
+        /// The <see cref="RecordBase">RecordBase</see>s in the order they were added
+        /// </summary>
+        protected List<Record> InnerList
+        {
+            get
+            {
+                return m_Record;
+            }
+        }
+        
         public Record GetByIndex(int index)
         {
             return m_Record[index];
