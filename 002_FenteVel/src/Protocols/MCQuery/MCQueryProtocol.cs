@@ -241,6 +241,7 @@ namespace FenteVel.Protocols.MCQuery
                 // Skips the 5-byte header plus the 11-byte padding that precedes the key/value
                 // section of the full reply.
                 int position = 16;
+                QueryData.Players.Clear();
 
                 string category = "None";
                 // Keys and values alternate as null-terminated strings; an empty key ends the
@@ -268,7 +269,7 @@ namespace FenteVel.Protocols.MCQuery
                             QueryData.Version = ReadString(buffer, ref position);
                             break;
                         case "plugins":
-                            QueryData.Version = ReadString(buffer, ref position);
+                            QueryData.Plugins = ReadString(buffer, ref position);
                             break;
                         case "map":
                             QueryData.Map = ReadString(buffer, ref position);
@@ -286,7 +287,7 @@ namespace FenteVel.Protocols.MCQuery
                             QueryData.HostIP = ReadString(buffer, ref position);
                             break;
                         // Player names run until two empty strings in a row; a single empty string
-                        // is skipped. Players is only added to, never cleared here.
+                        // is skipped. Players is cleared above, so it holds this reply's names only.
                         case "player_":
                             {
                                 int missed = 0;

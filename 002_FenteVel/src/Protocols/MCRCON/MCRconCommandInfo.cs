@@ -1,7 +1,5 @@
 namespace FenteVel.Protocols.MCRCON
 {
-    public delegate void MCRconResponse(MCRconProtocol mCRconProtocol, MCRconEventArgs e);
-
     public class MCRconCommandInfo
     {
         private object _tag;

@@ -21,9 +21,14 @@ namespace FenteVel.Protocols.Mojang
         {
         }
 
+        /// <summary>
+        /// Address of the profile service, without a trailing slash.
+        /// </summary>
+        public static string BaseAddress { get; set; } = "https://api.mojang.com";
+
         public static MojangUserInfo RequestProfile( string username )
         {
-            string url = string.Format( "https://api.mojang.com/users/profiles/minecraft/{0}", username );
+            string url = string.Format( "{0}/users/profiles/minecraft/{1}", BaseAddress, username );
             WebRequest request = WebRequest.Create( url );
             request.Method = "GET";
             // HTTP error statuses surface as a thrown WebException, not as a returned error.
