@@ -1,0 +1,70 @@
+// Stand-in for the profile service FenteVel's MojangAPI asks (GET {base}/users/profiles/minecraft/{name}),
+// on 127.0.0.1 with HttpListener. Known names get {"id":"<32 hex digits>","name":"<name>"}; an unknown
+// name gets 204 with an empty body, which MojangAPI reports as "Blank response".
+// Usage: ProfileService <port> [name=id ...]   (id: 32 hex digits; default state: two names)
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Text;
+
+namespace FenteVel.Stubs.ProfileService
+{
+    class Program
+    {
+        const string ProfilePath = "/users/profiles/minecraft/";
+
+        static int Main(string[] args)
+        {
+            if (args.Length < 1)
+            {
+                Console.Error.WriteLine("Usage: ProfileService <port> [name=id ...]");
+                return 1;
+            }
+            int port = int.Parse(args[0]);
+
+            Dictionary<string, Guid> profiles = new Dictionary<string, Guid>(StringComparer.OrdinalIgnoreCase);
+            if (args.Length == 1)
+            {
+                profiles["Alice"] = new Guid("5b3f4a6e0c1d4e2f8a9b7c6d5e4f3a2b");
+                profiles["Bob"] = new Guid("9e8d7c6b5a4f4e3d8c2b1a0f9e8d7c6b");
+            }
+            for (int i = 1; i < args.Length; i++)
+            {
+                string[] pair = args[i].Split('=');
+                profiles[pair[0]] = new Guid(pair[1]);
+            }
+            HttpListener listener = new HttpListener();
+            listener.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", port));
+            listener.Start();
+            Console.WriteLine("ready http://127.0.0.1:{0}{1}<name>", port, ProfilePath);
+
+            while (true)
+            {
+                HttpListenerContext context = listener.GetContext();
+                HttpListenerResponse response = context.Response;
+                string path = context.Request.Url.AbsolutePath;
+                string requested = path.StartsWith(ProfilePath) ? Uri.UnescapeDataString(path.Substring(ProfilePath.Length)) : "";
+                Guid id;
+                if (context.Request.HttpMethod != "GET" || !path.StartsWith(ProfilePath))
+                {
+                    response.StatusCode = 404;
+                }
+                else if (profiles.TryGetValue(requested, out id))
+                {
+                    // Names match in any case; the answer carries the spelling held here.
+                    string name = profiles.Keys.First(x => string.Equals(x, requested, StringComparison.OrdinalIgnoreCase));
+                    byte[] body = Encoding.UTF8.GetBytes(string.Format("{{\"id\":\"{0}\",\"name\":\"{1}\"}}", id.ToString("N"), name));
+                    response.ContentType = "application/json";
+                    response.ContentLength64 = body.Length;
+                    response.OutputStream.Write(body, 0, body.Length);
+                }
+                else
+                {
+                    response.StatusCode = 204;
+                }
+                response.Close();
+            }
+        }
+    }
+}
