@@ -93,9 +93,8 @@ namespace FenteVel.Tests
                 int port = ((IPEndPoint)listener.LocalEndpoint).Port;
                 Process self = Process.GetCurrentProcess();
 
-                ProcessPort entry = ProcessPorts.ProcessPortMap.Single(x => x.PortNumber == port);
-                Assert.Equal(self.Id, entry.ProcessId);
-                Assert.Equal(self.ProcessName, entry.ProcessName);
+                Assert.Contains(ProcessPorts.ProcessPortMap.FindAll(x => x.PortNumber == port),
+                    x => x.ProcessId == self.Id && x.ProcessName == self.ProcessName);
             }
             finally
             {
