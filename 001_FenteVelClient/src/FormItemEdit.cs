@@ -578,7 +578,7 @@ namespace FenteVel.Client
                 else if (lvwRecipes.SelectedIndices[0] == 0)
                     recipe = new UCRecipe(RecipeType.Crafting);
                 else if (lvwRecipes.SelectedIndices[0] == 1)
-                    recipe = new UCRecipe(RecipeType.Smelting);
+                    recipe = new UCRecipe(RecipeType.Melting);
                 else if (lvwRecipes.SelectedIndices[0] == 2)
                     recipe = new UCRecipe(RecipeType.Brewing);
 
@@ -673,9 +673,9 @@ namespace FenteVel.Client
                     lvwRecipes.Items[0].Selected = true;
                     ucRecipeView.Recipe = new UCRecipe(RecipeType.Crafting);
                     break;
-                case RecipeType.Smelting:
+                case RecipeType.Melting:
                     lvwRecipes.Items[1].Selected = true;
-                    ucRecipeView.Recipe = new UCRecipe(RecipeType.Smelting);
+                    ucRecipeView.Recipe = new UCRecipe(RecipeType.Melting);
                     break;
                 case RecipeType.Brewing:
                     lvwRecipes.Items[2].Selected = true;

@@ -65,10 +65,10 @@ namespace FenteVel.Client.UserInterface
                 if (value != m_SelectedIndex)
                 {
                     m_SelectedIndex = value;
-                    // Only the selected page stays visible, so showing one page hides every other.
-                    // The getter's skip over hidden pages depends on this.
+                    // Only the selected page's controls are shown, so showing one page hides every
+                    // other. SideTabPage.Visible, whether a page is offered at all, is left alone.
                     foreach (SideTabPage tabPage in TabPages)
-                        tabPage.Visible = (tabPage.Index == m_SelectedIndex);
+                        ((Control)tabPage).Visible = (tabPage.Index == m_SelectedIndex);
 
                     // Listeners are told only when the index actually changes. They run before the
                     // repaint, while the new page is already visible.

@@ -1,9 +1,4 @@
-using FenteVel.Client.Core;
-using FenteVel.Client.UserInterface.Popups.EditRecipe;
-using FenteVel.Client.UserInterface.UCRubyItemCollection;
 using FenteVel.Shared;
-using FenteVel.Shared.Model;
-using GameFramework;
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;

@@ -127,7 +127,7 @@ namespace FenteVel.Client.UserInterface {
             ShapelessRectangle = new Rectangle(112, 89, 20, 16); 
             EnableShapeless = value.Shapeless; 
             break;
-          case RecipeType.Smelting:
+          case RecipeType.Melting:
             RecipeSlots = new RecipeSlot[3]; 
             RecipeSlots[0] = new RecipeSlot();
             RecipeSlots[0].Rectangle = new Rectangle(112, 28, 52, 52);
@@ -227,14 +227,14 @@ namespace FenteVel.Client.UserInterface {
       // With no recipe assigned, an empty smelting recipe is installed so the view still shows a
       // furnace. The switch below then draws it again.
       if (Recipe == null) {
-        Recipe = new UCRecipe(RecipeType.Smelting); 
+        Recipe = new UCRecipe(RecipeType.Melting); 
         DrawMeltingRecipe(e, 0, 0);
       }
       switch (Recipe.RecipeType) {
         case RecipeType.Crafting:
           DrawCraftingRecipe(e, 0, 0);
           break;
-        case RecipeType.Smelting:
+        case RecipeType.Melting:
           DrawMeltingRecipe(e, 0, 0);
           break;
         case RecipeType.Brewing:
