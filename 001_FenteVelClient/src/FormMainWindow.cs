@@ -448,6 +448,7 @@ namespace FenteVel.Client
             ucBuySellInventoryGrid = new UCBuySellInventoryGrid();
             ucBuySellInventoryGrid.Name = "ucBuySellInventoryGrid";
             ucBuySellInventoryGrid.Dock = DockStyle.Fill;
+            ucBuySellInventoryGrid.SelectedItemChanged += new UCItemEvent(itemList_SelectedItemChanged);
 
             pnlBuySellInventory.Controls.Add(ucBuySellInventoryGrid);
             pnlBuySellInventory.Visible = false;

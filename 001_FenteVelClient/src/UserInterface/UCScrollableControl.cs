@@ -33,6 +33,54 @@ namespace FenteVel.Client.UserInterface
 
         #endregion
 
+        #region Scrolling
+
+        /// <summary>
+        /// The pixel offset derived views subtract when drawing; 0 while the bar is hidden.
+        /// </summary>
+        protected int ScrollOffset
+        {
+            get { return ucsRight.Visible ? ucsRight.Value : 0; }
+        }
+
+        /// <summary>
+        /// The width left for content beside the scroll bar.
+        /// </summary>
+        protected int ContentWidth
+        {
+            get { return ClientSize.Width - (ucsRight.Visible ? ucsRight.Width : 0); }
+        }
+
+        /// <summary>
+        /// Sets the bar to the content height: it shows only when the content is taller than the
+        /// control, one page is the control's height, and Value is kept within Minimum and
+        /// Maximum - LargeChange because the bar itself does not clamp.
+        /// </summary>
+        protected void SetContentHeight(int contentHeight)
+        {
+            int pageHeight = Math.Max(ClientSize.Height, 1);
+            ucsRight.Visible = contentHeight > pageHeight;
+            ucsRight.Minimum = 0;
+            ucsRight.LargeChange = pageHeight;
+            ucsRight.Maximum = Math.Max(contentHeight, pageHeight);
+            ucsRight.Value = Math.Max(0, Math.Min(ucsRight.Value, ucsRight.Maximum - pageHeight));
+        }
+
+        /// <summary>
+        /// The wheel moves the content one step of SmallChange per notch, within the bar's range.
+        /// </summary>
+        protected override void OnMouseWheel(MouseEventArgs e)
+        {
+            base.OnMouseWheel(e);
+            if (!ucsRight.Visible)
+                return;
+            int value = ucsRight.Value - (e.Delta / 120) * ucsRight.SmallChange;
+            ucsRight.Value = Math.Max(0, Math.Min(value, ucsRight.Maximum - ucsRight.LargeChange));
+            this.Invalidate();
+        }
+
+        #endregion
+
         #region Event Handlers
 
         /// <summary>
