@@ -1648,6 +1648,15 @@ namespace FenteVel.Client
 
         private void upbBuySell_MouseClick(object sender, MouseEventArgs e)
         {
+            // the protocol has no sell message: only buy mode orders, as the item view's Buy does
+            if (SellMode || SelectedItem == null)
+                return;
+
+            int quantity;
+            if (!Validators.IsNumber(this, uctBuy, 1, 999, out quantity))
+                return;
+
+            Function.PurchaseOrderRequest(SelectedItem.ItemId, quantity);
         }
 
         #region Resizable borders

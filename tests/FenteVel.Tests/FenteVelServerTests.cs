@@ -1,105 +1,139 @@
 using System;
-using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Net.Sockets;
-using System.Security.Cryptography;
-using FenteVel.Communication;
+using System.Threading;
+using FenteVel.Client;
+using FenteVel.Client.UserInterface;
 using FenteVel.Messages;
-using FenteVel.Shared;
 using FenteVel.Stubs;
+using Microsoft.Win32;
 using Xunit;
 
 namespace FenteVel.Tests
 {
     /// <summary>
-    /// The FenteVel server stand-in (stubs/FenteVelServer) with its shipped seed, driven through
-    /// the library's Connection the way the client's ServerConnection does.
+    /// The client's online jobs (Function and ServerConnection as the main window calls them)
+    /// against the FenteVel server stand-in (stubs/FenteVelServer) with its shipped seed.
     /// </summary>
-    public class FenteVelServerTests
+    public class FenteVelServerTests : IDisposable
     {
+        const string SettingsKey = @"Software\FenteVel";
         static readonly Guid Diamond = new Guid("e00f83d4-ea64-48dd-93c2-1d0d535979ae");
 
-        static FenteVelServer StartServer()
+        private readonly FenteVelServer server = FenteVelServer.Start(0, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.xml"));
+        private readonly Function function = new Function();
+        private readonly Dictionary<string, KeyValuePair<object, RegistryValueKind>> savedSettings;
+
+        public FenteVelServerTests()
         {
-            return FenteVelServer.Start(0, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.xml"));
+            // Function.Login saves the settings under HKCU\Software\FenteVel: Dispose puts back what was there
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(SettingsKey))
+                savedSettings = key?.GetValueNames().ToDictionary(n => n, n => new KeyValuePair<object, RegistryValueKind>(key.GetValue(n), key.GetValueKind(n)));
+
+            function.Load();
+            // as the settings dialog sets them
+            function.Parameters.FenteVelServerAddress = "127.0.0.1";
+            function.Parameters.FenteVelServerPort = server.Port;
         }
 
-        private class LibraryClient : Connection
+        public void Dispose()
         {
-            public readonly BlockingCollection<Message> Received = new BlockingCollection<Message>();
-
-            public LibraryClient(int port, string username, string password) : base(new TcpClient("127.0.0.1", port))
-            {
-                StartClient();
-                SendMessage(new MessageHandshake(Connection.ProtocolVersion, "127.0.0.1", port));
-                SendMessage(new MessageLogin(username, Cryption.GetSHA1Hash(password)));
-            }
-
-            protected override void ProcessMessage(Message message)
-            {
-                MessageEncryptionRequest request = message as MessageEncryptionRequest;
-                if (request != null)
-                {
-                    RSACryptoServiceProvider rsa = new RSACryptoServiceProvider();
-                    rsa.ImportCspBlob(request.PublicKey);
-                    SharedSecret = Enumerable.Range(1, 16).Select(i => (byte)i).ToArray();
-                    SendMessage(new MessageEncryptionResponse(rsa.Encrypt(SharedSecret, true), rsa.Encrypt(request.VerificationToken, true)));
-                    InitializeEncryption();
-                }
-                Received.Add(message);
-            }
-
-            public T Next<T>() where T : Message
-            {
-                Message message;
-                Assert.True(Received.TryTake(out message, 10000), "no message arrived");
-                return Assert.IsType<T>(message);
-            }
+            function.Logout();
+            server.Dispose();
+            Registry.CurrentUser.DeleteSubKeyTree(SettingsKey, false);
+            if (savedSettings != null)
+                using (RegistryKey key = Registry.CurrentUser.CreateSubKey(SettingsKey))
+                    foreach (var setting in savedSettings)
+                        key.SetValue(setting.Key, setting.Value.Key, setting.Value.Value);
         }
 
-        [Fact]
-        public void LogsOnEncryptedAndAnswersFromItsState()
+        static void WaitFor(Func<bool> condition)
         {
-            using (FenteVelServer server = StartServer())
-            {
-                LibraryClient client = new LibraryClient(server.Port, "alice", "alice-pass");
-                client.Next<MessageEncryptionRequest>();
-                Assert.Equal("Alice", client.Next<MessageLoginSuccess>().PlayerName);
-                MessagePlayerData player = client.Next<MessagePlayerData>();
-                Assert.Equal(1000, player.Money);
-                Assert.True(player.EnableShopping);
-                ServerCollection servers = client.Next<MessageResponseServerList>().ServerList;
-                Assert.Equal(new[] { "Main server", "Test server" }, servers.Select(s => s.Name));
-                Assert.True(servers[0].Selected);
+            for (int i = 0; i < 200 && !condition(); i++)
+                Thread.Sleep(50);
+            Assert.True(condition(), "timed out");
+        }
 
-                client.SendMessage(new MessageChangeServer(servers[1].ServerId));
-                World sandbox = client.Next<MessageResponseWorldList>().WorldList.Single();
-                Assert.Equal("Sandbox", sandbox.Name);
-                client.SendMessage(new MessageStartStopServerWorld(servers[1].ServerId, sandbox.WorldId, true));
-                Assert.True(client.Next<MessageResponseWorldList>().WorldList[0].IsRunning);
-                client.SendMessage(new MessageRequestWorldImage(sandbox.WorldImageId));
-                using (var image = System.Drawing.Image.FromStream(new MemoryStream(client.Next<MessageResponseWorldImage>().ImageBytes)))
-                    Assert.Equal(64, image.Width);
-
-                client.SendMessage(new MessagePurchaseRequest(Guid.NewGuid(), Diamond, 2));
-                Assert.Equal(200, client.Next<MessageMoneyUpdated>().Money);
-                client.SendMessage(new MessagePurchaseRequest(Guid.NewGuid(), Diamond, 1));
-                client.SendMessage(new MessageRequestWorldInventory());
-                Assert.Equal(6, client.Next<MessageResponseWorldInventory>().InventoryItems.Single(i => i.ItemId == Diamond).Available);
-                client.Disconnect();
-            }
+        void LogOn()
+        {
+            function.Login("alice", "alice-pass", 10, false, false, false);
+            WaitFor(() => function.ServerData.ServerList.Count > 0);
         }
 
         [Fact]
-        public void WrongPasswordIsRefusedWithItsReason()
+        public void LogsOnThenWorksWithServersAndWorlds()
         {
-            using (FenteVelServer server = StartServer())
+            // refused: the Disconnect message's reason changes the state
+            function.Login("alice", "wrong", 5, false, false, false);
+            WaitFor(() => function.ServerConnection.State == ConnectionState.Disconnected);
+            Assert.Equal("", function.PlayerData.PlayerName);
+
+            LogOn();
+            Assert.Equal(ConnectionState.Connected, function.ConnectionData.State);
+            Assert.Equal("Alice", function.PlayerData.PlayerName);
+            Assert.Equal(1000, function.PlayerData.Money);
+            Assert.True(function.PlayerData.EnableShopping);
+            Assert.Equal(new[] { "Main server", "Test server" }, function.ServerData.ServerList.Select(s => s.Name));
+            Assert.Equal("Main server", function.ServerData.SelectedServer.Name);
+
+            Server testServer = function.ServerData.ServerList[1];
+            function.ChangeServer(testServer.ServerId);
+            WaitFor(() => function.WorldData.WorldList.Count == 1);
+            World sandbox = function.WorldData.WorldList[0];
+            Assert.Equal("Sandbox", sandbox.Name);
+            Assert.False(sandbox.IsRunning);
+            // the list asks for each picture it lacks
+            WaitFor(() => UCImageLoader.Contains(sandbox.WorldImageKey));
+
+            function.StartStopServerWorld(testServer.ServerId, sandbox.WorldId, !sandbox.IsRunning);
+            WaitFor(() => function.WorldData.WorldList[0].IsRunning);
+
+            function.ChangeWorld(testServer.ServerId, sandbox.WorldId);
+            WaitFor(() => function.WorldData.SelectedWorld != null);
+            Assert.Equal(sandbox.WorldId, function.WorldData.SelectedWorld.WorldId);
+
+            byte[] picture;
+            using (Bitmap bitmap = new Bitmap(64, 64))
+            using (MemoryStream stream = new MemoryStream())
             {
-                LibraryClient client = new LibraryClient(server.Port, "alice", "wrong");
-                Assert.Equal(DisconnectReason.InvalidUsernameOrPassword, client.Next<MessageDisconnect>().Reason);
-                client.Disconnect();
+                bitmap.Save(stream, ImageFormat.Png);
+                picture = stream.ToArray();
             }
+            function.RequestUpdateWorld(sandbox.WorldId, "Renamed", picture, true);
+            WaitFor(() => function.WorldData.WorldList[0].Name == "Renamed");
+            World renamed = function.WorldData.WorldList[0];
+            Assert.Equal(sandbox.WorldImageVersion + 1, renamed.WorldImageVersion);
+            WaitFor(() => UCImageLoader.Contains(renamed.WorldImageKey));
+            Assert.True(renamed.IsRunning);
+        }
+
+        [Fact]
+        public void ShopsChargingPurchasesTheMoneyCovers()
+        {
+            LogOn();
+            function.RequestMailBoxChest();
+            WaitFor(() => function.ShoppingData.RefreshInventoryChestItems);
+            Assert.Equal(new[] { "minecraft:cobblestone", "minecraft:coal", "minecraft:oak_wood_plank" }, function.ShoppingData.InventoryChestItems.Select(i => i.Id));
+            Assert.Equal(new[] { 0, 1, 4 }, function.ShoppingData.InventoryChestItems.Select(i => i.Slot));
+
+            function.RequestWorldInventory();
+            WaitFor(() => function.ShoppingData.RefreshInventoryItems);
+            Assert.Equal(7, function.ShoppingData.InventoryItems.Count);
+            Assert.Equal(400m, function.ShoppingData.InventoryItems.Single(i => i.ItemId == Diamond).PurchasePrice);
+
+            function.PurchaseOrderRequest(Diamond, 2);
+            WaitFor(() => function.PlayerData.Money == 200);
+
+            // 400 more than the 200 left: not charged, stock kept
+            function.ShoppingData.RefreshInventoryItems = false;
+            function.PurchaseOrderRequest(Diamond, 1);
+            function.RequestWorldInventory();
+            WaitFor(() => function.ShoppingData.RefreshInventoryItems);
+            Assert.Equal(6, function.ShoppingData.InventoryItems.Single(i => i.ItemId == Diamond).Available);
+            Assert.Equal(200, function.PlayerData.Money);
         }
     }
 }
