@@ -4,7 +4,9 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using FenteVel.Client;
 using FenteVel.Client.UserInterface;
 using FenteVel.Messages;
@@ -22,6 +24,7 @@ namespace FenteVel.Tests
     {
         const string SettingsKey = @"Software\FenteVel";
         static readonly Guid Diamond = new Guid("e00f83d4-ea64-48dd-93c2-1d0d535979ae");
+        static readonly Guid Stick = new Guid("f25b7027-6c37-46b6-bbf2-f17b0371ac09");
 
         private readonly FenteVelServer server = FenteVelServer.Start(0, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.xml"));
         private readonly Function function = new Function();
@@ -53,7 +56,10 @@ namespace FenteVel.Tests
         static void WaitFor(Func<bool> condition)
         {
             for (int i = 0; i < 200 && !condition(); i++)
+            {
+                Application.DoEvents();
                 Thread.Sleep(50);
+            }
             Assert.True(condition(), "timed out");
         }
 
@@ -134,6 +140,25 @@ namespace FenteVel.Tests
             WaitFor(() => function.ShoppingData.RefreshInventoryItems);
             Assert.Equal(6, function.ShoppingData.InventoryItems.Single(i => i.ItemId == Diamond).Available);
             Assert.Equal(200, function.PlayerData.Money);
+        }
+
+        [Fact]
+        public void BuySellPanelBuysTheSelectedItem()
+        {
+            using (FormMainWindow form = new FormMainWindow())
+            {
+                form.Show();
+                form.Function.Parameters.FenteVelServerAddress = "127.0.0.1";
+                form.Function.Parameters.FenteVelServerPort = server.Port;
+                form.Function.Login("alice", "alice-pass", 10, false, false, false);
+                WaitFor(() => form.Function.ClientState == ClientState.Connected);
+
+                // buy mode, the quantity box's 64 sticks at 1 each
+                form.SelectedItem = new UCItem { ItemId = Stick };
+                typeof(FormMainWindow).GetMethod("upbBuySell_MouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+                WaitFor(() => form.Function.PlayerData.Money == 1000 - 64);
+                form.Function.Logout();
+            }
         }
     }
 }
