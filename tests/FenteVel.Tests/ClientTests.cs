@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using FenteVel.Client;
+using FenteVel.Client.UserInterface;
+using FenteVel.XmlData;
+using Xunit;
+
+namespace FenteVel.Tests
+{
+    public class ClientTests
+    {
+        private static readonly string[] MobCategories = { "Hostile Mobs", "Passive Mobs", "Neutral Mobs" };
+
+        // Runs the body on its own STA thread, as Program.Main runs the window.
+        private static void RunSta(Action body)
+        {
+            ExceptionDispatchInfo error = null;
+            Thread thread = new Thread(() =>
+            {
+                try { body(); }
+                catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null)
+                error.Throw();
+        }
+
+        private static IEnumerable<T> Descendants<T>(Control control) where T : Control
+        {
+            foreach (Control child in control.Controls)
+            {
+                if (child is T)
+                    yield return (T)child;
+                foreach (T descendant in Descendants<T>(child))
+                    yield return descendant;
+            }
+        }
+
+        [Fact]
+        public void MainWindowStartsDockedLeftWithTheDataFilesItemsInItsTabs()
+        {
+            RunSta(() =>
+            {
+                using (FormMainWindow form = new FormMainWindow())
+                {
+                    form.Show();
+                    Application.DoEvents();
+
+                    // Docking 1 (the default) puts the window at the left edge, full height.
+                    Rectangle area = Screen.FromControl(form).WorkingArea;
+                    Assert.Equal(new Rectangle(area.Left, area.Top, form.Width, area.Height), form.Bounds);
+
+                    List<DCItem> items = form.Function.Data.Items;
+                    Assert.True(items.Count > 100);
+                    Dictionary<string, UCItemList> lists = Descendants<UCItemList>(form).ToDictionary(list => list.Name);
+                    Assert.Equal(16, lists.Count);
+                    Assert.Equal(items.Count(item => item.Visible && !MobCategories.Contains(item.Category)), lists["ilsearch"].Items.Count);
+                    Assert.Equal(items.Count(item => item.Visible && item.Category == "Food"), lists["ilFood"].Items.Count);
+                    Assert.Contains(lists["ilFood"].Items, item => item.Category == "Food");
+
+                    // Search is selected at start; selecting it leaves the other item tabs offered,
+                    // while the Worlds and Sale tabs wait for a connection.
+                    SideTabControl sideTab = Descendants<SideTabControl>(form).Single();
+                    Assert.Equal("search", sideTab.SelectedTabPage.Name);
+                    Assert.All(sideTab.TabPages, page => Assert.Equal(page.Controls[0] is UCItemList, page.Visible));
+
+                    // Text in the filter box reaches the list on the selected tab.
+                    UCTextBox filter = (UCTextBox)form.Controls.Find("uctFilter", true).Single();
+                    filter.Text = "oak";
+                    Assert.Equal("oak", lists["ilsearch"].Filter);
+
+                    form.Close();
+                    Assert.False(UCImageLoader.Running);
+                }
+            });
+        }
+
+        [Fact]
+        public void ItemCollectionFindsItemsByIdAndByMinecraftId()
+        {
+            UCItemCollection items = new UCItemCollection();
+            UCItem stone = new UCItem { ItemId = Guid.NewGuid(), MinecraftId = "minecraft:stone" };
+            UCItem dirt = new UCItem { ItemId = Guid.NewGuid(), MinecraftId = "minecraft:dirt" };
+            items.Add(stone);
+            items.Add(dirt);
+
+            Assert.Same(dirt, items[dirt.ItemId]);
+            Assert.Same(stone, items["minecraft:stone"]);
+            Assert.True(items.Contains(stone.ItemId));
+            Assert.False(items.Contains("minecraft:grass"));
+            Assert.Throws<KeyNotFoundException>(() => items["minecraft:grass"]);
+            Assert.Throws<ArgumentException>(() => items.Add(new UCItem { ItemId = stone.ItemId }));
+        }
+    }
+}
