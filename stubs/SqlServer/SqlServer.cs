@@ -92,12 +92,12 @@ namespace FenteVel.Stubs.SqlServer
             return result.ToString();
         }
 
-        // T-SQL statement -> SQLite. Bracketed names and BETWEEN are SQLite's own already.
+        // T-SQL statement -> SQLite. Bracketed names and BETWEEN are SQLite's own already;
+        // TRUNCATE TABLE is done in Session.RunStatement.
         internal static string Translate(string sql)
         {
             sql = Regex.Replace(sql, @"\s*WITH\s*\(\s*ROWLOCK\s*\)", "", RegexOptions.IgnoreCase);
-            sql = Regex.Replace(sql, @"@@identity\b", "last_insert_rowid()", RegexOptions.IgnoreCase);
-            return Regex.Replace(sql, @"^\s*TRUNCATE\s+TABLE\s+", "DELETE FROM ", RegexOptions.IgnoreCase);
+            return Regex.Replace(sql, @"@@identity\b", "last_insert_rowid()", RegexOptions.IgnoreCase);
         }
 
         // Splits a batch at semicolons outside quotes and brackets.
@@ -154,6 +154,7 @@ namespace FenteVel.Stubs.SqlServer
             }
             catch (IOException) { }
             catch (SocketException) { }
+            catch (Exception e) { Console.Error.WriteLine(e); } // a malformed request ends this connection only
             finally
             {
                 if (transactionId != 0) EndTransaction("ROLLBACK");
@@ -292,9 +293,9 @@ namespace FenteVel.Stubs.SqlServer
                 {
                     try
                     {
-                        RunStatement(Program.Translate(statement), parameters, doneToken, w);
+                        RunStatement(statement, parameters, doneToken, w);
                     }
-                    catch (Exception e) when (e is SqliteException || e is FormatException || e is InvalidCastException || e is OverflowException)
+                    catch (Exception e)
                     {
                         w.Error(e is SqliteException && ((SqliteException)e).ErrorCode == SQLiteErrorCode.Constraint ? 2627 : 50000, e.Message);
                         failed = true;
@@ -311,8 +312,10 @@ namespace FenteVel.Stubs.SqlServer
             else w.Done(0xFD, failed ? 0x0002 : 0, 0, 0);
         }
 
-        void RunStatement(string sql, Dictionary<string, object> parameters, byte doneToken, Tokens w)
+        void RunStatement(string statement, Dictionary<string, object> parameters, byte doneToken, Tokens w)
         {
+            Match truncate = Regex.Match(statement, @"^\s*TRUNCATE\s+TABLE\s+\[?(\w+)\]?\s*$", RegexOptions.IgnoreCase);
+            string sql = truncate.Success ? "DELETE FROM [" + truncate.Groups[1].Value + "]" : Program.Translate(statement);
             using (SqliteCommand com = new SqliteCommand(sql, Program.db))
             {
                 foreach (Match m in Regex.Matches(sql, @"@\w+"))
@@ -346,12 +349,12 @@ namespace FenteVel.Stubs.SqlServer
                 }
                 int count = com.ExecuteNonQuery();
                 ushort command = verb == "INSERT" ? (ushort)0xC3 : verb == "DELETE" ? (ushort)0xC4 : verb == "UPDATE" ? (ushort)0xC5 : (ushort)0;
-                if (Regex.IsMatch(sql, @"^\s*DELETE\s+FROM\s+\S+\s*$", RegexOptions.IgnoreCase) && command == 0xC4)
+                if (truncate.Success)
                 {
-                    // a whole-table delete came from TRUNCATE TABLE, which restarts the identity
+                    // TRUNCATE TABLE also restarts the identity
                     using (SqliteCommand reset = new SqliteCommand("DELETE FROM sqlite_sequence WHERE name = @name", Program.db))
                     {
-                        reset.Parameters.AddWithValue("@name", Regex.Match(sql, @"FROM\s+\[?([^\]\s]+)", RegexOptions.IgnoreCase).Groups[1].Value);
+                        reset.Parameters.AddWithValue("@name", truncate.Groups[1].Value);
                         reset.ExecuteNonQuery();
                     }
                 }

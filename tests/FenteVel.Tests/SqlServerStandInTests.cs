@@ -91,6 +91,10 @@ namespace FenteVel.Tests
                 new object[] { i.RecordId, i.InventoryItemReference, i.SalesPrice, i.PurchasePrice, i.AllowNegativeStock, i.Sellable, i.Buyable, i.Tradeable, i.InventoryId });
 
             Assert.Null(model.FetchMCInventoryItem(Guid.NewGuid()));
+
+            // a second row with the same key is refused, and the Model's connection stays usable
+            Assert.Throws<SqlException>(() => model.CreateMCEmbeddedFile(file.EmbeddedFileId, "copy", "png", "", new byte[0], FileType.WorldImage, 1));
+            Assert.Equal("world", model.FetchMCEmbeddedFile(file.EmbeddedFileId).FileName);
         }
 
         [Fact]
