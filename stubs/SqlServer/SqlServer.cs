@@ -149,13 +149,22 @@ namespace FenteVel.Stubs.SqlServer
                     // transaction of the previous user is rolled back.
                     if ((status & 0x08) != 0 && transactionId != 0) EndTransaction("ROLLBACK");
                     Tokens reply = new Tokens();
-                    Handle(type, new Reader(message), reply);
+                    try
+                    {
+                        Handle(type, new Reader(message), reply);
+                    }
+                    catch (Exception e) when (!(e is IOException))
+                    {
+                        reply = new Tokens();
+                        reply.Error(50000, e.Message);
+                        reply.Done(0xFD, 0x0002, 0, 0);
+                    }
                     Send(reply.ToArray());
                 }
             }
             catch (IOException) { }
             catch (SocketException) { }
-            catch (Exception e) { Console.Error.WriteLine(e); } // a malformed request ends this connection only
+            catch (Exception e) { Console.Error.WriteLine(e); } // a malformed packet ends this connection only
             finally
             {
                 if (transactionId != 0) EndTransaction("ROLLBACK");
@@ -298,7 +307,7 @@ namespace FenteVel.Stubs.SqlServer
                     }
                     catch (Exception e)
                     {
-                        w.Error(e is SqliteException && ((SqliteException)e).ErrorCode == SQLiteErrorCode.Constraint ? 2627 : 50000, e.Message);
+                        w.Error(e.Message.Contains("UNIQUE constraint") ? 2627 : e.Message.Contains("NOT NULL constraint") ? 515 : 50000, e.Message);
                         failed = true;
                         break;
                     }
