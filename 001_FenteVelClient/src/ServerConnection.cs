@@ -363,8 +363,10 @@ namespace FenteVel.Client
         // ResponseWorldImage method
         public void ResponseWorldImage(MessageResponseWorldImage message)
         {
-            // update UCImageLoader with the new image
+            // update UCImageLoader with the new image, once (two world lists in a row ask for it twice)
             string imageKey = String.Format("WorldImage¤{0}¤{1}", message.WorldImageId.ToString(), message.ImageVersion);
+            if (UCImageLoader.Contains(imageKey))
+                return;
             MemoryStream ms = new MemoryStream(message.ImageBytes);
             Image im = Image.FromStream(ms);
             UCImageLoader.AddImageManually(imageKey, im);

@@ -85,7 +85,9 @@ namespace FenteVel.Tests
             Assert.Equal(new[] { "Main server", "Test server" }, function.ServerData.ServerList.Select(s => s.Name));
             Assert.Equal("Main server", function.ServerData.SelectedServer.Name);
 
+            // twice, as the window does for the pushed and the requested server list
             Server testServer = function.ServerData.ServerList[1];
+            function.ChangeServer(testServer.ServerId);
             function.ChangeServer(testServer.ServerId);
             WaitFor(() => function.WorldData.WorldList.Count == 1);
             World sandbox = function.WorldData.WorldList[0];
