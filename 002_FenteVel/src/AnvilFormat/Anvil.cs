@@ -17,17 +17,15 @@ namespace FenteVel.AnvilFormat
         {
             Server = server;
             World = world;
-            // Both checks test server, so a null world is never rejected here and only fails later
-            // in LoadRegion.
             if (server == null) throw new NullReferenceException("Parameter server cannot be null");
-            if (server == null) throw new NullReferenceException("parameter world cannot be null");
+            if (world == null) throw new NullReferenceException("parameter world cannot be null");
         }
 
         public RegionCoordinate GameCoordinateToRegionCoordinate(BlockCoordinate coordinate)
         {
-            // Arithmetic shift floors toward negative infinity, so X = -1 gives region -1 and X =
-            // 40 gives region 1.
-            return new RegionCoordinate(coordinate.X >> 5, coordinate.Z >> 5);
+            // Block to chunk (>> 4), then chunk to region (>> 5): X = -1 gives region -1 and X =
+            // 600 gives region 1.
+            return new RegionCoordinate(new ChunkCoordinate(coordinate));
         }
 
         /// <summary>
@@ -35,9 +33,10 @@ namespace FenteVel.AnvilFormat
         /// </summary>
         public ChunkCoordinate GameCoordinateToChunkCoordinate(BlockCoordinate coordinate)
         {
-            // Wraps negative values into 0..31: X = -5 gives -5 % 32 + 32 = 27. A multiple of 32
-            // below zero yields 32, not 0.
-            return new ChunkCoordinate(coordinate.X % 32 + (coordinate.X < 0 ? 32 : 0), coordinate.Y % 32 + (coordinate.Y < 0 ? 32 : 0), coordinate.Z % 32 + (coordinate.Z < 0 ? 32 : 0));
+            // Block to chunk (>> 4), then X and Z wrapped into the region's 0..31: X = -20 gives
+            // chunk -2, which is 30 in its region.
+            ChunkCoordinate chunk = new ChunkCoordinate(coordinate);
+            return new ChunkCoordinate(chunk.X & 31, chunk.Y, chunk.Z & 31);
         }
 
 

@@ -113,10 +113,10 @@ namespace FenteVel.AnvilFormat
 
             if (section != null)
             {
-                // Wraps negatives into 0..15, as -3 gives 13.
-                int yIndex = coordinate.Y < 0 ? coordinate.Y % 16 + 16 : coordinate.Y % 16;
-                int zIndex = coordinate.Z < 0 ? coordinate.Z % 16 + 16 : coordinate.Z % 16;
-                int xIndex = coordinate.X < 0 ? coordinate.X % 16 + 16 : coordinate.X % 16;
+                // Wraps negatives into 0..15, as -3 gives 13 and -16 gives 0.
+                int yIndex = coordinate.Y & 15;
+                int zIndex = coordinate.Z & 15;
+                int xIndex = coordinate.X & 15;
 
                 // Sections store blocks in Y, then Z, then X order: (x 1, y 2, z 3) gives 2*256 +
                 // 3*16 + 1 = 561.
