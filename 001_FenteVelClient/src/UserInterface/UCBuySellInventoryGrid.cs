@@ -14,6 +14,7 @@ namespace FenteVel.Client.UserInterface
         #region Variables
 
         const int slotSize = 36;
+        const int cellWidth = slotSize + 4;
         const int cellHeight = slotSize + 12;
 
         private Pen darkBorder = new Pen(Color.FromArgb(55, 55, 55), 2);
@@ -86,7 +87,7 @@ namespace FenteVel.Client.UserInterface
 
         private int Columns
         {
-            get { return Math.Max(1, ContentWidth / slotSize); }
+            get { return Math.Max(1, ContentWidth / cellWidth); }
         }
 
         private int GetContentHeight()
@@ -98,7 +99,7 @@ namespace FenteVel.Client.UserInterface
 
         private Rectangle GetSlotRectangle(int index)
         {
-            return new Rectangle((index % Columns) * slotSize, (index / Columns) * cellHeight - ScrollOffset, slotSize, slotSize);
+            return new Rectangle((index % Columns) * cellWidth, (index / Columns) * cellHeight - ScrollOffset, slotSize, slotSize);
         }
 
         #endregion
