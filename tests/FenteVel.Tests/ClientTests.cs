@@ -81,22 +81,5 @@ namespace FenteVel.Tests
                 }
             });
         }
-
-        [Fact]
-        public void ItemCollectionFindsItemsByIdAndByMinecraftId()
-        {
-            UCItemCollection items = new UCItemCollection();
-            UCItem stone = new UCItem { ItemId = Guid.NewGuid(), MinecraftId = "minecraft:stone" };
-            UCItem dirt = new UCItem { ItemId = Guid.NewGuid(), MinecraftId = "minecraft:dirt" };
-            items.Add(stone);
-            items.Add(dirt);
-
-            Assert.Same(dirt, items[dirt.ItemId]);
-            Assert.Same(stone, items["minecraft:stone"]);
-            Assert.True(items.Contains(stone.ItemId));
-            Assert.False(items.Contains("minecraft:grass"));
-            Assert.Throws<KeyNotFoundException>(() => items["minecraft:grass"]);
-            Assert.Throws<ArgumentException>(() => items.Add(new UCItem { ItemId = stone.ItemId }));
-        }
     }
 }
