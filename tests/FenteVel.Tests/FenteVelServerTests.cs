@@ -6,7 +6,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
-using System.Windows.Forms;
 using FenteVel.Client;
 using FenteVel.Client.UserInterface;
 using FenteVel.Messages;
@@ -56,10 +55,7 @@ namespace FenteVel.Tests
         static void WaitFor(Func<bool> condition)
         {
             for (int i = 0; i < 200 && !condition(); i++)
-            {
-                Application.DoEvents();
                 Thread.Sleep(50);
-            }
             Assert.True(condition(), "timed out");
         }
 
@@ -149,17 +145,13 @@ namespace FenteVel.Tests
         {
             using (FormMainWindow form = new FormMainWindow())
             {
-                form.Show();
-                form.Function.Parameters.FenteVelServerAddress = "127.0.0.1";
-                form.Function.Parameters.FenteVelServerPort = server.Port;
-                form.Function.Login("alice", "alice-pass", 10, false, false, false);
-                WaitFor(() => form.Function.ClientState == ClientState.Connected);
+                form.Function = function;
+                LogOn();
 
                 // buy mode, the quantity box's 64 sticks at 1 each
                 form.SelectedItem = new UCItem { ItemId = Stick };
                 typeof(FormMainWindow).GetMethod("upbBuySell_MouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
-                WaitFor(() => form.Function.PlayerData.Money == 1000 - 64);
-                form.Function.Logout();
+                WaitFor(() => function.PlayerData.Money == 1000 - 64);
             }
         }
     }
