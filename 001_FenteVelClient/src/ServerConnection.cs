@@ -142,7 +142,7 @@ namespace FenteVel.Client
                     MessageResponseWorldList messageResponseWorldList = message as MessageResponseWorldList;
                     this.ResponseWorldList(messageResponseWorldList.WorldList);
                     break;
-                case MessageType.ResponseMailBoxInventoryChest:
+                case MessageType.ResponseMailBoxChest:
                     MessageResponseMailBoxChest messageResponseMailBoxChest = message as MessageResponseMailBoxChest;
                     this.ResponseMailBoxChest(messageResponseMailBoxChest.ItemSlots);
                     break;
