@@ -803,7 +803,7 @@ namespace FenteVel.Client
                         {
                             Function.Data.AddRecipe(dcRecipe);
                             recipe.RecipeId = dcRecipe.RecipeId;
-                            Function.Data.Save("FenteVelData.xml");
+                            Function.Data.Save(Data.Database);
 
                             AllRecipes.Add(recipe);
                             recipe.Index = dcRecipe.Index;
@@ -827,7 +827,7 @@ namespace FenteVel.Client
                         dcItem.DropItems.Add(dcDropItem);
                     }
 
-                    Function.Data.Save("FenteVelData.xml");
+                    Function.Data.Save(Data.Database);
 
                     this.Refresh();
                 }

@@ -15,7 +15,11 @@ namespace FenteVel.XmlData
     /// </summary>
     public class Data
     {
-        public const string Database = "FenteVelData.xml";
+        /// <summary>
+        /// The data file, next to the executing assembly (set by the static constructor), where
+        /// the client reads it at start.
+        /// </summary>
+        public static string Database = "FenteVelData.xml";
         public const string Images = "Images";
 
         /// <summary>
@@ -37,6 +41,7 @@ namespace FenteVel.XmlData
             ImageSmallPath = Path.Combine(FilePath, @"Icons\SmallIcons");
             ImageNormalPath = Path.Combine(FilePath, @"Icons\NormalIcons");
             ImageLargePath = Path.Combine(FilePath, @"Icons\LargeIcons");
+            Database = Path.Combine(FilePath, Database);
 
         }
 
