@@ -31,9 +31,9 @@ namespace FenteVel.Client.UserInterface
                     // The language is recorded before the null check, so a missing translation is
                     // not looked up again on each read while the language stays the same.
                     Language = LanguageHandler.MainLanguage.Code;
-                    // A key with no translation shows the item's Name instead; the label can still
-                    // be null if Name is null too.
-                    if (m_Label == null) { m_Label = Name; }
+                    // A key with no translation, or no key (a new item), shows the item's Name
+                    // instead; the label can still be null if Name is null too.
+                    if (string.IsNullOrEmpty(m_Label)) { m_Label = Name; }
                 }
                 return m_Label;
             }

@@ -56,7 +56,7 @@ namespace FenteVel.XmlData
         public Dictionary<Guid, DCItem> ItemDictionary = new Dictionary<Guid, DCItem>();
         /// <summary>
         /// Holds only items that had a MinecraftId when AddItem ran and are not technical blocks. A
-        /// duplicate MinecraftId makes AddItem throw.
+        /// duplicate MinecraftId (a duplicated item or splash potion) keeps the first item.
         /// </summary>
         public Dictionary<string, DCItem> MinecraftIdToItemDictionary = new Dictionary<string, DCItem>();
 
@@ -2003,7 +2003,7 @@ namespace FenteVel.XmlData
             {
                 // Technical blocks and items without a MinecraftId are left out of the MinecraftId
                 // lookup.
-                if (!string.IsNullOrEmpty(dcItem.MinecraftId) && !dcItem.IsTechnicalBlock)
+                if (!string.IsNullOrEmpty(dcItem.MinecraftId) && !dcItem.IsTechnicalBlock && !MinecraftIdToItemDictionary.ContainsKey(dcItem.MinecraftId))
                     MinecraftIdToItemDictionary.Add(dcItem.MinecraftId, dcItem);
             }
 
