@@ -65,6 +65,9 @@ namespace FenteVel.Client
             LanguageHandler.Handler.MainLanguage = (cboLanguage.SelectedItem as Language);
             Parameters.CurrentLanguageName = LanguageHandler.Handler.MainLanguage.Code;
             Parameters.Save();
+            // Set here, not on the button: Mono closes a dialog as soon as the button's result is
+            // set, before this handler can refuse the input.
+            DialogResult = DialogResult.OK;
         }
 
         private void cboServerAddress_SelectedIndexChanged(object sender, EventArgs e)
