@@ -58,11 +58,17 @@ namespace FenteVel.Tests
             return (T)owner.Controls.Find(name, true).Single();
         }
 
+        private static void ClickMenu(FormMainWindow form, string name)
+        {
+            ((ToolStripMenuItem)typeof(FormMainWindow).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
+        }
+
         [Fact]
         public void ItemEditorOkSavesTheDataFileTheNextStartReads()
         {
             string saved = Data.Database;
             string file = Path.Combine(Path.GetTempPath(), "FenteVelData-" + Guid.NewGuid().ToString("N") + ".xml");
+            Guid oakWoodId = Guid.Empty;
             RunSta(() =>
             {
                 using (FormMainWindow form = new FormMainWindow())
@@ -74,9 +80,16 @@ namespace FenteVel.Tests
                     Assert.Equal(Path.Combine(Path.GetDirectoryName(typeof(Data).Assembly.Location), "FenteVelData.xml"), Data.Database);
                     Data.Database = file;
 
+                    // A click on the Search tab's first row (Oak Wood) selects it.
                     UCItemList search = (UCItemList)form.Controls.Find("ilsearch", true).Single();
-                    UCItem oakWood = search.Items.Single(item => item.Name == "Oak Wood");
-                    form.SelectedItem = oakWood;
+                    typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(search, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 30, 9, 0) });
+                    UCItem oakWood = form.SelectedItem;
+                    Assert.Equal("Oak Wood", oakWood.Name);
+                    oakWoodId = oakWood.ItemId;
+                    // The copies keep Oak Wood's Minecraft id.
+                    ClickMenu(form, "miDuplicateItem");
+                    ClickMenu(form, "miCreateSplashPotion");
+
                     WhenShown<FormItemEdit>(editor =>
                     {
                         Find<ComboBox>(editor, "cboHardness").Text = "2.5";
@@ -86,9 +99,7 @@ namespace FenteVel.Tests
                         planks.Modified = true;
                         Find<Button>(editor, "btnOK").PerformClick();
                     });
-                    // The context menu's Properties opens the editor on the selected item.
-                    ToolStripMenuItem properties = (ToolStripMenuItem)typeof(FormMainWindow).GetField("tsProperties", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-                    properties.PerformClick();
+                    ClickMenu(form, "tsProperties");
                     form.Close();
                 }
             });
@@ -97,12 +108,14 @@ namespace FenteVel.Tests
             Data data = new Data();
             data.Load(File.ReadAllText(file));
             File.Delete(file);
-            DCItem item = data.Items.Single(i => i.Name == "Oak Wood");
+            DCItem item = data.ItemDictionary[oakWoodId];
             Assert.Equal("2.5", item.Hardness);
             Assert.Equal(3, item.DropItems.Single().Quantity);
             Assert.Same(item, item.DropItems.Single().Item);
             DCRecipe recipe = data.Recipes.Single(r => r.RecipeType == RecipeType.Crafting && r.InputItemsSlot.Any(slot => slot.RecipeItem != null && slot.RecipeItem.ItemId == item.ItemId));
             Assert.Equal(5, recipe.OutputItemSlot.Quantity);
+            Assert.Equal(new[] { "Oak Wood", "Oak Wood", "Splash Oak Wood" }, data.Items.Where(i => i.MinecraftId == item.MinecraftId).Select(i => i.Name));
+            Assert.Same(item, data.MinecraftIdToItemDictionary[item.MinecraftId]);
         }
 
         [Fact]
@@ -215,6 +228,7 @@ namespace FenteVel.Tests
             Language german = handler.Languages.First(language => language.Code == "de-DE");
             UCItem oakWood = new UCItem { Name = "Oak Wood", LabelKey = "tile.oak_wood.name" };
             UCItem bookshelf = new UCItem { Name = "Bookshelf", LabelKey = "tile.bookshelf.name" };
+            UCItem newItem = new UCItem { Name = "NewItem" };
             try
             {
                 Assert.Equal("Oak Wood", oakWood.Label);
@@ -222,6 +236,8 @@ namespace FenteVel.Tests
                 Assert.Equal("Eichenholz", oakWood.Label);
                 // A label the language lacks shows the item's name.
                 Assert.Equal("Bookshelf", bookshelf.Label);
+                // So does an item added without a label key.
+                Assert.Equal("NewItem", newItem.Label);
                 handler.MainLanguage = english;
                 Assert.Equal("Oak Wood", oakWood.Label);
             }
