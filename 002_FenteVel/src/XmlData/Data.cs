@@ -15,7 +15,11 @@ namespace FenteVel.XmlData
     /// </summary>
     public class Data
     {
-        public const string Database = "FenteVelData.xml";
+        /// <summary>
+        /// The data file, next to the executing assembly (set by the static constructor), where
+        /// the client reads it at start.
+        /// </summary>
+        public static string Database = "FenteVelData.xml";
         public const string Images = "Images";
 
         /// <summary>
@@ -37,6 +41,7 @@ namespace FenteVel.XmlData
             ImageSmallPath = Path.Combine(FilePath, @"Icons\SmallIcons");
             ImageNormalPath = Path.Combine(FilePath, @"Icons\NormalIcons");
             ImageLargePath = Path.Combine(FilePath, @"Icons\LargeIcons");
+            Database = Path.Combine(FilePath, Database);
 
         }
 
@@ -51,7 +56,7 @@ namespace FenteVel.XmlData
         public Dictionary<Guid, DCItem> ItemDictionary = new Dictionary<Guid, DCItem>();
         /// <summary>
         /// Holds only items that had a MinecraftId when AddItem ran and are not technical blocks. A
-        /// duplicate MinecraftId makes AddItem throw.
+        /// duplicate MinecraftId (a duplicated item or splash potion) keeps the first item.
         /// </summary>
         public Dictionary<string, DCItem> MinecraftIdToItemDictionary = new Dictionary<string, DCItem>();
 
@@ -1998,7 +2003,7 @@ namespace FenteVel.XmlData
             {
                 // Technical blocks and items without a MinecraftId are left out of the MinecraftId
                 // lookup.
-                if (!string.IsNullOrEmpty(dcItem.MinecraftId) && !dcItem.IsTechnicalBlock)
+                if (!string.IsNullOrEmpty(dcItem.MinecraftId) && !dcItem.IsTechnicalBlock && !MinecraftIdToItemDictionary.ContainsKey(dcItem.MinecraftId))
                     MinecraftIdToItemDictionary.Add(dcItem.MinecraftId, dcItem);
             }
 
