@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -21,20 +20,14 @@ namespace FenteVel.Tests
     /// </summary>
     public class FenteVelServerTests : IDisposable
     {
-        const string SettingsKey = @"Software\FenteVel";
         static readonly Guid Diamond = new Guid("e00f83d4-ea64-48dd-93c2-1d0d535979ae");
         static readonly Guid Stick = new Guid("f25b7027-6c37-46b6-bbf2-f17b0371ac09");
 
         private readonly FenteVelServer server = FenteVelServer.Start(0, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.xml"));
         private readonly Function function = new Function();
-        private readonly Dictionary<string, KeyValuePair<object, RegistryValueKind>> savedSettings;
 
         public FenteVelServerTests()
         {
-            // Function.Login saves the settings under HKCU\Software\FenteVel: Dispose puts back what was there
-            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(SettingsKey))
-                savedSettings = key?.GetValueNames().ToDictionary(n => n, n => new KeyValuePair<object, RegistryValueKind>(key.GetValue(n), key.GetValueKind(n)));
-
             function.Load();
             // as the settings dialog sets them
             function.Parameters.FenteVelServerAddress = "127.0.0.1";
@@ -45,11 +38,8 @@ namespace FenteVel.Tests
         {
             function.Logout();
             server.Dispose();
-            Registry.CurrentUser.DeleteSubKeyTree(SettingsKey, false);
-            if (savedSettings != null)
-                using (RegistryKey key = Registry.CurrentUser.CreateSubKey(SettingsKey))
-                    foreach (var setting in savedSettings)
-                        key.SetValue(setting.Key, setting.Value.Key, setting.Value.Value);
+            // Function.Login saved the settings (in the test host's own HOME): later windows start with the defaults again
+            Registry.CurrentUser.DeleteSubKeyTree(@"Software\FenteVel", false);
         }
 
         static void WaitFor(Func<bool> condition)
