@@ -18,8 +18,8 @@ namespace FenteVel.Languages
 
         /// <summary>
         /// Reads a language file of "key=value" lines (UTF-8). The entries "language.code" and
-        /// "language.name" give Code and Name. Empty lines and lines starting with '#' are
-        /// skipped; a later key replaces an earlier one.
+        /// "language.name" give Code and Name; lines without a key are skipped and a later key
+        /// replaces an earlier one.
         /// </summary>
         public void LoadLanguageEntries(byte[] inputBytes)
         {
@@ -29,8 +29,6 @@ namespace FenteVel.Languages
             foreach (var lin in lines)
             {
                 var line = lin.TrimEnd('\r');
-                if (line.Length == 0 || line.StartsWith("#"))
-                    continue;
                 int pos = line.IndexOf('=');
                 if (pos <= 0)
                     continue;
