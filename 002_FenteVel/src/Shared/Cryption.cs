@@ -35,8 +35,6 @@ namespace FenteVel.Shared
         public static byte[] DecryptToBytes(byte[] data, byte[] key)
         {
             byte[] plain = DecryptWithoutHash(data, key);
-            if (plain.Length < HASHLENGTH)
-                throw new CryptographicException("Data could not be verified");
             byte[] message = plain.Take(plain.Length - HASHLENGTH).ToArray();
             if (!GetMd5Hash(message).SequenceEqual(plain.Skip(message.Length)))
                 throw new CryptographicException("Data could not be verified");
