@@ -214,31 +214,13 @@ namespace FenteVel.Stubs.GameServer
         }
 
         /// <summary>
-        /// Commands: list, kick &lt;player&gt;, say &lt;text&gt;.
+        /// Commands: list.
         /// </summary>
         static string RunCommand(string commandLine)
         {
-            string[] parts = commandLine.Trim().Split(new[] { ' ' }, 2);
-            string command = parts[0].TrimStart('/').ToLower();
-            string argument = parts.Length > 1 ? parts[1].Trim() : "";
-            lock (StateLock)
-            {
-                switch (command)
-                {
-                    case "list":
-                        return string.Format("{0}/{1} players online: {2}", Players.Count, MaxPlayers, string.Join(", ", Players));
-                    case "kick":
-                        string player = Players.FirstOrDefault(x => string.Equals(x, argument, StringComparison.OrdinalIgnoreCase));
-                        if (player == null) return "No player named " + argument;
-                        Players.Remove(player);
-                        return "Kicked " + player;
-                    case "say":
-                        Console.WriteLine("[say] " + argument);
-                        return "";
-                    default:
-                        return "Unknown command: " + command;
-                }
-            }
+            string command = commandLine.Trim().TrimStart('/').ToLower();
+            if (command != "list") return "Unknown command: " + command;
+            return string.Format("{0}/{1} players online: {2}", Players.Count, MaxPlayers, string.Join(", ", Players));
         }
 
         #endregion
