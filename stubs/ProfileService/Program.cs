@@ -1,7 +1,7 @@
 // Stand-in for the profile service FenteVel's MojangAPI asks (GET {base}/users/profiles/minecraft/{name}),
 // on 127.0.0.1 with HttpListener. Known names get {"id":"<32 hex digits>","name":"<name>"}; an unknown
 // name gets 204 with an empty body, which MojangAPI reports as "Blank response".
-// Usage: ProfileService <port> [name=id ...]   (id: 32 hex digits; default state: two names)
+// Usage: ProfileService <port> [name=id ...]   (id: 32 hex digits)
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -24,11 +24,6 @@ namespace FenteVel.Stubs.ProfileService
             int port = int.Parse(args[0]);
 
             Dictionary<string, Guid> profiles = new Dictionary<string, Guid>(StringComparer.OrdinalIgnoreCase);
-            if (args.Length == 1)
-            {
-                profiles["Alice"] = new Guid("5b3f4a6e0c1d4e2f8a9b7c6d5e4f3a2b");
-                profiles["Bob"] = new Guid("9e8d7c6b5a4f4e3d8c2b1a0f9e8d7c6b");
-            }
             for (int i = 1; i < args.Length; i++)
             {
                 string[] pair = args[i].Split('=');
