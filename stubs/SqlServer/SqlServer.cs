@@ -69,23 +69,15 @@ namespace FenteVel.Stubs.SqlServer
         }
 
         // SQL Server DDL -> SQLite DDL. Keeps the declared type names (they type the results); the
-        // identity column becomes SQLite's rowid, so any other PRIMARY KEY becomes UNIQUE. Only
-        // CREATE and INSERT statements are kept (SET, USE, ALTER ... ADD CONSTRAINT are dropped).
+        // identity column becomes SQLite's rowid, so any other PRIMARY KEY becomes UNIQUE.
         internal static string TranslateSchema(string sql)
         {
-            sql = Regex.Replace(sql, @"--[^\n]*|/\*.*?\*/", "", RegexOptions.Singleline);
-            sql = Regex.Replace(sql, @"^\s*GO\s*$", ";", RegexOptions.Multiline | RegexOptions.IgnoreCase);
-            sql = Regex.Replace(sql, @"\[(int|bigint|smallint|tinyint|bit|uniqueidentifier|datetime2?|date|decimal|numeric|money|float|real|n?varchar|n?char|n?text|varbinary|binary|image)\]", "$1", RegexOptions.IgnoreCase);
-            sql = Regex.Replace(sql, @"\bN'", "'");
-            sql = Regex.Replace(sql, @"\[dbo\]\.|\bdbo\.", "", RegexOptions.IgnoreCase);
-            sql = Regex.Replace(sql, @"\b(NON)?CLUSTERED\b|\bTEXTIMAGE_ON\s+\[?PRIMARY\]?|\bON\s+\[PRIMARY\]|\bWITH\s*\([^()]*\)", "", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"--[^\n]*", "");
             sql = Regex.Replace(sql, @"\(\s*max\s*\)", "(2147483647)", RegexOptions.IgnoreCase);
-            sql = Regex.Replace(sql, @"\s+COLLATE\s+\w+", "", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"(?<!\[)\b(n?varchar|n?char|n?text)\b(\s*\(\s*\d+\s*\))?", "$0 COLLATE NOCASE", RegexOptions.IgnoreCase);
             StringBuilder result = new StringBuilder();
             foreach (string statement in SplitStatements(sql))
             {
-                if (!Regex.IsMatch(statement, @"^\s*(CREATE|INSERT)\b", RegexOptions.IgnoreCase)) continue;
                 string s = Regex.Replace(statement, @"\bint\s+(NOT\s+NULL\s+)?IDENTITY\s*(\(\s*\d+\s*,\s*\d+\s*\))?(\s+NOT\s+NULL)?", "INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL", RegexOptions.IgnoreCase);
                 if (s != statement) s = Regex.Replace(s, @"\bPRIMARY\s+KEY\b(?!\s+AUTOINCREMENT)", "UNIQUE", RegexOptions.IgnoreCase);
                 result.Append(s).Append(";\n");
