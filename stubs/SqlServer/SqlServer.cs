@@ -453,20 +453,17 @@ namespace FenteVel.Stubs.SqlServer
             switch (type)
             {
                 case "int": case "integer": Type = 0x26; Length = 4; break;
-                case "bigint": Type = 0x26; Length = 8; break;
-                case "smallint": Type = 0x26; Length = 2; break;
-                case "tinyint": Type = 0x26; Length = 1; break;
                 case "uniqueidentifier": Type = 0x24; Length = 16; break;
                 case "bit": Type = 0x68; Length = 1; break;
-                case "datetime": case "smalldatetime": case "date": case "datetime2": Type = 0x6F; Length = 8; break;
-                case "float": case "real": case "double": Type = 0x6D; Length = 8; break;
-                case "decimal": case "numeric": case "money":
+                case "datetime": Type = 0x6F; Length = 8; break;
+                case "float": Type = 0x6D; Length = 8; break;
+                case "decimal":
                     Type = 0x6A;
-                    Precision = (byte)(type == "money" ? 19 : size > 0 ? size : 18);
-                    Scale = (byte)(type == "money" ? 4 : m.Groups[3].Success ? int.Parse(m.Groups[3].Value) : 0);
+                    Precision = (byte)(size > 0 ? size : 18);
+                    Scale = (byte)(m.Groups[3].Success ? int.Parse(m.Groups[3].Value) : 0);
                     Length = Precision <= 9 ? 5 : Precision <= 19 ? 9 : Precision <= 28 ? 13 : 17;
                     break;
-                case "varbinary": case "binary": case "image": case "blob":
+                case "varbinary":
                     Type = 0xA5; Length = size > 0 && size <= 8000 ? size : 0xFFFF; break;
                 default:
                     Type = 0xE7; Length = size > 0 && size <= 4000 ? size * 2 : 0xFFFF; break;
