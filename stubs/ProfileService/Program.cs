@@ -4,7 +4,6 @@
 // Usage: ProfileService <port> [name=id ...]   (id: 32 hex digits)
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Net;
 using System.Text;
 
@@ -23,7 +22,7 @@ namespace FenteVel.Stubs.ProfileService
             }
             int port = int.Parse(args[0]);
 
-            Dictionary<string, Guid> profiles = new Dictionary<string, Guid>(StringComparer.OrdinalIgnoreCase);
+            Dictionary<string, Guid> profiles = new Dictionary<string, Guid>();
             for (int i = 1; i < args.Length; i++)
             {
                 string[] pair = args[i].Split('=');
@@ -47,9 +46,7 @@ namespace FenteVel.Stubs.ProfileService
                 }
                 else if (profiles.TryGetValue(requested, out id))
                 {
-                    // Names match in any case; the answer carries the spelling held here.
-                    string name = profiles.Keys.First(x => string.Equals(x, requested, StringComparison.OrdinalIgnoreCase));
-                    byte[] body = Encoding.UTF8.GetBytes(string.Format("{{\"id\":\"{0}\",\"name\":\"{1}\"}}", id.ToString("N"), name));
+                    byte[] body = Encoding.UTF8.GetBytes(string.Format("{{\"id\":\"{0}\",\"name\":\"{1}\"}}", id.ToString("N"), requested));
                     response.ContentType = "application/json";
                     response.ContentLength64 = body.Length;
                     response.OutputStream.Write(body, 0, body.Length);
