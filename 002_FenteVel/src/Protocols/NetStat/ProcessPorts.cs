@@ -21,7 +21,6 @@ namespace FenteVel.Protocols.NetStat
         private static List<ProcessPort> GetNetStatPorts()
         {
             List<ProcessPort> processPorts = new List<ProcessPort>();
-            Dictionary<int, string> processNames = new Dictionary<int, string>();
 
             ProcessStartInfo startInfo = new ProcessStartInfo("netstat", "-a -n -o");
             startInfo.UseShellExecute = false;
@@ -50,13 +49,7 @@ namespace FenteVel.Protocols.NetStat
                 if (!int.TryParse(localAddress.Substring(localAddress.LastIndexOf(':') + 1), out port)) continue;
                 if (!int.TryParse(tokens[tokens.Length - 1], out processId)) continue;
 
-                string processName;
-                if (!processNames.TryGetValue(processId, out processName))
-                {
-                    processName = GetProcessName(processId);
-                    processNames[processId] = processName;
-                }
-                processPorts.Add(new ProcessPort(processName, processId, protocol, port));
+                processPorts.Add(new ProcessPort(GetProcessName(processId), processId, protocol, port));
             }
             return processPorts;
         }
