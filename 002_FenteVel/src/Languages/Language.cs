@@ -69,7 +69,7 @@ namespace FenteVel.Languages
 
         private void AddEntry(string key, string label)
         {
-            EntryDictionary[key] = new LanguageEntry { Key = key, Label = label };
+            EntryDictionary[key] = new LanguageEntry { Label = label };
         }
 
         public override string ToString()

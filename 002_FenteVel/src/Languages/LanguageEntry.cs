@@ -5,7 +5,6 @@ namespace FenteVel.Languages
     /// </summary>
     public class LanguageEntry
     {
-        public string Key { get; set; }
         public string Label { get; set; }
     }
 }
