@@ -266,12 +266,6 @@ namespace FenteVel.Stubs.SqlServer
                 }
                 if (index == 0) statement = value as string;
                 else if (index == 1) continue; // the parameter declarations
-                else if (parameters.ContainsKey(name))
-                {
-                    w.Error(134, "The variable name '" + name + "' has already been declared. Variable names must be unique within a query batch or stored procedure.");
-                    w.Done(0xFE, 0x0002, 0, 0);
-                    return;
-                }
                 else parameters.Add(name, value);
             }
             if (!string.Equals(proc, "sp_executesql", StringComparison.OrdinalIgnoreCase) || statement == null)
