@@ -66,19 +66,6 @@ namespace FenteVel.Client.UserInterface
             ucsRight.Value = Math.Max(0, Math.Min(ucsRight.Value, ucsRight.Maximum - pageHeight));
         }
 
-        /// <summary>
-        /// The wheel moves the content one step of SmallChange per notch, within the bar's range.
-        /// </summary>
-        protected override void OnMouseWheel(MouseEventArgs e)
-        {
-            base.OnMouseWheel(e);
-            if (!ucsRight.Visible)
-                return;
-            int value = ucsRight.Value - (e.Delta / 120) * ucsRight.SmallChange;
-            ucsRight.Value = Math.Max(0, Math.Min(value, ucsRight.Maximum - ucsRight.LargeChange));
-            this.Invalidate();
-        }
-
         #endregion
 
         #region Event Handlers
