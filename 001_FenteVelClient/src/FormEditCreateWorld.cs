@@ -68,10 +68,7 @@ namespace FenteVel.Client
         private void btnOK_Click(object sender, EventArgs e)
         {
             if (!Validators.IsEmpty(this, txtName))
-            {
-                DialogResult = DialogResult.None;
                 return;
-            }
 
             byte[] imageBytes = new byte[0];
             if (newImage != null)
@@ -84,6 +81,9 @@ namespace FenteVel.Client
             }
 
             function.RequestUpdateWorld(worldItem.WorldId, txtName.Text.Trim(), imageBytes, newImage != null);
+            // Set here, not on the button, as in FormSettings: Mono closes a dialog as soon as the
+            // button's result is set, before this handler can refuse an empty name.
+            DialogResult = DialogResult.OK;
         }
 
         private void InitializeComponent()
@@ -132,7 +132,6 @@ namespace FenteVel.Client
             // 
             // btnOK
             // 
-            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnOK.Location = new System.Drawing.Point(116, 120);
             this.btnOK.Name = "btnOK";
             this.btnOK.Size = new System.Drawing.Size(75, 23);
