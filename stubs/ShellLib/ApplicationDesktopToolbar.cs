@@ -1,8 +1,8 @@
 // Stand-in for ShellLib's ApplicationDesktopToolbar, outside code that is not available here.
 // Windows' shell app-bar calls (SHAppBarMessage) do not exist on Mono/X11, so this form docks
-// itself to the chosen edge of the screen's working area (full height at the left or right,
-// full width at the top or bottom), or leaves the window floating, and keeps it there when it
-// is resized or moved. Other windows are not pushed aside.
+// itself to the chosen edge of the screen's working area (full height at the left or right), or
+// leaves the window floating, and keeps it there when it is resized or moved. Other windows are
+// not pushed aside.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -13,11 +13,9 @@ namespace ShellLib
     {
         public enum AppBarEdges
         {
-            Left = 0,
-            Top = 1,
-            Right = 2,
-            Bottom = 3,
-            Float = 4
+            Left,
+            Right,
+            Float
         }
 
         private AppBarEdges edge = AppBarEdges.Float;
@@ -51,14 +49,8 @@ namespace ShellLib
             Rectangle bounds;
             switch (edge)
             {
-                case AppBarEdges.Top:
-                    bounds = new Rectangle(area.Left, area.Top, area.Width, Height);
-                    break;
                 case AppBarEdges.Right:
                     bounds = new Rectangle(area.Right - Width, area.Top, Width, area.Height);
-                    break;
-                case AppBarEdges.Bottom:
-                    bounds = new Rectangle(area.Left, area.Bottom - Height, area.Width, Height);
                     break;
                 default:
                     bounds = new Rectangle(area.Left, area.Top, Width, area.Height);
