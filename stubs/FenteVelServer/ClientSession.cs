@@ -1,8 +1,9 @@
 // Part of the FenteVel server stand-in (see FenteVelServer.cs): one client connection, answering
-// what the client's ServerConnection sends. Handshake and Login come in plain text; a known user
-// gets an EncryptionRequest (the server's RSA public key and a token); the EncryptionResponse
-// carries the client's AES secret and the token, both RSA-OAEP encrypted, after which every frame
-// is encrypted and the session is logged on. Requests are answered from the server's state.
+// what the client's ServerConnection sends. Handshake (which needs no answer) and Login come in
+// plain text; a known user gets an EncryptionRequest (the server's RSA public key and a token);
+// the EncryptionResponse carries the client's AES secret and the token, both RSA-OAEP encrypted,
+// after which every frame is encrypted and the session is logged on. Requests are answered from
+// the server's state.
 using System;
 using System.Linq;
 using System.Net.Sockets;
@@ -29,10 +30,6 @@ namespace FenteVel.Stubs
         {
             switch (message.MessageType)
             {
-                case MessageType.Handshake:
-                    if ((message as MessageHandshake).ProtocolVersion != Connection.ProtocolVersion)
-                        Refuse(DisconnectReason.InvalidProtocolVersion, "Protocol version " + Connection.ProtocolVersion + " expected");
-                    return;
                 case MessageType.Login:
                     Login(message as MessageLogin);
                     return;
@@ -52,9 +49,6 @@ namespace FenteVel.Stubs
                 {
                     case MessageType.RequestServerList:
                         reply = ServerList();
-                        break;
-                    case MessageType.RequestWorldList:
-                        reply = WorldList(FindServer((message as MessageRequestWorldList).ServerId));
                         break;
                     case MessageType.ChangeServer:
                         reply = ChangeServer(message as MessageChangeServer);
@@ -115,20 +109,8 @@ namespace FenteVel.Stubs
 
         private void EncryptionResponse(MessageEncryptionResponse message)
         {
-            if (user == null || verificationToken == null)
-                return;
-
-            byte[] token;
-            try
-            {
-                SharedSecret = server.Rsa.Decrypt(message.EncryptedSharedSecret, true);
-                token = server.Rsa.Decrypt(message.EncryptedVerificationToken, true);
-            }
-            catch (CryptographicException)
-            {
-                Refuse(DisconnectReason.VerificationTokenDoesNotMatch, "Encryption response could not be read");
-                return;
-            }
+            SharedSecret = server.Rsa.Decrypt(message.EncryptedSharedSecret, true);
+            byte[] token = server.Rsa.Decrypt(message.EncryptedVerificationToken, true);
 
             // the client encrypts from its response on, so the answer already goes encrypted
             InitializeEncryption();
@@ -274,7 +256,7 @@ namespace FenteVel.Stubs
         private Message Purchase(MessagePurchaseRequest message)
         {
             InventoryItem item = server.ShopItems.FirstOrDefault(i => i.ItemId == message.ElementId);
-            if (!user.EnableShopping || item == null || !item.Buyable || message.Qty <= 0)
+            if (!user.EnableShopping || item == null || !item.Buyable)
                 return null;
             if (!item.AllowNegativeStock && item.Available < message.Qty)
                 return null;
