@@ -1648,7 +1648,7 @@ namespace FenteVel.Client
 
         private void upbBuySell_MouseClick(object sender, MouseEventArgs e)
         {
-            // the protocol has no sell message: only buy mode orders, as the item view's Buy does
+            // The protocol has no sell message, so only buy mode orders, as the item view's Buy does.
             if (SellMode || SelectedItem == null)
                 return;
 

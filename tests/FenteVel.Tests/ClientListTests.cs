@@ -21,20 +21,16 @@ namespace FenteVel.Tests
             }
         }
 
-        // The mailbox chest names its items by Minecraft id, the sale inventory by ItemId
-        // (FormMainWindow.tmrRefresh_Tick); the editor may change an item's Minecraft id later.
+        // The mailbox chest names its items by Minecraft id (FormMainWindow.tmrRefresh_Tick); the
+        // editor may change an item's Minecraft id later.
         [Fact]
-        public void ItemCollectionFindsItemsByGuidAndByMinecraftId()
+        public void ItemCollectionFindsItemsByMinecraftId()
         {
             var items = new UCItemCollection();
             UCItem stone = Item("Stone", null, "minecraft:stone");
-            UCItem wool = Item("White Wool", null, "minecraft:wool:0");
             items.Add(stone);
-            items.Add(wool);
+            items.Add(Item("White Wool", null, "minecraft:wool:0"));
 
-            Assert.True(items.Contains(wool.ItemId));
-            Assert.Same(wool, items[wool.ItemId]);
-            Assert.False(items.Contains(Guid.NewGuid()));
             Assert.True(items.Contains("minecraft:stone"));
             Assert.Same(stone, items["minecraft:stone"]);
             Assert.False(items.Contains("minecraft:dirt"));

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
-using System.Threading;
 using System.Windows.Forms;
 using FenteVel.Client;
 using FenteVel.Client.UserInterface;
@@ -22,21 +20,6 @@ namespace FenteVel.Tests
         // Mono reads HOME once, at start, and keeps the registry in $HOME/.mono/registry;
         // test.runsettings starts the test host with its own HOME.
         private static readonly string Home = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-
-        private static void RunSta(Action body)
-        {
-            ExceptionDispatchInfo error = null;
-            Thread thread = new Thread(() =>
-            {
-                try { body(); }
-                catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
-            if (error != null)
-                error.Throw();
-        }
 
         // Runs action on the open form of type T once the modal loop shows it.
         private static void WhenShown<T>(Action<T> action) where T : Form
@@ -69,7 +52,7 @@ namespace FenteVel.Tests
             string saved = Data.Database;
             string file = Path.Combine(Path.GetTempPath(), "FenteVelData-" + Guid.NewGuid().ToString("N") + ".xml");
             Guid oakWoodId = Guid.Empty;
-            RunSta(() =>
+            ClientTests.RunSta(() =>
             {
                 using (FormMainWindow form = new FormMainWindow())
                 {
@@ -169,7 +152,7 @@ namespace FenteVel.Tests
         [Fact]
         public void SettingsRefuseAnEmptyAddressAndAPortOutOfRangeAndStayOpen()
         {
-            RunSta(() =>
+            ClientTests.RunSta(() =>
             {
                 Parameters parameters = new Parameters();
                 int messages = 0;

@@ -17,7 +17,7 @@ namespace FenteVel.Tests
         private static readonly string[] MobCategories = { "Hostile Mobs", "Passive Mobs", "Neutral Mobs" };
 
         // Runs the body on its own STA thread, as Program.Main runs the window.
-        private static void RunSta(Action body)
+        internal static void RunSta(Action body)
         {
             ExceptionDispatchInfo error = null;
             Thread thread = new Thread(() =>
