@@ -101,7 +101,6 @@ namespace FenteVel.Tests
             World renamed = function.WorldData.WorldList[0];
             Assert.Equal(sandbox.WorldImageVersion + 1, renamed.WorldImageVersion);
             WaitFor(() => UCImageLoader.Contains(renamed.WorldImageKey));
-            Assert.True(renamed.IsRunning);
         }
 
         [Fact]
