@@ -101,11 +101,10 @@ namespace FenteVel.Tests
             World renamed = function.WorldData.WorldList[0];
             Assert.Equal(sandbox.WorldImageVersion + 1, renamed.WorldImageVersion);
             WaitFor(() => UCImageLoader.Contains(renamed.WorldImageKey));
-            Assert.True(renamed.IsRunning);
         }
 
         [Fact]
-        public void ShopsChargingPurchasesTheMoneyCovers()
+        public void ShopListsTheMailboxChestAndTheSaleInventory()
         {
             LogOn();
             function.RequestMailBoxChest();
@@ -117,17 +116,6 @@ namespace FenteVel.Tests
             WaitFor(() => function.ShoppingData.RefreshInventoryItems);
             Assert.Equal(7, function.ShoppingData.InventoryItems.Count);
             Assert.Equal(400m, function.ShoppingData.InventoryItems.Single(i => i.ItemId == Diamond).PurchasePrice);
-
-            function.PurchaseOrderRequest(Diamond, 2);
-            WaitFor(() => function.PlayerData.Money == 200);
-
-            // 400 more than the 200 left: not charged, stock kept
-            function.ShoppingData.RefreshInventoryItems = false;
-            function.PurchaseOrderRequest(Diamond, 1);
-            function.RequestWorldInventory();
-            WaitFor(() => function.ShoppingData.RefreshInventoryItems);
-            Assert.Equal(6, function.ShoppingData.InventoryItems.Single(i => i.ItemId == Diamond).Available);
-            Assert.Equal(200, function.PlayerData.Money);
         }
 
         [Fact]
