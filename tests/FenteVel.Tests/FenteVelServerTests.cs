@@ -104,7 +104,7 @@ namespace FenteVel.Tests
         }
 
         [Fact]
-        public void ShopListsTheMailboxChestAndTheSaleInventory()
+        public void ShopListsItsChestAndInventoryAndChargesOnlyWhatTheMoneyCovers()
         {
             LogOn();
             function.RequestMailBoxChest();
@@ -116,6 +116,17 @@ namespace FenteVel.Tests
             WaitFor(() => function.ShoppingData.RefreshInventoryItems);
             Assert.Equal(7, function.ShoppingData.InventoryItems.Count);
             Assert.Equal(400m, function.ShoppingData.InventoryItems.Single(i => i.ItemId == Diamond).PurchasePrice);
+
+            function.PurchaseOrderRequest(Diamond, 2);
+            WaitFor(() => function.PlayerData.Money == 200);
+
+            // 400 more than the 200 left: not charged, stock kept
+            function.ShoppingData.RefreshInventoryItems = false;
+            function.PurchaseOrderRequest(Diamond, 1);
+            function.RequestWorldInventory();
+            WaitFor(() => function.ShoppingData.RefreshInventoryItems);
+            Assert.Equal(6, function.ShoppingData.InventoryItems.Single(i => i.ItemId == Diamond).Available);
+            Assert.Equal(200, function.PlayerData.Money);
         }
 
         [Fact]
