@@ -81,5 +81,18 @@ namespace FenteVel.Tests
                 }
             });
         }
+
+        [Fact]
+        public void HidingTheSelectedLastTabSelectsTheFirstOfferedOne()
+        {
+            // as the Sale tab (the last page) is hidden on log-off while selected
+            SideTabControl sideTab = new SideTabControl();
+            sideTab.TabPages.Add(new SideTabPage { Name = "worlds", Visible = false });
+            sideTab.TabPages.Add(new SideTabPage { Name = "search" });
+            sideTab.TabPages.Add(new SideTabPage { Name = "shop" });
+            sideTab.SelectedIndex = 2;
+            sideTab.TabPages[2].Visible = false;
+            Assert.Equal("search", sideTab.SelectedTabPage.Name);
+        }
     }
 }

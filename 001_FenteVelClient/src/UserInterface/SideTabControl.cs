@@ -28,7 +28,7 @@ namespace FenteVel.Client.UserInterface
 
                 // The getter may correct the stored index. On an empty collection the result is
                 // -1. Otherwise it walks forward from the stored index past hidden pages to the
-                // first visible one, or -1 if none remain.
+                // first visible one, then from the start, or -1 if none remain.
                 if (TabPages.Count == 0)
                 {
                     TabPageIndex = -1;
@@ -42,6 +42,11 @@ namespace FenteVel.Client.UserInterface
                         else
                             break;
                     }
+                    // None after it (the last page was hidden): the first visible page from the start.
+                    if (TabPageIndex >= TabPages.Count)
+                        TabPageIndex = 0;
+                    while (TabPageIndex < TabPages.Count && TabPages[TabPageIndex].Visible == false)
+                        TabPageIndex++;
                     if (TabPageIndex >= TabPages.Count)
                         TabPageIndex = -1;
                 }
