@@ -480,6 +480,7 @@ namespace FenteVel.Client
             if (e.TabPage.Controls[0] is UCItemList)
             {
                 uctFilter.Text = "";
+                (e.TabPage.Controls[0] as UCItemList).Filter = "";
                 UCItem item = (e.TabPage.Controls[0] as UCItemList).SelectedItem;
                 itemList_SelectedItemChanged(sender, new UCItemEventArgs(item));
             }
@@ -747,6 +748,7 @@ namespace FenteVel.Client
                         DCRecipe dcRecipe = Function.Data.RecipeDictionary[recipe.RecipeId];
                         Function.Data.RecipeDictionary.Remove(dcRecipe.RecipeId);
                         Function.Data.Recipes.Remove(dcRecipe);
+                        AllRecipes.Remove(recipe);
                     }
 
                     foreach (UCRecipe recipe in EditForm.Recipes)
@@ -1463,7 +1465,7 @@ namespace FenteVel.Client
         /// </summary>
         private void miDuplicateItem_Click(object sender, EventArgs e)
         {
-            UCItem originalItem = itemList.SelectedItem;
+            UCItem originalItem = SelectedItem;
             if (originalItem == null)
                 return;
             
@@ -1477,7 +1479,7 @@ namespace FenteVel.Client
 
         private void miCreateSplashPotion_Click(object sender, EventArgs e)
         {
-            UCItem originalItem = itemList.SelectedItem;
+            UCItem originalItem = SelectedItem;
             if (originalItem == null)
                 return;
             
@@ -1629,6 +1631,9 @@ namespace FenteVel.Client
                 return;
 
 			uclBuySellItemName.Text = SelectedItem.Label;
+            // The price as the sale grid shows it; an item the grid does not offer has none.
+            UCInventoryItem saleItem = ucBuySellInventoryGrid.InventoryItems == null ? null : ucBuySellInventoryGrid.InventoryItems.Find(i => i.ItemId == SelectedItem.ItemId);
+            uclItemPrice.Text = saleItem == null ? "" : saleItem.PurchasePrice.ToString("#,##0.##");
 
             if (SellMode == true)
             {

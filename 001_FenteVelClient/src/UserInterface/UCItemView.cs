@@ -129,11 +129,12 @@ namespace FenteVel.Client.UserInterface
 
             lblQuantity.Visible = CanBuy;
             txtQuantity.Visible = CanBuy;
-            // The price label and box stay hidden whatever CanBuy is. Only the quantity field and
-            // the Buy link follow CanBuy.
+            // The price label and box stay hidden whatever CanBuy is. Only the quantity field, the
+            // Buy link and their panel follow CanBuy.
             lblTotalPrice.Visible = false;
             txtTotalPrice.Visible = false;
             lbtnBuy.Visible = CanBuy;
+            pnlPurchase.Visible = CanBuy;
             this.Invalidate();
         }
 

@@ -158,6 +158,13 @@ namespace FenteVel.Client.UserInterface {
 			Refresh();
 		}
 
+		protected override void OnMouseDown(MouseEventArgs e) {
+			base.OnMouseDown(e);
+
+			// A click gives the box the keyboard.
+			Focus();
+		}
+
 		private void curserTimer_Tick(object sender, EventArgs e) {
 			CurserBlink = !CurserBlink;
 			Refresh();

@@ -1148,8 +1148,8 @@ namespace FenteVel.XmlData
         }
 
         /// <summary>
-        /// Each child becomes one DCProperty. Value keeps the raw inner XML, and the Name attribute
-        /// is optional.
+        /// Each child becomes one DCProperty. Value is the element's text, as Save writes it, and
+        /// the Name attribute is optional.
         /// </summary>
         private void LoadProperties(DCItem dcItem, XmlElement xmlProperties)
         {
@@ -1157,7 +1157,7 @@ namespace FenteVel.XmlData
             {
                 DCProperty property = new DCProperty();
                 property.Item = dcItem;
-                property.Value = xmlProperty.InnerXml;
+                property.Value = xmlProperty.InnerText;
                 foreach (XmlAttribute xmlAttribute in xmlProperty.Attributes)
                 {
                     switch(xmlAttribute.Name)
