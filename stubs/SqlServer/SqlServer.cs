@@ -538,8 +538,7 @@ namespace FenteVel.Stubs.SqlServer
             {
                 case 0x26:
                     long n = Convert.ToInt64(v, inv);
-                    U8(c.Length);
-                    if (c.Length == 8) U64(n); else if (c.Length == 4) U32(checked((int)n)); else if (c.Length == 2) U16(checked((short)n)); else U8(checked((byte)n));
+                    U8(c.Length); U32(checked((int)n));
                     break;
                 case 0x24:
                     U8(16); Bytes(v is Guid ? ((Guid)v).ToByteArray() : v is byte[] ? (byte[])v : new Guid(Convert.ToString(v, inv)).ToByteArray());
@@ -590,13 +589,15 @@ namespace FenteVel.Stubs.SqlServer
         public byte[] Rest() { return Take(b.Length - p); }
         public void SkipAllHeaders() { p += BitConverter.ToInt32(b, p); }
 
-        // TYPE_INFO followed by the value, for the types SqlClient's AddWithValue sends.
+        // TYPE_INFO followed by the value, for the types SqlClient's AddWithValue sends for the
+        // Model's values: int and enums (INTN, 4 bytes), Guid, bool, DateTime (DATETIMEN, 8 bytes),
+        // decimal (NUMERICN), string (NVARCHAR) and byte[] (VARBINARY), long ones as (max).
         public object TypedValue()
         {
             int type = U8();
             switch (type)
             {
-                case 0x26: case 0x24: case 0x68: case 0x6F: case 0x6D:
+                case 0x26: case 0x24: case 0x68: case 0x6F:
                 {
                     U8();
                     int length = U8();
@@ -604,16 +605,14 @@ namespace FenteVel.Stubs.SqlServer
                     byte[] v = Take(length);
                     switch (type)
                     {
-                        case 0x26: return length == 8 ? BitConverter.ToInt64(v, 0) : length == 4 ? BitConverter.ToInt32(v, 0) : length == 2 ? (long)BitConverter.ToInt16(v, 0) : (long)v[0];
+                        case 0x26: return (long)BitConverter.ToInt32(v, 0);
                         case 0x24: return new Guid(v);
                         case 0x68: return v[0] != 0;
-                        case 0x6D: return length == 8 ? BitConverter.ToDouble(v, 0) : BitConverter.ToSingle(v, 0);
                         default:
-                            if (length == 4) return new DateTime(1900, 1, 1).AddDays(BitConverter.ToUInt16(v, 0)).AddMinutes(BitConverter.ToUInt16(v, 2));
                             return new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(v, 0)).AddTicks((long)Math.Round(BitConverter.ToUInt32(v, 4) * (decimal)TimeSpan.TicksPerSecond / 300 / TimeSpan.TicksPerMillisecond) * TimeSpan.TicksPerMillisecond);
                     }
                 }
-                case 0x6A: case 0x6C:
+                case 0x6C:
                 {
                     U8();
                     U8();
@@ -625,10 +624,10 @@ namespace FenteVel.Stubs.SqlServer
                     for (int i = 0; i < (length - 1) / 4; i++) bits[i] = I32();
                     return new decimal(bits[0], bits[1], bits[2], !positive, (byte)scale);
                 }
-                case 0xE7: case 0xEF: case 0xA7: case 0xAF: case 0xA5: case 0xAD:
+                case 0xE7: case 0xA5:
                 {
                     int max = U16();
-                    bool text = type != 0xA5 && type != 0xAD;
+                    bool text = type != 0xA5;
                     if (text) Take(5); // collation
                     byte[] data;
                     if (max == 0xFFFF)
@@ -646,7 +645,7 @@ namespace FenteVel.Stubs.SqlServer
                         data = Take(length);
                     }
                     if (!text) return data;
-                    return type == 0xE7 || type == 0xEF ? Encoding.Unicode.GetString(data) : Encoding.Default.GetString(data);
+                    return Encoding.Unicode.GetString(data);
                 }
                 default:
                     throw new NotSupportedException("Parameter type 0x" + type.ToString("X2") + " is not supported by the stand-in.");
