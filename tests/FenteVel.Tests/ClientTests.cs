@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -75,9 +76,80 @@ namespace FenteVel.Tests
                     UCTextBox filter = (UCTextBox)form.Controls.Find("uctFilter", true).Single();
                     filter.Text = "oak";
                     Assert.Equal("oak", lists["ilsearch"].Filter);
+                    // Another tab empties the box; back on Search the list matches the empty box.
+                    sideTab.SelectedIndex = ((SideTabPage)lists["ilFood"].Parent).Index;
+                    sideTab.SelectedIndex = ((SideTabPage)lists["ilsearch"].Parent).Index;
+                    Assert.Equal("", filter.Text);
+                    Assert.Equal("", lists["ilsearch"].Filter);
 
                     form.Close();
                     Assert.False(UCImageLoader.Running);
+                }
+            });
+        }
+
+        internal static void CallHandler(FormMainWindow form, string name, EventArgs e)
+        {
+            typeof(FormMainWindow).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, e });
+        }
+
+        [Fact]
+        public void OpeningAnItemShowsItsPropertiesAndRecipeGroupsAndBackReturnsToTheList()
+        {
+            RunSta(() =>
+            {
+                using (FormMainWindow form = new FormMainWindow())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    UCItemList search = Descendants<UCItemList>(form).Single(list => list.Name == "ilsearch");
+                    UCItem stick = search.Items.Single(item => item.Name == "Stick");
+
+                    // as a double-click on the Search list's row
+                    CallHandler(form, "itemList_ItemDoubleClicked", new UCItemEventArgs(stick));
+                    UCItemView view = Descendants<UCItemView>(form).Single();
+                    Assert.Same(stick, view.Item);
+                    Assert.True(form.Controls.Find("pnlShowItem", true).Single().Visible);
+                    Assert.Same(stick, Descendants<PropertyBox>(view).Single().Item);
+                    // Stick is made by one crafting recipe and used in another.
+                    Assert.Equal(new[] { "Crafting", "Crafting ingredient" }, Descendants<LabelBox>(view).Where(box => box.Visible).Select(box => box.Text));
+
+                    CallHandler(form, "ucBackButton_MouseClick", null);
+                    Assert.False(form.Controls.Find("pnlShowItem", true).Single().Visible);
+                    Assert.True(search.Visible);
+                    form.Close();
+                }
+            });
+        }
+
+        // FormMainWindow leaves Item unset for a mailbox slot whose id the data file lacks.
+        [Fact]
+        public void MailboxChestWithAnUnknownItemPaints()
+        {
+            RunSta(() =>
+            {
+                using (FormMainWindow form = new FormMainWindow())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    ShoppingData shopping = form.Function.ShoppingData;
+                    lock (shopping)
+                    {
+                        shopping.InventoryChestItems = new List<UCInventoryItem>
+                        {
+                            new UCInventoryItem { Id = "minecraft:no_such_item", Slot = 0, Count = 1 },
+                            new UCInventoryItem { Id = "minecraft:stick", Slot = 1, Count = 2 }
+                        };
+                        shopping.RefreshInventoryChestItems = true;
+                    }
+                    while (shopping.RefreshInventoryChestItems)
+                        Application.DoEvents();
+
+                    UCInventoryGrid grid = Descendants<UCInventoryGrid>(form).Single();
+                    Assert.Null(grid.InventoryItems[0].Item);
+                    using (Bitmap bitmap = new Bitmap(grid.Width, grid.Height))
+                        grid.DrawToBitmap(bitmap, new Rectangle(Point.Empty, grid.Size));
+                    form.Close();
                 }
             });
         }

@@ -47,6 +47,8 @@ namespace FenteVel.Tests
             Assert.Contains(data.Recipes, r => r.RecipeType == RecipeType.Brewing);
             // a group made in the program has no image names until set; saving must still work
             data.AddRecipeItemGroup(new DCRecipeItem_ItemGroup("New group") { ItemId = Guid.NewGuid() });
+            // a property value holding markup characters comes back as typed
+            data.Items[0].Properties.Add(new DCProperty { Item = data.Items[0], Name = "Note", Value = "fire & <lava>" });
 
             string file = Path.GetTempFileName();
             try
@@ -57,6 +59,7 @@ namespace FenteVel.Tests
 
                 Assert.Equal(data.Items.Select(i => i.ItemId + i.Name + i.MinecraftId + i.LabelKey + i.Category + i.Visible + i.ImageSmallFileName),
                     again.Items.Select(i => i.ItemId + i.Name + i.MinecraftId + i.LabelKey + i.Category + i.Visible + i.ImageSmallFileName));
+                Assert.Equal("fire & <lava>", again.Items[0].Properties.Single(p => p.Name == "Note").Value);
                 Assert.Equal(Groups(data), Groups(again));
                 Assert.Equal(Recipes(data), Recipes(again));
             }

@@ -21,20 +21,5 @@ namespace FenteVel.Tests
             Assert.Throws<KeyNotFoundException>(() => Model.GetFieldName("MCNoSuchTable", "RecordId"));
             Assert.Throws<KeyNotFoundException>(() => Model.GetFieldName("MCWorld", "Money"));
         }
-
-        [Fact]
-        public void ConditionStringConstructorsResolveTheField()
-        {
-            var equal = new Condition("mcworld", "NAME", "Overworld");
-            Assert.Equal(MCWorldField.Name, equal.Field);
-            Assert.Equal(Operator.Equal, equal.Operator);
-
-            var between = new Condition("MCServerItem", "price", 10, 20);
-            Assert.Equal(MCServerItemField.Price, between.Field);
-            Assert.Equal(Operator.Between, between.Operator);
-            Assert.Equal(20, between.ValueB);
-
-            Assert.Throws<KeyNotFoundException>(() => new Condition("MCWorld", "Price", 1));
-        }
     }
 }

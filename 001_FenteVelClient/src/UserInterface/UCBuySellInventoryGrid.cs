@@ -72,15 +72,6 @@ namespace FenteVel.Client.UserInterface
             UCImageLoader.ImageLoaded += UCImageLoader_ImageLoaded;
         }
 
-        /// <summary>
-        /// The handler holds a reference to this control through the static event, so this
-        /// finalizer cannot run while it is subscribed.
-        /// </summary>
-        ~UCBuySellInventoryGrid()
-        {
-            UCImageLoader.ImageLoaded -= UCImageLoader_ImageLoaded;
-        }
-
         #endregion
 
         #region Layout

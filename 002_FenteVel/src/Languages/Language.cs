@@ -49,8 +49,6 @@ namespace FenteVel.Languages
         public void LoadLanguageEntries(string xml)
         {
             XmlDocument xmlDoc = new XmlDocument();
-            // With no resolver, external DTDs and entities are not fetched while parsing.
-            xmlDoc.XmlResolver = null;
             xmlDoc.LoadXml(xml);
             XmlElement root = xmlDoc.DocumentElement;
 
