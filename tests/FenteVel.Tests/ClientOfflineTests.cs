@@ -22,7 +22,7 @@ namespace FenteVel.Tests
         private static readonly string Home = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 
         // Runs action on the open form of type T once the modal loop shows it.
-        private static void WhenShown<T>(Action<T> action) where T : Form
+        internal static void WhenShown<T>(Action<T> action) where T : Form
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (sender, e) =>

@@ -1,10 +1,10 @@
 using System;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using FenteVel.Client;
 using FenteVel.Client.UserInterface;
 using FenteVel.Messages;
@@ -49,10 +49,36 @@ namespace FenteVel.Tests
             Assert.True(condition(), "timed out");
         }
 
+        // WaitFor on the window's thread: its timer moves the data onto the controls.
+        static void PumpUntil(Func<bool> condition)
+        {
+            WaitFor(() => { Application.DoEvents(); return condition(); });
+        }
+
         void LogOn()
         {
             function.Login("alice", "alice-pass", 10, false, false, false);
             WaitFor(() => function.ServerData.ServerList.Count > 0);
+        }
+
+        // Logs on, then runs body with the main window shown on an STA thread, as Program.Main
+        // runs it, joined to the logged-on Function; the Worlds and Sale pages are offered by then.
+        void WithWindow(Action<FormMainWindow, SideTabPage, SideTabPage> body)
+        {
+            LogOn();
+            ClientTests.RunSta(() =>
+            {
+                using (FormMainWindow form = new FormMainWindow())
+                {
+                    form.Show();
+                    form.Function = function;
+                    SideTabPage worlds = (SideTabPage)form.Controls.Find("Worlds", true).Single();
+                    SideTabPage shop = (SideTabPage)form.Controls.Find("stpSales", true).Single();
+                    PumpUntil(() => worlds.Visible && shop.Visible);
+                    body(form, worlds, shop);
+                    form.Close();
+                }
+            });
         }
 
         [Fact]
@@ -88,19 +114,66 @@ namespace FenteVel.Tests
             function.ChangeWorld(testServer.ServerId, sandbox.WorldId);
             WaitFor(() => function.WorldData.SelectedWorld != null);
             Assert.Equal(sandbox.WorldId, function.WorldData.SelectedWorld.WorldId);
+        }
 
-            byte[] picture;
-            using (Bitmap bitmap = new Bitmap(64, 64))
-            using (MemoryStream stream = new MemoryStream())
+        [Fact]
+        public void WorldEditDialogRefusesAnEmptyNameThenRenamesTheWorldWithItsPicture()
+        {
+            WithWindow((form, worlds, shop) =>
             {
-                bitmap.Save(stream, ImageFormat.Png);
-                picture = stream.ToArray();
-            }
-            function.RequestUpdateWorld(sandbox.WorldId, "Renamed", picture, true);
-            WaitFor(() => function.WorldData.WorldList[0].Name == "Renamed");
-            World renamed = function.WorldData.WorldList[0];
-            Assert.Equal(sandbox.WorldImageVersion + 1, renamed.WorldImageVersion);
-            WaitFor(() => UCImageLoader.Contains(renamed.WorldImageKey));
+                UCWorldList worldList = (UCWorldList)worlds.Controls[0];
+                PumpUntil(() => worldList.WorldItems.Count == 2);
+                UCWorldItem survival = worldList.WorldItems[0];
+                int version = ((World)survival.Tag).WorldImageVersion;
+
+                int messages = 0;
+                System.Windows.Forms.Timer boxes = new System.Windows.Forms.Timer { Interval = 50 };
+                boxes.Tick += (sender, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !(f is FormMainWindow) && !(f is FormEditCreateWorld)).ToList())
+                    {
+                        messages++;
+                        box.Close();
+                    }
+                };
+                boxes.Start();
+                bool stayedOpen = false;
+                ClientOfflineTests.WhenShown<FormEditCreateWorld>(dialog =>
+                {
+                    TextBox name = (TextBox)dialog.Controls.Find("txtName", true).Single();
+                    Button ok = (Button)dialog.Controls.Find("btnOK", true).Single();
+                    name.Text = " ";
+                    ok.PerformClick();
+                    stayedOpen = dialog.Visible;
+                    // as FormGrabPicture hands back the picture chosen with "Choose picture..."
+                    name.Text = "Renamed";
+                    typeof(FormEditCreateWorld).GetField("newImage", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dialog, new Bitmap(64, 64));
+                    ok.PerformClick();
+                });
+                // as a double-click on the world's row
+                ClientTests.CallHandler(form, "worldList_ItemDoubleClicked", new UCListItemEventArgs(survival));
+                boxes.Stop();
+                Assert.True(stayedOpen);
+                Assert.Equal(1, messages);
+
+                PumpUntil(() => worldList.WorldItems.Count == 2 && worldList.WorldItems[0].Name == "Renamed");
+                World renamed = (World)worldList.WorldItems[0].Tag;
+                Assert.Equal(version + 1, renamed.WorldImageVersion);
+                PumpUntil(() => UCImageLoader.Contains(renamed.WorldImageKey));
+            });
+        }
+
+        [Fact]
+        public void LogOffLeavesTheConnectionAndTheWorldsAndSalePages()
+        {
+            WithWindow((form, worlds, shop) =>
+            {
+                // the login button while connected
+                ClientTests.CallHandler(form, "upbLogin_MouseClick", null);
+                PumpUntil(() => !worlds.Visible && !shop.Visible);
+                Assert.Equal(ConnectionState.Disconnected, function.ConnectionData.State);
+                Assert.Equal(ClientState.Offline, function.ClientState);
+            });
         }
 
         [Fact]
@@ -130,18 +203,26 @@ namespace FenteVel.Tests
         }
 
         [Fact]
-        public void BuySellPanelBuysTheSelectedItem()
+        public void BuySellPanelBuysTheItemClickedInTheSaleGrid()
         {
-            using (FormMainWindow form = new FormMainWindow())
+            WithWindow((form, worlds, shop) =>
             {
-                form.Function = function;
-                LogOn();
+                // selecting the Sale tab asks for the inventory the grid shows
+                ((SideTabControl)shop.Parent).SelectedIndex = shop.Index;
+                UCBuySellInventoryGrid grid = (UCBuySellInventoryGrid)shop.Controls.Find("ucBuySellInventoryGrid", true).Single();
+                PumpUntil(() => grid.InventoryItems != null && grid.InventoryItems.Count > 0);
+
+                // a click on the Stick's slot makes it the panel's item, at the grid's price
+                object[] index = { grid.InventoryItems.FindIndex(item => item.ItemId == Stick) };
+                Rectangle slot = (Rectangle)typeof(UCBuySellInventoryGrid).GetMethod("GetSlotRectangle", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, index);
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, slot.X + 4, slot.Y + 4, 0) });
+                Assert.Equal(Stick, form.SelectedItem.ItemId);
+                Assert.Equal("1", form.Controls.Find("uclItemPrice", true).Single().Text);
 
                 // buy mode, the quantity box's 64 sticks at 1 each
-                form.SelectedItem = new UCItem { ItemId = Stick };
-                typeof(FormMainWindow).GetMethod("upbBuySell_MouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
-                WaitFor(() => function.PlayerData.Money == 1000 - 64);
-            }
+                ClientTests.CallHandler(form, "upbBuySell_MouseClick", null);
+                PumpUntil(() => function.PlayerData.Money == 1000 - 64);
+            });
         }
     }
 }
