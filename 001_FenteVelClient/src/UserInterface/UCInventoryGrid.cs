@@ -68,6 +68,7 @@ namespace FenteVel.Client.UserInterface
                 // A slot whose item the data file lacks has no image to draw.
                 if (item.Item == null)
                     continue;
+
                 // Slots run left to right, nine per row: slot 12 is column 3, row 1, drawn at
                 // (110, 38) with 36-pixel cells and a 2-pixel inset.
                 x = item.Slot % 9;
