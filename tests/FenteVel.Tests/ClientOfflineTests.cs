@@ -36,6 +36,22 @@ namespace FenteVel.Tests
             timer.Start();
         }
 
+        // Closes, and counts, each message box shown over the main window or a dialog of type T.
+        internal static System.Windows.Forms.Timer CloseMessageBoxes<T>(Action counted) where T : Form
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !(f is FormMainWindow) && !(f is T)).ToList())
+                {
+                    counted();
+                    box.Close();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
         private static T Find<T>(Control owner, string name) where T : Control
         {
             return (T)owner.Controls.Find(name, true).Single();
@@ -163,15 +179,6 @@ namespace FenteVel.Tests
                 steps.Enqueue(settings => { Find<ComboBox>(settings, "cboServerAddress").Text = "127.0.0.1"; Find<TextBox>(settings, "txtServerPort").Text = "65536"; Find<Button>(settings, "btnOK").PerformClick(); });
                 steps.Enqueue(settings => { Find<TextBox>(settings, "txtServerPort").Text = "1234"; Find<Button>(settings, "btnOK").PerformClick(); });
 
-                System.Windows.Forms.Timer boxes = new System.Windows.Forms.Timer { Interval = 50 };
-                boxes.Tick += (sender, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !(f is FormSettings)).ToList())
-                    {
-                        messages++;
-                        box.Close();
-                    }
-                };
                 System.Windows.Forms.Timer stepper = new System.Windows.Forms.Timer { Interval = 100 };
                 stepper.Tick += (sender, e) =>
                 {
@@ -182,7 +189,7 @@ namespace FenteVel.Tests
                     steps.Dequeue()(settings);
                     stepper.Start();
                 };
-                boxes.Start();
+                System.Windows.Forms.Timer boxes = CloseMessageBoxes<FormSettings>(() => messages++);
                 stepper.Start();
                 try
                 {

@@ -127,16 +127,7 @@ namespace FenteVel.Tests
                 int version = ((World)survival.Tag).WorldImageVersion;
 
                 int messages = 0;
-                System.Windows.Forms.Timer boxes = new System.Windows.Forms.Timer { Interval = 50 };
-                boxes.Tick += (sender, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !(f is FormMainWindow) && !(f is FormEditCreateWorld)).ToList())
-                    {
-                        messages++;
-                        box.Close();
-                    }
-                };
-                boxes.Start();
+                System.Windows.Forms.Timer boxes = ClientOfflineTests.CloseMessageBoxes<FormEditCreateWorld>(() => messages++);
                 bool stayedOpen = false;
                 ClientOfflineTests.WhenShown<FormEditCreateWorld>(dialog =>
                 {
