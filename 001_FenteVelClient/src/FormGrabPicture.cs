@@ -87,9 +87,9 @@ namespace FenteVel.Client {
             pbxImage.Paint += new PaintEventHandler(pbxImage_Paint);
 
             MinimumImageSize = new Size(64, 64);
-            // This limit comes from the shorter side of the original image, not of the resized
-            // Image.
-            MaximumImageSize = new Size(Math.Min(image.Width, image.Height), Math.Min(image.Width, image.Height));
+            // This limit comes from the shorter side of the resized Image that is shown and
+            // cropped.
+            MaximumImageSize = new Size(Math.Min(Image.Width, Image.Height), Math.Min(Image.Width, Image.Height));
         }
         void RefreshResizeRectangles() {
             Rectangle s = SelectionArea;
@@ -219,6 +219,9 @@ namespace FenteVel.Client {
                             HandleRightEdgeResize(ref newX, ref newY, ref newWidth, ref newHeight, mouseOffsetChangeX, mouseOffsetChangeY);
                         break;
                 }
+                int fit = Math.Min(Image.Width - newX, Image.Height - newY);
+                if (newWidth > fit || newHeight > fit)
+                    newWidth = newHeight = fit;
                 ModeSelectionArea = new Rectangle(newX, newY, newWidth, newHeight);
                 pbxImage.Refresh();
             }
