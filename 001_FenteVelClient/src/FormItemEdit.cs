@@ -792,7 +792,7 @@ namespace FenteVel.Client
         /// </summary>
         private void dgvDropItems_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if(e.ColumnIndex == 0 || e.ColumnIndex == 1)
+            if (e.RowIndex >= 0 && (e.ColumnIndex == 0 || e.ColumnIndex == 1))
             {
                 DataGridViewRow row = dgvDropItems.Rows[e.RowIndex];
                 DataGridViewTextBoxCell cell = row.Cells[e.ColumnIndex] as DataGridViewTextBoxCell;

@@ -68,6 +68,7 @@ namespace FenteVel.Tests
             string saved = Data.Database;
             string file = Path.Combine(Path.GetTempPath(), "FenteVelData-" + Guid.NewGuid().ToString("N") + ".xml");
             Guid oakWoodId = Guid.Empty;
+            Exception headerClick = null;
             ClientTests.RunSta(() =>
             {
                 using (FormMainWindow form = new FormMainWindow())
@@ -93,6 +94,10 @@ namespace FenteVel.Tests
                     {
                         Find<ComboBox>(editor, "cboHardness").Text = "2.5";
                         editor.AddDropItem(new UCDropItem(oakWood) { Quantity = 3 });
+                        // A click on the quantity column's header counts for no row.
+                        DataGridView drops = Find<DataGridView>(editor, "dgvDropItems");
+                        headerClick = Record.Exception(() => typeof(FormItemEdit).GetMethod("dgvDropItems_CellMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                            .Invoke(editor, new object[] { drops, new DataGridViewCellMouseEventArgs(0, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)) }));
                         UCRecipe planks = editor.Recipes.Single(recipe => recipe.RecipeType == RecipeType.Crafting);
                         planks.OutputItemSlot.Quantity = 5;
                         planks.Modified = true;
@@ -103,6 +108,7 @@ namespace FenteVel.Tests
                 }
             });
             Data.Database = saved;
+            Assert.Null(headerClick);
 
             Data data = new Data();
             data.Load(File.ReadAllText(file));
