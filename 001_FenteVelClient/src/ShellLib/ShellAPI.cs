@@ -47,20 +47,20 @@ namespace ShellLib {
     out IntPtr ppenumIDList); 
 
     /// <summary>
-    /// Guid is passed by value here, not by reference as the native signature takes it.
+    /// Guid is marshalled as a pointer to the interface id, as the native signature takes it.
     /// </summary>
     [PreserveSig]
     int BindToObject(       
     IntPtr pidl,          
     IntPtr pbc,           
-    Guid riid,  
+    [MarshalAs(UnmanagedType.LPStruct)] Guid riid,  
     out IntPtr ppv);    
 
     [PreserveSig]
     int BindToStorage(      
     IntPtr pidl,          
     IntPtr pbc,           
-    Guid riid,  
+    [MarshalAs(UnmanagedType.LPStruct)] Guid riid,  
     out IntPtr ppv);    
 
     [PreserveSig]
@@ -71,7 +71,7 @@ namespace ShellLib {
      [PreserveSig]
      int CreateViewObject(  
      IntPtr hwndOwner,          
-      Guid riid,  
+      [MarshalAs(UnmanagedType.LPStruct)] Guid riid,  
       out IntPtr ppv);        
 
      /// <summary>
@@ -88,7 +88,7 @@ namespace ShellLib {
      IntPtr hwndOwner,          
      uint cidl,                 
      IntPtr[] apidl,            
-      Guid riid,  
+      [MarshalAs(UnmanagedType.LPStruct)] Guid riid,  
      ref uint rgfReserved,      
      out IntPtr ppv);        
 
