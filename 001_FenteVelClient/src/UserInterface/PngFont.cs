@@ -366,16 +366,15 @@ namespace FenteVel.Client.UserInterface
 
             foreach (string word in a){
                 wordSize = MeasureString(word, font);
-                if (maxWidth < wordSize.Width + wx){
+                if (maxWidth < wordSize.Width + wx - x){
                     wx = x;
                     wy += spaceSize.Height + lineSpace;
                     lineCount++;
                 }
                 PngFont.DrawString(g, word, wx, wy, font);
                 wx += wordSize.Width;
-                // wx includes the start x while maxWidth is compared as given, so a nonzero x
-                // narrows the line.
-                if (wx <= maxWidth)
+                // wx includes the start x, so it is taken off before comparing with maxWidth.
+                if (wx - x <= maxWidth)
                     wx += spaceSize.Width;
                 else{
                     wx = x;
