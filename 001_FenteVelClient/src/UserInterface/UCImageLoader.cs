@@ -29,6 +29,7 @@ namespace FenteVel.Client.UserInterface
         public static bool Running = false;
 
         public static Thread LoaderThread;
+        private static volatile int loaderGeneration;
         static UCImageLoader()
         {
             WaitingImage = Properties.Resources.ResourceManager.GetObject("CameraBluex32") as Image;
@@ -38,9 +39,10 @@ namespace FenteVel.Client.UserInterface
         public static void ImageLoader()
         {
             Running = true;
+            int generation = loaderGeneration;
             string key;
             Image image;
-            while (Running)
+            while (Running && generation == loaderGeneration)
             {
                 // Priority requests are always drained before ordinary ones.
                 if (PriorityImages.Count > 0)
@@ -75,6 +77,7 @@ namespace FenteVel.Client.UserInterface
 
                 lock (Images)
                 {
+                    if (Images.ContainsKey(key)) continue;
                     Images.Add(key, image);
                     // The handler runs on the loader thread while Images is locked, so handlers
                     // must marshal to their own thread and must not wait on one that needs this
@@ -82,6 +85,8 @@ namespace FenteVel.Client.UserInterface
                     if (ImageLoaded != null) ImageLoaded(new UCImageEventArgs(key, image));
                 }
             }
+            // Passes on a wake-up this thread may have taken from a newer loader thread.
+            wh.Set();
         }
 
         private static Image LoadImage(string key)
@@ -123,7 +128,10 @@ namespace FenteVel.Client.UserInterface
         {
             // The loader thread is started lazily by the first lookup.
             if (!Running) Start();
-            if (Images.ContainsKey(key)) return Images[key];
+            lock (Images)
+            {
+                if (Images.ContainsKey(key)) return Images[key];
+            }
             lock (PriorityImages)
             {
                 PriorityImages.Enqueue(key);
@@ -142,7 +150,10 @@ namespace FenteVel.Client.UserInterface
                 return img;
             }
             if (!Running) Start();
-            if (Images.ContainsKey(key)) return Images[key];
+            lock (Images)
+            {
+                if (Images.ContainsKey(key)) return Images[key];
+            }
             lock (PriorityImages)
             {
                 PriorityImages.Enqueue(key);
@@ -153,11 +164,15 @@ namespace FenteVel.Client.UserInterface
 
         public static bool Contains(string key)
         {
-            return Images.ContainsKey(key);
+            lock (Images)
+            {
+                return Images.ContainsKey(key);
+            }
         }
 
         public static void Start()
         {
+            loaderGeneration++;
             Running = true;
             LoaderThread = new Thread(ImageLoader);
             LoaderThread.IsBackground = true;
@@ -168,6 +183,7 @@ namespace FenteVel.Client.UserInterface
         public static void Stop()
         {
             Running = false;
+            wh.Set();
         }
 
         public static void AddImageManually(string key, Image image)
