@@ -47,9 +47,9 @@ namespace FenteVel.Client.UserInterface
         {
             lock (VisibleImageKeys)
             {
-                // Invalidate only queues a repaint, so calling it from the loader thread just asks
-                // for a later Paint.
-                if (VisibleImageKeys.Contains(e.Key)) this.Invalidate();
+                // The repaint request is posted to the UI thread, since the loader thread must not
+                // touch the control's handle.
+                if (VisibleImageKeys.Contains(e.Key) && this.IsHandleCreated) this.BeginInvoke((MethodInvoker)this.Invalidate);
             }
         }
 

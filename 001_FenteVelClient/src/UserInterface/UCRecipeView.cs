@@ -198,8 +198,8 @@ namespace FenteVel.Client.UserInterface {
         // rebuilds the key set. Only repaint when the loaded image is one shown in the last paint.
         lock (VisibleImageKeys)
         {
-            if (VisibleImageKeys.Contains(e.Key))
-                this.Invalidate();
+            if (VisibleImageKeys.Contains(e.Key) && this.IsHandleCreated)
+                this.BeginInvoke((MethodInvoker)this.Invalidate);
         }
     }
 

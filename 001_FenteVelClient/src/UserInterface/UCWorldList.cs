@@ -56,10 +56,10 @@ namespace FenteVel.Client.UserInterface
         {
             lock (VisibleImageKeys)
             {
-                // Repaint only if the loaded image is one currently on screen. Invalidate only
-                // queues a repaint, so the call is allowed from another thread.
-                if (VisibleImageKeys.Contains(e.Key))
-                    Invalidate();
+                // Repaint only if the loaded image is one currently on screen. The request is
+                // posted to the UI thread, since the loader thread must not touch the handle.
+                if (VisibleImageKeys.Contains(e.Key) && IsHandleCreated)
+                    BeginInvoke((MethodInvoker)Invalidate);
             }
 
         }
