@@ -393,7 +393,7 @@ namespace FenteVel.Client.UserInterface
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return ItemId.GetHashCode();
         }
 
         public override bool Equals(object obj)
