@@ -154,7 +154,11 @@ namespace FenteVel.Client.UserInterface
             // Earlier views are removed before new ones are added, so switching items doesn't pile
             // up views.
             foreach (UCRecipeView ucrr in AddedRecipes)
+            {
                 this.Controls.Remove(ucrr);
+                ucrr.Dispose();
+            }
+            AddedRecipes.Clear();
 
             if (Recipes != null)
             {
