@@ -7,8 +7,30 @@ namespace FenteVel.Client.UserInterface
 {
     public partial class UCLabel : UserControl
     {
-        public Color TextColor { get; set; }
-        public Color TextShadowColor { get; set; }
+        private Color textColor;
+        private Color textShadowColor;
+
+        public Color TextColor
+        {
+            get { return textColor; }
+            set
+            {
+                textColor = value;
+                this.PngFont = new PngFont(true, textColor, textShadowColor);
+                this.Invalidate();
+            }
+        }
+
+        public Color TextShadowColor
+        {
+            get { return textShadowColor; }
+            set
+            {
+                textShadowColor = value;
+                this.PngFont = new PngFont(true, textColor, textShadowColor);
+                this.Invalidate();
+            }
+        }
 
         [Browsable(true)]
         [EditorBrowsable(EditorBrowsableState.Always)]
@@ -49,8 +71,8 @@ namespace FenteVel.Client.UserInterface
             Text = this.Name;
             TextAlign = ContentAlignment.TopLeft;
 
-            // The font captures the colours now; later changes to TextColor or TextShadowColor do
-            // not reach it.
+            // The font captures the colours now; later changes to TextColor or TextShadowColor
+            // rebuild it.
             this.PngFont = new PngFont(true, TextColor, TextShadowColor);
             
             InitializeComponent();

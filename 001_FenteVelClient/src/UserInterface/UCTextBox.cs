@@ -11,8 +11,10 @@ namespace FenteVel.Client.UserInterface {
 
 		public event EventHandler TextChanged;
 		public Color BorderColor { get; set; }
-		public Color TextColor { get; set; }
-		public Color TextShadowColor { get; set; }
+		private Color textColor;
+		private Color textShadowColor;
+		public Color TextColor { get { return textColor; } set { textColor = value; pngFont = new PngFont(true, textColor, textShadowColor); RefreshCache(); } }
+		public Color TextShadowColor { get { return textShadowColor; } set { textShadowColor = value; pngFont = new PngFont(true, textColor, textShadowColor); RefreshCache(); } }
 		public int SelectionStart { get; set; }
 		public int SelectionLength { get; set; }
 
