@@ -676,6 +676,9 @@ namespace FenteVel.Client.UserInterface {
       if (disposing && components != null) {
         components.Dispose();
       }
+      if (disposing) {
+        UCImageLoader.ImageLoaded -= new ImageLoadedEvent(UCImageLoader_ImageLoaded);
+      }
       base.Dispose(disposing);
     }
 
