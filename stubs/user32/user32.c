@@ -9,8 +9,8 @@
 
 /*
  * With MAPVK_VK_TO_CHAR, returns the unshifted character of a virtual-key code on a US keyboard
- * (letters in upper case), or 0 when the key gives no character. Modifier bits above the key code
- * are ignored. Other map types are not supported and return 0.
+ * (letters in upper case), or 0 when the key gives no character. Other map types are not supported
+ * and return 0.
  */
 unsigned int MapVirtualKey(unsigned int code, unsigned int mapType)
 {
@@ -24,7 +24,6 @@ unsigned int MapVirtualKey(unsigned int code, unsigned int mapType)
     if (mapType != MAPVK_VK_TO_CHAR)
         return 0;
 
-    code &= 0xFFFF;
     if (code == 0x08 || code == 0x09 || code == 0x0D || code == 0x1B || code == 0x20)
         return code;
     if ((code >= '0' && code <= '9') || (code >= 'A' && code <= 'Z'))

@@ -23,6 +23,9 @@ namespace FenteVel.Tests
             ExceptionDispatchInfo error = null;
             Thread thread = new Thread(() =>
             {
+                // An error in a paint or a timer, which the message loop would only show, fails the
+                // test.
+                Application.ThreadException += (sender, e) => error = error ?? ExceptionDispatchInfo.Capture(e.Exception);
                 try { body(); }
                 catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); }
             });
@@ -81,6 +84,18 @@ namespace FenteVel.Tests
                     sideTab.SelectedIndex = ((SideTabPage)lists["ilsearch"].Parent).Index;
                     Assert.Equal("", filter.Text);
                     Assert.Equal("", lists["ilsearch"].Filter);
+
+                    // Keys typed into the box once it has the keyboard: Shift gives a capital, and
+                    // Backspace at the first character shown of a long text scrolls back while the
+                    // cursor is drawn.
+                    typeof(Control).GetMethod("OnGotFocus", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(filter, new object[] { EventArgs.Empty });
+                    MethodInfo keyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
+                    foreach (Keys key in new[] { Keys.Shift | Keys.O, Keys.A, Keys.K })
+                        keyDown.Invoke(filter, new object[] { new KeyEventArgs(key) });
+                    Assert.Equal("Oak", filter.Text);
+                    foreach (Keys key in Enumerable.Repeat(Keys.W, 40).Concat(Enumerable.Repeat(Keys.Left, 30)).Concat(new[] { Keys.Back, Keys.Back }))
+                        keyDown.Invoke(filter, new object[] { new KeyEventArgs(key) });
+                    Assert.Equal("Oak" + new string('w', 38), filter.Text);
 
                     form.Close();
                     Assert.False(UCImageLoader.Running);

@@ -188,6 +188,10 @@ namespace FenteVel.Client.UserInterface {
 
 						// Deleting before the cursor moves it back one; Delete leaves it in place.
 						SelectionStart -= 1;
+						if(SelectionStart < TextOffset) {
+							TextOffset = SelectionStart;
+							alignToLeft = true;
+						}
 					}
 					break;
 				case Keys.Delete:
@@ -220,7 +224,7 @@ namespace FenteVel.Client.UserInterface {
 				default:
 					// Mapping type 2 returns the character for a virtual key, or zero when there
 					// is none, so keys with no character are ignored before anything changes.
-					if(MapVirtualKey((uint)e.KeyData, 2) == 0) return;
+					if(MapVirtualKey((uint)e.KeyData & 0xFF, 2) == 0) return;
 
 					// The low byte strips modifier flags from KeyData before mapping.
 					char upper = Convert.ToChar(MapVirtualKey((uint)e.KeyData & 0xFF, 2));
