@@ -26,7 +26,7 @@ namespace FenteVel.AnvilFormat
         {
             // Each chunk has a 4-byte entry in a 32x32 table; chunk (3, 1) is at 4 * (3 + 32) =
             // 140.
-            int locationOffset = 4 * (chunkCoordinate.X + (chunkCoordinate.X < 0 ? 32 : 0) + (chunkCoordinate.Z + (chunkCoordinate.Z < 0 ? 32 : 0)) * 32);
+            int locationOffset = 4 * ((chunkCoordinate.X & 31) + (chunkCoordinate.Z & 31) * 32);
 
             // Get the first 4 bytes of the chunk location
             int chunkLocation = BitConverter.ToInt32(regionBytes, locationOffset);
@@ -41,7 +41,7 @@ namespace FenteVel.AnvilFormat
             // Check if chunk exists
             if (!ChunkExists(chunkCoordinate)) throw new AnvilException("Chunk does not exists");    
 
-            int locationOffset = 4 * (chunkCoordinate.X + (chunkCoordinate.X < 0 ? 32 : 0) + (chunkCoordinate.Z + (chunkCoordinate.Z < 0 ? 32 : 0)) * 32);
+            int locationOffset = 4 * ((chunkCoordinate.X & 31) + (chunkCoordinate.Z & 31) * 32);
 
             // Get the first 4 bytes of the chunk location
             uint chunkLocation = Common.ToUInt32(regionBytes, locationOffset);
