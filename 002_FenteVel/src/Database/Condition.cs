@@ -88,7 +88,7 @@ namespace FenteVel.Database
         public override bool Equals(object obj)
         {
             if (obj is Condition)
-                return ((Condition)obj).Field == this.Field;
+                return object.Equals(((Condition)obj).Field, this.Field);
             return base.Equals(obj);
         }
         public override int GetHashCode()
