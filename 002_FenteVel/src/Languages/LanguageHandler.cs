@@ -37,6 +37,9 @@ namespace FenteVel.Languages
 
         private void AddLanguage(Language languageFile)
         {
+            if (LanguageFileDictionary.ContainsKey(languageFile.Code))
+                return;
+
             if (languageFile.Code == "en_US")
                 this.MainLanguage = languageFile;
 
@@ -58,7 +61,7 @@ namespace FenteVel.Languages
             string[] lines = data.Split('\n');
             foreach (var lin in lines)
             {
-                var line = lin;
+                var line = lin.Trim();
                 string[] keyValues = line.Split('=');
                 if (keyValues.Length == 0)
                     continue;
@@ -81,7 +84,7 @@ namespace FenteVel.Languages
             string[] lines = data.Split('\n');
             foreach (var lin in lines)
             {
-                var line = lin;
+                var line = lin.Trim();
                 string[] keyValues = line.Split('=');
                 if (keyValues.Length == 0)
                     continue;
