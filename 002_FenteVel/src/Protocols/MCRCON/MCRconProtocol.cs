@@ -134,10 +134,13 @@ namespace FenteVel.Protocols.MCRCON
             byte[] response = new byte[MaxResponseSize];
             Socket.ReceiveTimeout = 500;
             int rsz = Socket.Receive(response);
+            while (rsz < 4) rsz = ReceiveMore(response, rsz, response.Length - rsz);
             // responseSize counts id, type, body and the two zero bytes, so the body is
             // responseSize - 10 bytes starting at offset 12. Example: responseSize 14 gives a
             // 4-byte body.
             int responseSize = BitConverter.ToInt32(response, 0);
+            if (responseSize + 4 > response.Length) Array.Resize(ref response, responseSize + 4);
+            while (rsz < responseSize + 4) rsz = ReceiveMore(response, rsz, responseSize + 4 - rsz);
             int id = BitConverter.ToInt32(response, 4);
             int msgLength = responseSize;
             msgLength -= 4; // remaining size
@@ -145,6 +148,13 @@ namespace FenteVel.Protocols.MCRCON
             msgLength -= 2; // padding size
             commandResponse = Encoding.ASCII.GetString(response, 12, msgLength);
             return (id == tRequestId);
+        }
+
+        private int ReceiveMore(byte[] buffer, int offset, int count)
+        {
+            int n = Socket.Receive(buffer, offset, count, SocketFlags.None);
+            if (n == 0) throw new SocketException((int)SocketError.ConnectionReset);
+            return offset + n;
         }
 
         /// <summary>
@@ -211,6 +221,7 @@ namespace FenteVel.Protocols.MCRCON
             {
                 // Any other failure forces Initialize on the next call.
                 IsInitialized = false;
+                isLoggedIn = false;
                 commandInfo.IsConnected = false;
             }
             // Records the last id used, which is the login id if no command was sent.
