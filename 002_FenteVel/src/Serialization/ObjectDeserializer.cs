@@ -496,7 +496,8 @@ namespace FenteVel.Serialization {
         public byte[] GetUnknownBytes() {
             ObjectSerializer objSer = new ObjectSerializer();
             foreach (ushort id in UnfetchedFieldIds)
-                objSer.AddField(id, FieldIdToValue[id]);
+                if (FieldIdToValue.ContainsKey(id))
+                    objSer.AddField(id, FieldIdToValue[id]);
             return objSer.Serialize();
         }
 
