@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Xml;
 using FenteVel.Languages;
 using FenteVel.Shared;
 using FenteVel.XmlData;
@@ -66,6 +67,34 @@ namespace FenteVel.Tests
             finally
             {
                 File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void PredefinedGroupDeletedFromTheFileIsMadeAgainFromTheStoredGroups()
+        {
+            // A file without "Any Fuel" and the recipes that use it: the load that makes the group
+            // again saves it, and it must name the stored "Wood" group so that the load after
+            // that finds every member.
+            XmlDocument xml = new XmlDocument();
+            xml.LoadXml(ShippedXml());
+            XmlElement anyFuel = (XmlElement)xml.SelectSingleNode("//RecipeItemGroup[Name='Any Fuel']");
+            foreach (XmlNode node in xml.SelectNodes("//Recipe[.//ItemGroup/@ElementId='" + anyFuel.GetAttribute("ID") + "']").Cast<XmlNode>().Append(anyFuel).ToList())
+                node.ParentNode.RemoveChild(node);
+            string saved = Data.Database;
+            Data.Database = Path.GetTempFileName();
+            try
+            {
+                new Data().Load(xml.OuterXml);
+                Data again = new Data();
+                again.Load(File.ReadAllText(Data.Database));
+                DCRecipeItem_ItemGroup[] groups = again.RecipeItems.OfType<DCRecipeItem_ItemGroup>().ToArray();
+                Assert.Contains(groups.Single(g => g.Name == "Wood"), groups.Single(g => g.Name == "Any Fuel").RecipeItems);
+            }
+            finally
+            {
+                File.Delete(Data.Database);
+                Data.Database = saved;
             }
         }
 

@@ -159,7 +159,7 @@ namespace FenteVel.XmlData
 
             newItemGroup = new DCRecipeItem_ItemGroup("Wood");
             // The local variable is kept because "Any Fuel" nests this group. If "Wood" already
-            // exists, "Any Fuel" still receives this new object and not the stored one.
+            // exists, "Any Fuel" receives the stored one instead.
             DCRecipeItem_ItemGroup woodGroup = newItemGroup;
             newItemGroup.ItemId = Guid.NewGuid();
             // These lookups rely on LoadElements and LoadRecipeItemGroups having already
@@ -280,17 +280,17 @@ namespace FenteVel.XmlData
             newItemGroup.RecipeItems.Add(RecipeItemDictionary[Guid.Parse("007df19b-6014-4878-875e-0d28101c92cf")]);
             newItemGroup.RecipeItems.Add(RecipeItemDictionary[Guid.Parse("b783ea5d-d947-401b-bed8-b7c07c3c2f90")]);
             // Nested groups are added as objects, not by Guid, so this group points at the
-            // instances built above.
-            newItemGroup.RecipeItems.Add(woodGroup);
-            newItemGroup.RecipeItems.Add(woodPlanksGroup);
-            newItemGroup.RecipeItems.Add(woodenSlabsGroup);
-            newItemGroup.RecipeItems.Add(woodSaplingsGroup);
-            newItemGroup.RecipeItems.Add(woodenToolsGroup);
+            // registered instances of the groups named above.
+            newItemGroup.RecipeItems.Add(RegisteredGroupOr(woodGroup));
+            newItemGroup.RecipeItems.Add(RegisteredGroupOr(woodPlanksGroup));
+            newItemGroup.RecipeItems.Add(RegisteredGroupOr(woodenSlabsGroup));
+            newItemGroup.RecipeItems.Add(RegisteredGroupOr(woodSaplingsGroup));
+            newItemGroup.RecipeItems.Add(RegisteredGroupOr(woodenToolsGroup));
             newItemGroup.RecipeItems.Add(item: RecipeItemDictionary[Guid.Parse("f25b7027-6c37-46b6-bbf2-f17b0371ac09")]);
             newItemGroup.RecipeItems.Add(item: RecipeItemDictionary[Guid.Parse("2abfc788-57c0-4a01-848d-41606161525d")]);
             newItemGroup.RecipeItems.Add(item: RecipeItemDictionary[Guid.Parse("2ed60373-d764-464b-ac42-541d17d3e5f9")]);
             newItemGroup.RecipeItems.Add(item: RecipeItemDictionary[Guid.Parse("7890f573-c79e-40c1-8b83-1d5db5f7a8e7")]);
-            newItemGroup.RecipeItems.Add(woodenStairsGroup);
+            newItemGroup.RecipeItems.Add(RegisteredGroupOr(woodenStairsGroup));
             newItemGroup.RecipeItems.Add(item: RecipeItemDictionary[Guid.Parse("bca59210-8298-4958-bcf9-f75a54842377")]);
             newItemGroup.RecipeItems.Add(RecipeItemDictionary[Guid.Parse("c160db17-d088-410d-b0b9-e0ad7048b441")]);
             newItemGroup.RecipeItems.Add(RecipeItemDictionary[Guid.Parse("c0d35d02-0549-439e-a131-81c0a51c7c54")]);
@@ -299,7 +299,7 @@ namespace FenteVel.XmlData
             newItemGroup.RecipeItems.Add(RecipeItemDictionary[Guid.Parse("df6e7505-d7d4-440a-8b42-43efe66c74eb")]);
             newItemGroup.RecipeItems.Add(RecipeItemDictionary[Guid.Parse("e4464c1f-4596-478b-b254-371db344659f")]);
             newItemGroup.RecipeItems.Add(item: RecipeItemDictionary[Guid.Parse("7572f041-79c7-4500-88fe-8054c429752b")]);
-            newItemGroup.RecipeItems.Add(hugeMushroomsGroup);
+            newItemGroup.RecipeItems.Add(RegisteredGroupOr(hugeMushroomsGroup));
             newItemGroup.RecipeItems.Add(RecipeItemDictionary[Guid.Parse("b062c4b9-2ddc-465d-bf85-7195e2cd793f")]);
             newItemGroup.RecipeItems.Add(RecipeItemDictionary[Guid.Parse("e3657616-df96-4848-b9cc-63fdf79f2fe7")]);
             newItemGroup.RecipeItems.Add(RecipeItemDictionary[Guid.Parse("c88b67c6-3b4e-4104-b064-bb78ddd8c02d")]);
@@ -759,7 +759,7 @@ namespace FenteVel.XmlData
             newItemGroup.RecipeItems.Add(RecipeItemDictionary[Guid.Parse("4926e7ac-7fd3-4f53-a2db-e53ccbae54b6")]);
             newItemGroup.RecipeItems.Add(RecipeItemDictionary[Guid.Parse("487aefab-1879-4830-bc87-490e45de6546")]);
             newItemGroup.RecipeItems.Add(RecipeItemDictionary[Guid.Parse("ac27b9ae-e2b6-43cc-9fa8-e6b323f57f37")]);
-            newItemGroup.RecipeItems.Add(anyHeadGroup);
+            newItemGroup.RecipeItems.Add(RegisteredGroupOr(anyHeadGroup));
             if (!existingItemGroups.Contains(newItemGroup.Name))
             {
                 RecipeItems.Add(newItemGroup);
@@ -892,6 +892,15 @@ namespace FenteVel.XmlData
 
             // True if at least one predefined group was added; Load then saves.
             return needSave;
+        }
+
+        /// <summary>
+        /// Returns the registered group with the same name, or the given group if none is registered.
+        /// </summary>
+        private DCRecipeItem_ItemGroup RegisteredGroupOr(DCRecipeItem_ItemGroup group)
+        {
+            DCRecipeItem_ItemGroup registered = RecipeItems.OfType<DCRecipeItem_ItemGroup>().FirstOrDefault(g => g.Name == group.Name);
+            return registered ?? group;
         }
         
         /// <summary>
