@@ -9,7 +9,7 @@
 // Usage: mono SqlServer.exe PORT [SCHEMA.sql] [DATABASE-FILE]
 //   PORT 0 picks a free port; the line "listening on 127.0.0.1:PORT" tells which.
 //   SCHEMA.sql defaults to Database/schema.sql (as the library's build copies it) or
-//   002_FenteVel/Database/schema.sql, whichever is found first from the exe's folder upwards.
+//   FenteVel/Database/schema.sql, whichever is found first from the exe's folder upwards.
 //   DATABASE-FILE defaults to memory; a file that already holds tables is used as it is.
 using System;
 using System.Collections.Generic;
@@ -62,7 +62,7 @@ namespace FenteVel.Stubs.SqlServer
         {
             for (DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); dir != null; dir = dir.Parent)
             {
-                foreach (string path in new[] { Path.Combine(dir.FullName, "Database", "schema.sql"), Path.Combine(dir.FullName, "002_FenteVel", "Database", "schema.sql") })
+                foreach (string path in new[] { Path.Combine(dir.FullName, "Database", "schema.sql"), Path.Combine(dir.FullName, "FenteVel", "Database", "schema.sql") })
                     if (File.Exists(path)) return path;
             }
             throw new FileNotFoundException("Database/schema.sql not found from " + AppDomain.CurrentDomain.BaseDirectory + " upwards");

@@ -12,7 +12,7 @@ namespace FenteVel.Tests
 {
     /// <summary>
     /// Starts the SQL Server stand-in (stubs/SqlServer) as a child mono process on a free
-    /// 127.0.0.1 port, with a fresh in-memory database made from 002_FenteVel/Database/schema.sql.
+    /// 127.0.0.1 port, with a fresh in-memory database made from FenteVel/Database/schema.sql.
     /// </summary>
     public sealed class SqlServerStandIn : IDisposable
     {

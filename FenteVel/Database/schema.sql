@@ -1,4 +1,4 @@
--- FenteVel database schema: the tables the Database layer (002_FenteVel/src/Database) reads and
+-- FenteVel database schema: the tables the Database layer (FenteVel/src/Database) reads and
 -- writes, with the columns and types its readers and inserts use. Each table's key column
 -- (used by Fetch, Edit and Delete) is unique; RecordId is the identity read back after INSERT.
 
