@@ -413,7 +413,7 @@ namespace FenteVel.Database
             {
                 if (m_RecordId != value)
                 {
-                    isFieldChanged[0] = true;
+                    isFieldChanged[(int)MCServerField.RecordId] = true;
                 }
                 m_RecordId = value;
             }
@@ -429,7 +429,7 @@ namespace FenteVel.Database
             {
                 if (m_ServerId != value)
                 {
-                    isFieldChanged[1] = true;
+                    isFieldChanged[(int)MCServerField.ServerId] = true;
                 }
                 m_ServerId = value;
             }
@@ -447,7 +447,7 @@ namespace FenteVel.Database
             {
                 if (m_Name != value)
                 {
-                    isFieldChanged[2] = true;
+                    isFieldChanged[(int)MCServerField.Name] = true;
                 }
                 m_Name = value;
             }
@@ -463,7 +463,7 @@ namespace FenteVel.Database
             {
                 if (m_Description != value)
                 {
-                    isFieldChanged[3] = true;
+                    isFieldChanged[(int)MCServerField.Description] = true;
                 }
                 m_Description = value;
             }
@@ -479,7 +479,7 @@ namespace FenteVel.Database
             {
                 if (m_Address != value)
                 {
-                    isFieldChanged[4] = true;
+                    isFieldChanged[(int)MCServerField.Address] = true;
                 }
                 m_Address = value;
             }
@@ -495,7 +495,7 @@ namespace FenteVel.Database
             {
                 if (m_DefaultServer != value)
                 {
-                    isFieldChanged[5] = true;
+                    isFieldChanged[(int)MCServerField.DefaultServer] = true;
                 }
                 m_DefaultServer = value;
             }
@@ -511,7 +511,7 @@ namespace FenteVel.Database
             {
                 if (m_DefaultInventoryId != value)
                 {
-                    isFieldChanged[6] = true;
+                    isFieldChanged[(int)MCServerField.DefaultInventoryId] = true;
                 }
                 m_DefaultInventoryId = value;
             }
@@ -950,7 +950,7 @@ namespace FenteVel.Database
             {
                 if (m_RecordId != value)
                 {
-                    isFieldChanged[0] = true;
+                    isFieldChanged[(int)MCServerItemField.RecordId] = true;
                 }
                 m_RecordId = value;
             }
@@ -966,7 +966,7 @@ namespace FenteVel.Database
             {
                 if (m_ServerItemId != value)
                 {
-                    isFieldChanged[1] = true;
+                    isFieldChanged[(int)MCServerItemField.ServerItemId] = true;
                 }
                 m_ServerItemId = value;
             }
@@ -982,7 +982,7 @@ namespace FenteVel.Database
             {
                 if (m_BaseItemId != value)
                 {
-                    isFieldChanged[2] = true;
+                    isFieldChanged[(int)MCServerItemField.BaseItemId] = true;
                 }
                 m_BaseItemId = value;
             }
@@ -999,7 +999,7 @@ namespace FenteVel.Database
             {
                 if (m_Price != value)
                 {
-                    isFieldChanged[3] = true;
+                    isFieldChanged[(int)MCServerItemField.Price] = true;
                 }
                 m_Price = value;
             }
@@ -1016,7 +1016,7 @@ namespace FenteVel.Database
             {
                 if (m_Stock != value)
                 {
-                    isFieldChanged[4] = true;
+                    isFieldChanged[(int)MCServerItemField.Stock] = true;
                 }
                 m_Stock = value;
             }
@@ -1032,7 +1032,7 @@ namespace FenteVel.Database
             {
                 if (m_ServerId != value)
                 {
-                    isFieldChanged[5] = true;
+                    isFieldChanged[(int)MCServerItemField.ServerId] = true;
                 }
                 m_ServerId = value;
             }

@@ -180,7 +180,7 @@ namespace FenteVel.Database {
 				// A flag is raised only when the value actually differs, and it is never cleared
 				// here, so once set it stays set for the life of the object.
 				if( m_RecordId != value )
-					isFieldChanged[0] = true;
+					isFieldChanged[(int)MCUserCacheListEntryField.RecordId] = true;
 				m_RecordId = value;
 			}
 		}
@@ -192,7 +192,7 @@ namespace FenteVel.Database {
 			}
 			set {
 				if( m_UserCacheListEntryId != value )
-					isFieldChanged[1] = true;
+					isFieldChanged[(int)MCUserCacheListEntryField.UserCacheListEntryId] = true;
 				m_UserCacheListEntryId = value;
 			}
 		}
@@ -204,7 +204,7 @@ namespace FenteVel.Database {
 			}
 			set {
 				if( m_ExpiresOnDateTime != value )
-					isFieldChanged[2] = true;
+					isFieldChanged[(int)MCUserCacheListEntryField.ExpiresOnDateTime] = true;
 				m_ExpiresOnDateTime = value;
 			}
 		}
@@ -218,7 +218,7 @@ namespace FenteVel.Database {
 				// This is string equality by value, so assigning an equal but separate string does
 				// not mark the field changed; null to non-null does.
 				if( m_ExpiresOnDateTimeStr != value )
-					isFieldChanged[3] = true;
+					isFieldChanged[(int)MCUserCacheListEntryField.ExpiresOnDateTimeStr] = true;
 				m_ExpiresOnDateTimeStr = value;
 			}
 		}
@@ -230,7 +230,7 @@ namespace FenteVel.Database {
 			}
 			set {
 				if( m_PlayerId != value )
-					isFieldChanged[4] = true;
+					isFieldChanged[(int)MCUserCacheListEntryField.PlayerId] = true;
 				m_PlayerId = value;
 			}
 		}
@@ -242,7 +242,7 @@ namespace FenteVel.Database {
 			}
 			set {
 				if( m_ListReferenceType != value )
-					isFieldChanged[5] = true;
+					isFieldChanged[(int)MCUserCacheListEntryField.ListReferenceType] = true;
 				m_ListReferenceType = value;
 			}
 		}
@@ -254,7 +254,7 @@ namespace FenteVel.Database {
 			}
 			set {
 				if( m_ListReferenceId != value )
-					isFieldChanged[6] = true;
+					isFieldChanged[(int)MCUserCacheListEntryField.ListReferenceId] = true;
 				m_ListReferenceId = value;
 			}
 		}
@@ -540,7 +540,7 @@ namespace FenteVel.Database {
 			}
 			set {
 				if( m_RecordId != value )
-					isFieldChanged[0] = true;
+					isFieldChanged[(int)MCVersionField.RecordId] = true;
 				m_RecordId = value;
 			}
 		}
@@ -552,7 +552,7 @@ namespace FenteVel.Database {
 			}
 			set {
 				if( m_DBVersion != value )
-					isFieldChanged[1] = true;
+					isFieldChanged[(int)MCVersionField.DBVersion] = true;
 				m_DBVersion = value;
 			}
 		}

@@ -197,7 +197,7 @@ namespace FenteVel.Database
                 // assigning the same value back does not mark the field.
                 if (this.m_RecordId != value)
                 {
-                    this.isFieldChanged[0] = true;
+                    this.isFieldChanged[(int)MCEmbeddedFileField.RecordId] = true;
                 }
 
                 this.m_RecordId = value;
@@ -214,7 +214,7 @@ namespace FenteVel.Database
             {
                 if (this.m_EmbeddedFileId != value)
                 {
-                    this.isFieldChanged[1] = true;
+                    this.isFieldChanged[(int)MCEmbeddedFileField.EmbeddedFileId] = true;
                 }
 
                 this.m_EmbeddedFileId = value;
@@ -231,7 +231,7 @@ namespace FenteVel.Database
             {
                 if (this.m_FileName != value)
                 {
-                    this.isFieldChanged[2] = true;
+                    this.isFieldChanged[(int)MCEmbeddedFileField.FileName] = true;
                 }
 
                 this.m_FileName = value;
@@ -248,7 +248,7 @@ namespace FenteVel.Database
             {
                 if (this.m_FileExtension != value)
                 {
-                    this.isFieldChanged[3] = true;
+                    this.isFieldChanged[(int)MCEmbeddedFileField.FileExtension] = true;
                 }
 
                 this.m_FileExtension = value;
@@ -265,7 +265,7 @@ namespace FenteVel.Database
             {
                 if (this.m_FilePath != value)
                 {
-                    this.isFieldChanged[4] = true;
+                    this.isFieldChanged[(int)MCEmbeddedFileField.FilePath] = true;
                 }
 
                 this.m_FilePath = value;
@@ -284,7 +284,7 @@ namespace FenteVel.Database
                 // the field changed, while editing the existing array in place does not.
                 if (this.m_FileContent != value)
                 {
-                    this.isFieldChanged[5] = true;
+                    this.isFieldChanged[(int)MCEmbeddedFileField.FileContent] = true;
                 }
 
                 this.m_FileContent = value;
@@ -301,7 +301,7 @@ namespace FenteVel.Database
             {
                 if (this.m_FileType != value)
                 {
-                    this.isFieldChanged[6] = true;
+                    this.isFieldChanged[(int)MCEmbeddedFileField.FileType] = true;
                 }
 
                 this.m_FileType = value;
@@ -318,7 +318,7 @@ namespace FenteVel.Database
             {
                 if (this.m_FileVersion != value)
                 {
-                    this.isFieldChanged[7] = true;
+                    this.isFieldChanged[(int)MCEmbeddedFileField.FileVersion] = true;
                 }
 
                 this.m_FileVersion = value;

@@ -266,7 +266,7 @@ namespace FenteVel.Database
 				// Assigning the same value leaves the flag untouched, so only real edits count as
 				// changes.
 				if ( m_RecordId != value ) 
-					isFieldChanged[ 0 ] = true;
+					isFieldChanged[ ( int )MCInventoryGainLossLineField.RecordId ] = true;
 				
 				m_RecordId = value;
 			}
@@ -283,7 +283,7 @@ namespace FenteVel.Database
 			set
 			{
 				if ( m_InventoryGainLossLineId != value ) 
-					isFieldChanged[ 1 ] = true;
+					isFieldChanged[ ( int )MCInventoryGainLossLineField.InventoryGainLossLineId ] = true;
 				
 				m_InventoryGainLossLineId = value;
 			}
@@ -300,7 +300,7 @@ namespace FenteVel.Database
 			set
 			{
 				if ( m_LineNumber != value ) 
-					isFieldChanged[ 2 ] = true;
+					isFieldChanged[ ( int )MCInventoryGainLossLineField.LineNumber ] = true;
 				
 				m_LineNumber = value;
 			}
@@ -317,7 +317,7 @@ namespace FenteVel.Database
 			set
 			{
 				if ( m_Quantity != value ) 
-					isFieldChanged[ 3 ] = true;
+					isFieldChanged[ ( int )MCInventoryGainLossLineField.Quantity ] = true;
 				
 				m_Quantity = value;
 			}
@@ -334,7 +334,7 @@ namespace FenteVel.Database
 			set
 			{
 				if ( m_InventoryId != value ) 
-					isFieldChanged[ 4 ] = true;
+					isFieldChanged[ ( int )MCInventoryGainLossLineField.InventoryId ] = true;
 				
 				m_InventoryId = value;
 			}
@@ -351,7 +351,7 @@ namespace FenteVel.Database
 			set
 			{
 				if ( m_InventoryItemId != value ) 
-					isFieldChanged[ 5 ] = true;
+					isFieldChanged[ ( int )MCInventoryGainLossLineField.InventoryItemId ] = true;
 				
 				m_InventoryItemId = value;
 			}
@@ -368,7 +368,7 @@ namespace FenteVel.Database
 			set
 			{
 				if ( m_IsPosted != value ) 
-					isFieldChanged[ 6 ] = true;
+					isFieldChanged[ ( int )MCInventoryGainLossLineField.IsPosted ] = true;
 				
 				m_IsPosted = value;
 			}
@@ -385,7 +385,7 @@ namespace FenteVel.Database
 			set
 			{
 				if ( m_InventoryTransactionId != value ) 
-					isFieldChanged[ 7 ] = true;
+					isFieldChanged[ ( int )MCInventoryGainLossLineField.InventoryTransactionId ] = true;
 				
 				m_InventoryTransactionId = value;
 			}
@@ -402,7 +402,7 @@ namespace FenteVel.Database
 			set
 			{
 				if ( m_InventoryGainLossJournalId != value ) 
-					isFieldChanged[ 8 ] = true;
+					isFieldChanged[ ( int )MCInventoryGainLossLineField.InventoryGainLossJournalId ] = true;
 				
 				m_InventoryGainLossJournalId = value;
 			}
@@ -419,7 +419,7 @@ namespace FenteVel.Database
 			set
 			{
 				if ( m_CreatedDateTime != value ) 
-					isFieldChanged[ 9 ] = true;
+					isFieldChanged[ ( int )MCInventoryGainLossLineField.CreatedDateTime ] = true;
 				
 				m_CreatedDateTime = value;
 			}
@@ -436,7 +436,7 @@ namespace FenteVel.Database
 			set
 			{
 				if ( m_PostedDateTime != value ) 
-					isFieldChanged[ 10 ] = true;
+					isFieldChanged[ ( int )MCInventoryGainLossLineField.PostedDateTime ] = true;
 				
 				m_PostedDateTime = value;
 			}

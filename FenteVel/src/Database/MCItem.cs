@@ -616,14 +616,14 @@ namespace FenteVel.Database
 			// MCItemField. IsFieldChanged reads the flag by casting the field to int, so a
 			// mismatched index would report the change under another field. The indices here run 0
 			// to 64 in the same order as the constants above.
-			set{ if(m_RecordId != value) isFieldChanged[0] = true; m_RecordId = value; }
+			set{ if(m_RecordId != value) isFieldChanged[(int)MCItemField.RecordId] = true; m_RecordId = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public Guid ItemId
 		{
 			get{ return m_ItemId; }
-			set{ if(m_ItemId != value) isFieldChanged[1] = true; m_ItemId = value; }
+			set{ if(m_ItemId != value) isFieldChanged[(int)MCItemField.ItemId] = true; m_ItemId = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
@@ -632,28 +632,28 @@ namespace FenteVel.Database
 			get{ return m_MinecraftID; }
 			// String != compares contents, not references. A switch between null and an empty
 			// string still counts as a change.
-			set{ if(m_MinecraftID != value) isFieldChanged[2] = true; m_MinecraftID = value; }
+			set{ if(m_MinecraftID != value) isFieldChanged[(int)MCItemField.MinecraftID] = true; m_MinecraftID = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public int DataValue
 		{
 			get{ return m_DataValue; }
-			set{ if(m_DataValue != value) isFieldChanged[3] = true; m_DataValue = value; }
+			set{ if(m_DataValue != value) isFieldChanged[(int)MCItemField.DataValue] = true; m_DataValue = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public int DataValueLow
 		{
 			get{ return m_DataValueLow; }
-			set{ if(m_DataValueLow != value) isFieldChanged[4] = true; m_DataValueLow = value; }
+			set{ if(m_DataValueLow != value) isFieldChanged[(int)MCItemField.DataValueLow] = true; m_DataValueLow = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public int DataValueHigh
 		{
 			get{ return m_DataValueHigh; }
-			set{ if(m_DataValueHigh != value) isFieldChanged[5] = true; m_DataValueHigh = value; }
+			set{ if(m_DataValueHigh != value) isFieldChanged[(int)MCItemField.DataValueHigh] = true; m_DataValueHigh = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
@@ -662,287 +662,287 @@ namespace FenteVel.Database
 			get{ return m_CreatedDateTime; }
 			// DateTime inequality compares ticks only, so a value that differs only in Kind
 			// (local, UTC or unspecified) is not flagged as changed.
-			set{ if(m_CreatedDateTime != value) isFieldChanged[6] = true; m_CreatedDateTime = value; }
+			set{ if(m_CreatedDateTime != value) isFieldChanged[(int)MCItemField.CreatedDateTime] = true; m_CreatedDateTime = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public DateTime ModifiedDateTime
 		{
 			get{ return m_ModifiedDateTime; }
-			set{ if(m_ModifiedDateTime != value) isFieldChanged[7] = true; m_ModifiedDateTime = value; }
+			set{ if(m_ModifiedDateTime != value) isFieldChanged[(int)MCItemField.ModifiedDateTime] = true; m_ModifiedDateTime = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public int ServerVersion
 		{
 			get{ return m_ServerVersion; }
-			set{ if(m_ServerVersion != value) isFieldChanged[8] = true; m_ServerVersion = value; }
+			set{ if(m_ServerVersion != value) isFieldChanged[(int)MCItemField.ServerVersion] = true; m_ServerVersion = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string Name
 		{
 			get{ return m_Name; }
-			set{ if(m_Name != value) isFieldChanged[9] = true; m_Name = value; }
+			set{ if(m_Name != value) isFieldChanged[(int)MCItemField.Name] = true; m_Name = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string LabelKey
 		{
 			get{ return m_LabelKey; }
-			set{ if(m_LabelKey != value) isFieldChanged[10] = true; m_LabelKey = value; }
+			set{ if(m_LabelKey != value) isFieldChanged[(int)MCItemField.LabelKey] = true; m_LabelKey = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string Requirements
 		{
 			get{ return m_Requirements; }
-			set{ if(m_Requirements != value) isFieldChanged[11] = true; m_Requirements = value; }
+			set{ if(m_Requirements != value) isFieldChanged[(int)MCItemField.Requirements] = true; m_Requirements = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string Physics
 		{
 			get{ return m_Physics; }
-			set{ if(m_Physics != value) isFieldChanged[12] = true; m_Physics = value; }
+			set{ if(m_Physics != value) isFieldChanged[(int)MCItemField.Physics] = true; m_Physics = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string Transparency
 		{
 			get{ return m_Transparency; }
-			set{ if(m_Transparency != value) isFieldChanged[13] = true; m_Transparency = value; }
+			set{ if(m_Transparency != value) isFieldChanged[(int)MCItemField.Transparency] = true; m_Transparency = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string Luminance
 		{
 			get{ return m_Luminance; }
-			set{ if(m_Luminance != value) isFieldChanged[14] = true; m_Luminance = value; }
+			set{ if(m_Luminance != value) isFieldChanged[(int)MCItemField.Luminance] = true; m_Luminance = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string BlastResistance
 		{
 			get{ return m_BlastResistance; }
-			set{ if(m_BlastResistance != value) isFieldChanged[15] = true; m_BlastResistance = value; }
+			set{ if(m_BlastResistance != value) isFieldChanged[(int)MCItemField.BlastResistance] = true; m_BlastResistance = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string Hardness
 		{
 			get{ return m_Hardness; }
-			set{ if(m_Hardness != value) isFieldChanged[16] = true; m_Hardness = value; }
+			set{ if(m_Hardness != value) isFieldChanged[(int)MCItemField.Hardness] = true; m_Hardness = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string Tool
 		{
 			get{ return m_Tool; }
-			set{ if(m_Tool != value) isFieldChanged[17] = true; m_Tool = value; }
+			set{ if(m_Tool != value) isFieldChanged[(int)MCItemField.Tool] = true; m_Tool = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string Renewable
 		{
 			get{ return m_Renewable; }
-			set{ if(m_Renewable != value) isFieldChanged[18] = true; m_Renewable = value; }
+			set{ if(m_Renewable != value) isFieldChanged[(int)MCItemField.Renewable] = true; m_Renewable = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string Stackable
 		{
 			get{ return m_Stackable; }
-			set{ if(m_Stackable != value) isFieldChanged[19] = true; m_Stackable = value; }
+			set{ if(m_Stackable != value) isFieldChanged[(int)MCItemField.Stackable] = true; m_Stackable = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string Flammable
 		{
 			get{ return m_Flammable; }
-			set{ if(m_Flammable != value) isFieldChanged[20] = true; m_Flammable = value; }
+			set{ if(m_Flammable != value) isFieldChanged[(int)MCItemField.Flammable] = true; m_Flammable = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string Availability
 		{
 			get{ return m_Availability; }
-			set{ if(m_Availability != value) isFieldChanged[21] = true; m_Availability = value; }
+			set{ if(m_Availability != value) isFieldChanged[(int)MCItemField.Availability] = true; m_Availability = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string ExperienceGeneral
 		{
 			get{ return m_ExperienceGeneral; }
-			set{ if(m_ExperienceGeneral != value) isFieldChanged[22] = true; m_ExperienceGeneral = value; }
+			set{ if(m_ExperienceGeneral != value) isFieldChanged[(int)MCItemField.ExperienceGeneral] = true; m_ExperienceGeneral = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string ExperienceKill
 		{
 			get{ return m_ExperienceKill; }
-			set{ if(m_ExperienceKill != value) isFieldChanged[23] = true; m_ExperienceKill = value; }
+			set{ if(m_ExperienceKill != value) isFieldChanged[(int)MCItemField.ExperienceKill] = true; m_ExperienceKill = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string ExperienceTrade
 		{
 			get{ return m_ExperienceTrade; }
-			set{ if(m_ExperienceTrade != value) isFieldChanged[24] = true; m_ExperienceTrade = value; }
+			set{ if(m_ExperienceTrade != value) isFieldChanged[(int)MCItemField.ExperienceTrade] = true; m_ExperienceTrade = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string ExperienceTradeWillingy
 		{
 			get{ return m_ExperienceTradeWillingy; }
-			set{ if(m_ExperienceTradeWillingy != value) isFieldChanged[25] = true; m_ExperienceTradeWillingy = value; }
+			set{ if(m_ExperienceTradeWillingy != value) isFieldChanged[(int)MCItemField.ExperienceTradeWillingy] = true; m_ExperienceTradeWillingy = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string ExperienceBreeding
 		{
 			get{ return m_ExperienceBreeding; }
-			set{ if(m_ExperienceBreeding != value) isFieldChanged[26] = true; m_ExperienceBreeding = value; }
+			set{ if(m_ExperienceBreeding != value) isFieldChanged[(int)MCItemField.ExperienceBreeding] = true; m_ExperienceBreeding = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string ExperienceThrown
 		{
 			get{ return m_ExperienceThrown; }
-			set{ if(m_ExperienceThrown != value) isFieldChanged[27] = true; m_ExperienceThrown = value; }
+			set{ if(m_ExperienceThrown != value) isFieldChanged[(int)MCItemField.ExperienceThrown] = true; m_ExperienceThrown = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string ExperienceSmelted
 		{
 			get{ return m_ExperienceSmelted; }
-			set{ if(m_ExperienceSmelted != value) isFieldChanged[28] = true; m_ExperienceSmelted = value; }
+			set{ if(m_ExperienceSmelted != value) isFieldChanged[(int)MCItemField.ExperienceSmelted] = true; m_ExperienceSmelted = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string ExperienceMining
 		{
 			get{ return m_ExperienceMining; }
-			set{ if(m_ExperienceMining != value) isFieldChanged[29] = true; m_ExperienceMining = value; }
+			set{ if(m_ExperienceMining != value) isFieldChanged[(int)MCItemField.ExperienceMining] = true; m_ExperienceMining = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string ExperienceCooked
 		{
 			get{ return m_ExperienceCooked; }
-			set{ if(m_ExperienceCooked != value) isFieldChanged[30] = true; m_ExperienceCooked = value; }
+			set{ if(m_ExperienceCooked != value) isFieldChanged[(int)MCItemField.ExperienceCooked] = true; m_ExperienceCooked = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string Drops
 		{
 			get{ return m_Drops; }
-			set{ if(m_Drops != value) isFieldChanged[31] = true; m_Drops = value; }
+			set{ if(m_Drops != value) isFieldChanged[(int)MCItemField.Drops] = true; m_Drops = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string FirstAppearance
 		{
 			get{ return m_FirstAppearance; }
-			set{ if(m_FirstAppearance != value) isFieldChanged[32] = true; m_FirstAppearance = value; }
+			set{ if(m_FirstAppearance != value) isFieldChanged[(int)MCItemField.FirstAppearance] = true; m_FirstAppearance = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string FlowSpeed
 		{
 			get{ return m_FlowSpeed; }
-			set{ if(m_FlowSpeed != value) isFieldChanged[33] = true; m_FlowSpeed = value; }
+			set{ if(m_FlowSpeed != value) isFieldChanged[(int)MCItemField.FlowSpeed] = true; m_FlowSpeed = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string PlayerMovementSpeed
 		{
 			get{ return m_PlayerMovementSpeed; }
-			set{ if(m_PlayerMovementSpeed != value) isFieldChanged[34] = true; m_PlayerMovementSpeed = value; }
+			set{ if(m_PlayerMovementSpeed != value) isFieldChanged[(int)MCItemField.PlayerMovementSpeed] = true; m_PlayerMovementSpeed = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string Restores
 		{
 			get{ return m_Restores; }
-			set{ if(m_Restores != value) isFieldChanged[35] = true; m_Restores = value; }
+			set{ if(m_Restores != value) isFieldChanged[(int)MCItemField.Restores] = true; m_Restores = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string Cookable
 		{
 			get{ return m_Cookable; }
-			set{ if(m_Cookable != value) isFieldChanged[36] = true; m_Cookable = value; }
+			set{ if(m_Cookable != value) isFieldChanged[(int)MCItemField.Cookable] = true; m_Cookable = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string Durability
 		{
 			get{ return m_Durability; }
-			set{ if(m_Durability != value) isFieldChanged[37] = true; m_Durability = value; }
+			set{ if(m_Durability != value) isFieldChanged[(int)MCItemField.Durability] = true; m_Durability = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string NetworkId
 		{
 			get{ return m_NetworkId; }
-			set{ if(m_NetworkId != value) isFieldChanged[38] = true; m_NetworkId = value; }
+			set{ if(m_NetworkId != value) isFieldChanged[(int)MCItemField.NetworkId] = true; m_NetworkId = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string SavegameId
 		{
 			get{ return m_SavegameId; }
-			set{ if(m_SavegameId != value) isFieldChanged[39] = true; m_SavegameId = value; }
+			set{ if(m_SavegameId != value) isFieldChanged[(int)MCItemField.SavegameId] = true; m_SavegameId = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string HealthPoints
 		{
 			get{ return m_HealthPoints; }
-			set{ if(m_HealthPoints != value) isFieldChanged[40] = true; m_HealthPoints = value; }
+			set{ if(m_HealthPoints != value) isFieldChanged[(int)MCItemField.HealthPoints] = true; m_HealthPoints = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string ArmorPoints
 		{
 			get{ return m_ArmorPoints; }
-			set{ if(m_ArmorPoints != value) isFieldChanged[41] = true; m_ArmorPoints = value; }
+			set{ if(m_ArmorPoints != value) isFieldChanged[(int)MCItemField.ArmorPoints] = true; m_ArmorPoints = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string AttackStrength
 		{
 			get{ return m_AttackStrength; }
-			set{ if(m_AttackStrength != value) isFieldChanged[42] = true; m_AttackStrength = value; }
+			set{ if(m_AttackStrength != value) isFieldChanged[(int)MCItemField.AttackStrength] = true; m_AttackStrength = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string Spawn
 		{
 			get{ return m_Spawn; }
-			set{ if(m_Spawn != value) isFieldChanged[43] = true; m_Spawn = value; }
+			set{ if(m_Spawn != value) isFieldChanged[(int)MCItemField.Spawn] = true; m_Spawn = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string ScorePoints
 		{
 			get{ return m_ScorePoints; }
-			set{ if(m_ScorePoints != value) isFieldChanged[44] = true; m_ScorePoints = value; }
+			set{ if(m_ScorePoints != value) isFieldChanged[(int)MCItemField.ScorePoints] = true; m_ScorePoints = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string Effects
 		{
 			get{ return m_Effects; }
-			set{ if(m_Effects != value) isFieldChanged[45] = true; m_Effects = value; }
+			set{ if(m_Effects != value) isFieldChanged[(int)MCItemField.Effects] = true; m_Effects = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string Type
 		{
 			get{ return m_Type; }
-			set{ if(m_Type != value) isFieldChanged[46] = true; m_Type = value; }
+			set{ if(m_Type != value) isFieldChanged[(int)MCItemField.Type] = true; m_Type = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
@@ -951,119 +951,119 @@ namespace FenteVel.Database
 			get{ return m_EntityType; }
 			// Enum inequality compares the underlying numbers, so any other EntityType value,
 			// named or not, sets the flag.
-			set{ if(m_EntityType != value) isFieldChanged[47] = true; m_EntityType = value; }
+			set{ if(m_EntityType != value) isFieldChanged[(int)MCItemField.EntityType] = true; m_EntityType = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string ItemName
 		{
 			get{ return m_ItemName; }
-			set{ if(m_ItemName != value) isFieldChanged[48] = true; m_ItemName = value; }
+			set{ if(m_ItemName != value) isFieldChanged[(int)MCItemField.ItemName] = true; m_ItemName = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string BlockEntityID
 		{
 			get{ return m_BlockEntityID; }
-			set{ if(m_BlockEntityID != value) isFieldChanged[49] = true; m_BlockEntityID = value; }
+			set{ if(m_BlockEntityID != value) isFieldChanged[(int)MCItemField.BlockEntityID] = true; m_BlockEntityID = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string Duration
 		{
 			get{ return m_Duration; }
-			set{ if(m_Duration != value) isFieldChanged[50] = true; m_Duration = value; }
+			set{ if(m_Duration != value) isFieldChanged[(int)MCItemField.Duration] = true; m_Duration = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string Effect
 		{
 			get{ return m_Effect; }
-			set{ if(m_Effect != value) isFieldChanged[51] = true; m_Effect = value; }
+			set{ if(m_Effect != value) isFieldChanged[(int)MCItemField.Effect] = true; m_Effect = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string Redirect
 		{
 			get{ return m_Redirect; }
-			set{ if(m_Redirect != value) isFieldChanged[52] = true; m_Redirect = value; }
+			set{ if(m_Redirect != value) isFieldChanged[(int)MCItemField.Redirect] = true; m_Redirect = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public bool Visible
 		{
 			get{ return m_Visible; }
-			set{ if(m_Visible != value) isFieldChanged[53] = true; m_Visible = value; }
+			set{ if(m_Visible != value) isFieldChanged[(int)MCItemField.Visible] = true; m_Visible = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string Category
 		{
 			get{ return m_Category; }
-			set{ if(m_Category != value) isFieldChanged[54] = true; m_Category = value; }
+			set{ if(m_Category != value) isFieldChanged[(int)MCItemField.Category] = true; m_Category = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string WikiLink
 		{
 			get{ return m_WikiLink; }
-			set{ if(m_WikiLink != value) isFieldChanged[55] = true; m_WikiLink = value; }
+			set{ if(m_WikiLink != value) isFieldChanged[(int)MCItemField.WikiLink] = true; m_WikiLink = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public bool IsBlock
 		{
 			get{ return m_IsBlock; }
-			set{ if(m_IsBlock != value) isFieldChanged[56] = true; m_IsBlock = value; }
+			set{ if(m_IsBlock != value) isFieldChanged[(int)MCItemField.IsBlock] = true; m_IsBlock = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public bool IsTechnicalBlock
 		{
 			get{ return m_IsTechnicalBlock; }
-			set{ if(m_IsTechnicalBlock != value) isFieldChanged[57] = true; m_IsTechnicalBlock = value; }
+			set{ if(m_IsTechnicalBlock != value) isFieldChanged[(int)MCItemField.IsTechnicalBlock] = true; m_IsTechnicalBlock = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string StatusColor
 		{
 			get{ return m_StatusColor; }
-			set{ if(m_StatusColor != value) isFieldChanged[58] = true; m_StatusColor = value; }
+			set{ if(m_StatusColor != value) isFieldChanged[(int)MCItemField.StatusColor] = true; m_StatusColor = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string Comment
 		{
 			get{ return m_Comment; }
-			set{ if(m_Comment != value) isFieldChanged[59] = true; m_Comment = value; }
+			set{ if(m_Comment != value) isFieldChanged[(int)MCItemField.Comment] = true; m_Comment = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string ImageSmallFileName
 		{
 			get{ return m_ImageSmallFileName; }
-			set{ if(m_ImageSmallFileName != value) isFieldChanged[60] = true; m_ImageSmallFileName = value; }
+			set{ if(m_ImageSmallFileName != value) isFieldChanged[(int)MCItemField.ImageSmallFileName] = true; m_ImageSmallFileName = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string ImageNormalFileName
 		{
 			get{ return m_ImageNormalFileName; }
-			set{ if(m_ImageNormalFileName != value) isFieldChanged[61] = true; m_ImageNormalFileName = value; }
+			set{ if(m_ImageNormalFileName != value) isFieldChanged[(int)MCItemField.ImageNormalFileName] = true; m_ImageNormalFileName = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public string ImageLargeFileName
 		{
 			get{ return m_ImageLargeFileName; }
-			set{ if(m_ImageLargeFileName != value) isFieldChanged[62] = true; m_ImageLargeFileName = value; }
+			set{ if(m_ImageLargeFileName != value) isFieldChanged[(int)MCItemField.ImageLargeFileName] = true; m_ImageLargeFileName = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
 		public bool IsDeleted
 		{
 			get{ return m_IsDeleted; }
-			set{ if(m_IsDeleted != value) isFieldChanged[63] = true; m_IsDeleted = value; }
+			set{ if(m_IsDeleted != value) isFieldChanged[(int)MCItemField.IsDeleted] = true; m_IsDeleted = value; }
 		}
 
 		[System.ComponentModel.Browsable(false)]
@@ -1072,7 +1072,7 @@ namespace FenteVel.Database
 			get{ return m_Tradeable; }
 			// Index 64 is the last slot of the 65-entry array. A new field needs its own next
 			// index and a larger array and FieldCount.
-			set{ if(m_Tradeable != value) isFieldChanged[64] = true; m_Tradeable = value; }
+			set{ if(m_Tradeable != value) isFieldChanged[(int)MCItemField.Tradeable] = true; m_Tradeable = value; }
 		}
 
         /// <summary>

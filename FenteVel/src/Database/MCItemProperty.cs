@@ -354,7 +354,7 @@ namespace FenteVel.Database
                 // The flag is set only when the value really changes. Writing the same value
                 // leaves it as it was, and nothing ever clears it.
                 if (m_RecordId != value)
-                    isFieldChanged[0] = true;
+                    isFieldChanged[(int)MCItemPropertyField.RecordId] = true;
                 
                 m_RecordId = value;
             }
@@ -370,7 +370,7 @@ namespace FenteVel.Database
             set
             {
                 if (m_ItemPropertyId != value)
-                    isFieldChanged[1] = true;
+                    isFieldChanged[(int)MCItemPropertyField.ItemPropertyId] = true;
                                 
                 this.m_ItemPropertyId = value;
             }
@@ -386,7 +386,7 @@ namespace FenteVel.Database
             set
             {
                 if (m_ItemPropertyTypeId != value)
-                    isFieldChanged[2] = true;
+                    isFieldChanged[(int)MCItemPropertyField.ItemPropertyTypeId] = true;
                                 
                 this.m_ItemPropertyTypeId = value;
             }
@@ -402,7 +402,7 @@ namespace FenteVel.Database
             set
             {
                 if (m_ItemPropertyValueId != value)
-                    isFieldChanged[3] = true;
+                    isFieldChanged[(int)MCItemPropertyField.ItemPropertyValueId] = true;
                                 
                 this.m_ItemPropertyValueId = value;
             }
@@ -418,7 +418,7 @@ namespace FenteVel.Database
             set
             {
                 if (m_ItemId != value)
-                    isFieldChanged[4] = true;
+                    isFieldChanged[(int)MCItemPropertyField.ItemId] = true;
                                 
                 this.m_ItemId = value;
             }

@@ -331,7 +331,7 @@ namespace FenteVel.Database
             set
             {
                 if (m_RecordId != value)
-                    isFieldChanged[0] = true;
+                    isFieldChanged[(int)MCItemPropertyTypeField.RecordId] = true;
                 
                 m_RecordId = value;
             }
@@ -347,7 +347,7 @@ namespace FenteVel.Database
             set
             {
                 if (m_ItemPropertyTypeId != value)
-                    isFieldChanged[1] = true;
+                    isFieldChanged[(int)MCItemPropertyTypeField.ItemPropertyTypeId] = true;
                                 
                 this.m_ItemPropertyTypeId = value;
             }
@@ -365,7 +365,7 @@ namespace FenteVel.Database
                 // String comparison is by value, so setting an equal string does not mark the
                 // field changed. Changing between null and an empty string does mark it.
                 if (m_Name != value)
-                    isFieldChanged[2] = true;
+                    isFieldChanged[(int)MCItemPropertyTypeField.Name] = true;
                                 
                 this.m_Name = value;
             }
@@ -381,7 +381,7 @@ namespace FenteVel.Database
             set
             {
                 if (m_SortKey != value)
-                    isFieldChanged[3] = true;
+                    isFieldChanged[(int)MCItemPropertyTypeField.SortKey] = true;
                 
                 m_SortKey = value;
             }
@@ -397,7 +397,7 @@ namespace FenteVel.Database
             set
             {
                 if (m_PropertyDataType != value)
-                    isFieldChanged[4] = true;
+                    isFieldChanged[(int)MCItemPropertyTypeField.PropertyDataType] = true;
                                 
                 this.m_PropertyDataType = value;
             }

@@ -301,7 +301,7 @@ namespace FenteVel.Database
             set
             {
                 if (m_RecordId != value)
-                    isFieldChanged[0] = true;
+                    isFieldChanged[(int)MCItemPropertyValueField.RecordId] = true;
                 
                 m_RecordId = value;
             }
@@ -317,7 +317,7 @@ namespace FenteVel.Database
             set
             {
                 if (m_ItemPropertyValueId != value)
-                    isFieldChanged[1] = true;
+                    isFieldChanged[(int)MCItemPropertyValueField.ItemPropertyValueId] = true;
                                 
                 this.m_ItemPropertyValueId = value;
             }
@@ -334,7 +334,7 @@ namespace FenteVel.Database
             {
                 // Ordinal string equality, so an equal string leaves the flag unset.
                 if (m_Value != value)
-                    isFieldChanged[2] = true;
+                    isFieldChanged[(int)MCItemPropertyValueField.Value] = true;
                                 
                 this.m_Value = value;
             }

@@ -232,7 +232,7 @@ namespace FenteVel.Database
                 // in this class. Setting a field back to its original value still leaves it marked
                 // as changed.
                 if (m_RecordId != value)
-                    isFieldChanged[0] = true;
+                    isFieldChanged[(int)MCPlayerSlotField.RecordId] = true;
                 m_RecordId = value;
             } 
         }
@@ -244,7 +244,7 @@ namespace FenteVel.Database
             set 
             { 
                 if (m_PlayerSlotId != value)
-                    isFieldChanged[1] = true;
+                    isFieldChanged[(int)MCPlayerSlotField.PlayerSlotId] = true;
                 m_PlayerSlotId = value;
             } 
         }
@@ -258,7 +258,7 @@ namespace FenteVel.Database
                 // String inequality here compares contents, not references, so assigning an equal
                 // string does not mark Name as changed.
                 if (m_Name != value)
-                    isFieldChanged[2] = true;
+                    isFieldChanged[(int)MCPlayerSlotField.Name] = true;
                 m_Name = value;
             } 
         }
@@ -270,7 +270,7 @@ namespace FenteVel.Database
             set 
             { 
                 if (m_InboundChestX != value)
-                    isFieldChanged[3] = true;
+                    isFieldChanged[(int)MCPlayerSlotField.InboundChestX] = true;
                 m_InboundChestX = value;
             } 
         }
@@ -282,7 +282,7 @@ namespace FenteVel.Database
             set 
             { 
                 if (m_InboundChestY != value)
-                    isFieldChanged[4] = true;
+                    isFieldChanged[(int)MCPlayerSlotField.InboundChestY] = true;
                 m_InboundChestY = value;
             } 
         }
@@ -294,7 +294,7 @@ namespace FenteVel.Database
             set 
             { 
                 if (m_InboundChestZ != value)
-                    isFieldChanged[5] = true;
+                    isFieldChanged[(int)MCPlayerSlotField.InboundChestZ] = true;
                 m_InboundChestZ = value;
             } 
         }
@@ -306,7 +306,7 @@ namespace FenteVel.Database
             set 
             { 
                 if (m_OutboundChestX != value)
-                    isFieldChanged[6] = true;
+                    isFieldChanged[(int)MCPlayerSlotField.OutboundChestX] = true;
                 m_OutboundChestX = value;
             } 
         }
@@ -318,7 +318,7 @@ namespace FenteVel.Database
             set 
             { 
                 if (m_OutboundChestY != value)
-                    isFieldChanged[7] = true;
+                    isFieldChanged[(int)MCPlayerSlotField.OutboundChestY] = true;
                 m_OutboundChestY = value;
             } 
         }
@@ -330,7 +330,7 @@ namespace FenteVel.Database
             set 
             { 
                 if (m_OutboundChestZ != value)
-                    isFieldChanged[8] = true;
+                    isFieldChanged[(int)MCPlayerSlotField.OutboundChestZ] = true;
                 m_OutboundChestZ = value;
             } 
         }
@@ -342,7 +342,7 @@ namespace FenteVel.Database
             set 
             { 
                 if (m_IsOccupied != value)
-                    isFieldChanged[9] = true;
+                    isFieldChanged[(int)MCPlayerSlotField.IsOccupied] = true;
                 m_IsOccupied = value;
             } 
         }
@@ -354,7 +354,7 @@ namespace FenteVel.Database
             set 
             { 
                 if (m_WorldId != value)
-                    isFieldChanged[10] = true;
+                    isFieldChanged[(int)MCPlayerSlotField.WorldId] = true;
                 m_WorldId = value;
             } 
         }

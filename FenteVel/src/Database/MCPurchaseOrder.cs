@@ -221,7 +221,7 @@ namespace FenteVel.Database
             set 
             { 
                 if (m_RecordId != value)
-                    isFieldChanged[0] = true;
+                    isFieldChanged[(int)MCPurchaseOrderField.RecordId] = true;
                 m_RecordId = value;
             } 
         }
@@ -233,7 +233,7 @@ namespace FenteVel.Database
             set 
             { 
                 if (m_PurchaseOrderId != value)
-                    isFieldChanged[1] = true;
+                    isFieldChanged[(int)MCPurchaseOrderField.PurchaseOrderId] = true;
                 m_PurchaseOrderId = value;
             } 
         }
@@ -245,7 +245,7 @@ namespace FenteVel.Database
             set 
             { 
                 if (m_ClientRequestId != value)
-                    isFieldChanged[2] = true;
+                    isFieldChanged[(int)MCPurchaseOrderField.ClientRequestId] = true;
                 m_ClientRequestId = value;
             } 
         }
@@ -257,7 +257,7 @@ namespace FenteVel.Database
             set 
             { 
                 if (m_BaseItemId != value)
-                    isFieldChanged[3] = true;
+                    isFieldChanged[(int)MCPurchaseOrderField.BaseItemId] = true;
                 m_BaseItemId = value;
             } 
         }
@@ -273,7 +273,7 @@ namespace FenteVel.Database
             set 
             { 
                 if (m_Qty != value)
-                    isFieldChanged[4] = true;
+                    isFieldChanged[(int)MCPurchaseOrderField.Qty] = true;
                 m_Qty = value;
             } 
         }
@@ -285,7 +285,7 @@ namespace FenteVel.Database
             set 
             { 
                 if (m_DeliveredQty != value)
-                    isFieldChanged[5] = true;
+                    isFieldChanged[(int)MCPurchaseOrderField.DeliveredQty] = true;
                 m_DeliveredQty = value;
             } 
         }
@@ -297,7 +297,7 @@ namespace FenteVel.Database
             set 
             { 
                 if (m_UndeliveredQty != value)
-                    isFieldChanged[6] = true;
+                    isFieldChanged[(int)MCPurchaseOrderField.UndeliveredQty] = true;
                 m_UndeliveredQty = value;
             } 
         }
@@ -311,7 +311,7 @@ namespace FenteVel.Database
                 // DateTime inequality compares ticks only, so a change of Kind alone does not mark
                 // PurchDate as changed.
                 if (m_PurchDate != value)
-                    isFieldChanged[7] = true;
+                    isFieldChanged[(int)MCPurchaseOrderField.PurchDate] = true;
                 m_PurchDate = value;
             } 
         }
@@ -323,7 +323,7 @@ namespace FenteVel.Database
             set 
             { 
                 if (m_ServerId != value)
-                    isFieldChanged[8] = true;
+                    isFieldChanged[(int)MCPurchaseOrderField.ServerId] = true;
                 m_ServerId = value;
             } 
         }
@@ -335,7 +335,7 @@ namespace FenteVel.Database
             set 
             { 
                 if (m_PlayerId != value)
-                    isFieldChanged[9] = true;
+                    isFieldChanged[(int)MCPurchaseOrderField.PlayerId] = true;
                 m_PlayerId = value;
             } 
         }
@@ -347,7 +347,7 @@ namespace FenteVel.Database
             set 
             { 
                 if (m_ServerPlayerId != value)
-                    isFieldChanged[10] = true;
+                    isFieldChanged[(int)MCPurchaseOrderField.ServerPlayerId] = true;
                 m_ServerPlayerId = value;
             } 
         }
@@ -359,7 +359,7 @@ namespace FenteVel.Database
             set 
             { 
                 if (m_Status != value)
-                    isFieldChanged[11] = true;
+                    isFieldChanged[(int)MCPurchaseOrderField.Status] = true;
                 m_Status = value;
             } 
         }

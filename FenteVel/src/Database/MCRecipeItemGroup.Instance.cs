@@ -213,7 +213,7 @@ namespace FenteVel.Database
             }
             set
             {
-                if (!(m_RecordId == value)) { isFieldChanged[0] = true; }
+                if (!(m_RecordId == value)) { isFieldChanged[(int)MCRecipeItemGroupField.RecordId] = true; }
                 m_RecordId = value;
             }
         }
@@ -226,7 +226,7 @@ namespace FenteVel.Database
             }
             set
             {
-                if (!(m_RecipeItemGroupId == value)) { isFieldChanged[1] = true; }
+                if (!(m_RecipeItemGroupId == value)) { isFieldChanged[(int)MCRecipeItemGroupField.RecipeItemGroupId] = true; }
                 m_RecipeItemGroupId = value;
             }
         }
@@ -241,7 +241,7 @@ namespace FenteVel.Database
             {
                 // DateTime equality compares only Ticks. A value that differs only in Kind (Utc
                 // versus Local) does not count as a change.
-                if (!(m_CreatedDateTime == value)) { isFieldChanged[2] = true; }
+                if (!(m_CreatedDateTime == value)) { isFieldChanged[(int)MCRecipeItemGroupField.CreatedDateTime] = true; }
                 m_CreatedDateTime = value;
             }
         }
@@ -254,7 +254,7 @@ namespace FenteVel.Database
             }
             set
             {
-                if (!(m_ModifiedDateTIme == value)) { isFieldChanged[3] = true; }
+                if (!(m_ModifiedDateTIme == value)) { isFieldChanged[(int)MCRecipeItemGroupField.ModifiedDateTIme] = true; }
                 m_ModifiedDateTIme = value;
             }
         }
@@ -267,7 +267,7 @@ namespace FenteVel.Database
             }
             set
             {
-                if (!(m_ServerVersion == value)) { isFieldChanged[4] = true; }
+                if (!(m_ServerVersion == value)) { isFieldChanged[(int)MCRecipeItemGroupField.ServerVersion] = true; }
                 m_ServerVersion = value;
             }
         }
@@ -282,7 +282,7 @@ namespace FenteVel.Database
             {
                 // String == compares contents, so assigning an equal string held in a different
                 // instance does not flag the field.
-                if (!(m_Name == value)) { isFieldChanged[5] = true; }
+                if (!(m_Name == value)) { isFieldChanged[(int)MCRecipeItemGroupField.Name] = true; }
                 m_Name = value;
             }
         }
@@ -295,7 +295,7 @@ namespace FenteVel.Database
             }
             set
             {
-                if (!(m_ImageSmallFileName == value)) { isFieldChanged[6] = true; }
+                if (!(m_ImageSmallFileName == value)) { isFieldChanged[(int)MCRecipeItemGroupField.ImageSmallFileName] = true; }
                 m_ImageSmallFileName = value;
             }
         }
@@ -308,7 +308,7 @@ namespace FenteVel.Database
             }
             set
             {
-                if (!(m_ImageNormalFileName == value)) { isFieldChanged[7] = true; }
+                if (!(m_ImageNormalFileName == value)) { isFieldChanged[(int)MCRecipeItemGroupField.ImageNormalFileName] = true; }
                 m_ImageNormalFileName = value;
             }
         }
@@ -321,7 +321,7 @@ namespace FenteVel.Database
             }
             set
             {
-                if (!(m_HideOnRecipes == value)) { isFieldChanged[8] = true; }
+                if (!(m_HideOnRecipes == value)) { isFieldChanged[(int)MCRecipeItemGroupField.HideOnRecipes] = true; }
                 m_HideOnRecipes = value;
             }
         }

@@ -190,7 +190,7 @@ namespace FenteVel.Database
             {
                 // The flag is raised only when the value actually differs. Assigning the same
                 // value leaves it unset, while the assignment itself always happens.
-                if (m_RecordId != value) isFieldChanged[0] = true; m_RecordId = value;
+                if (m_RecordId != value) isFieldChanged[(int)MCRecipeItemGroupItemField.RecordId] = true; m_RecordId = value;
             }
         }
 
@@ -200,7 +200,7 @@ namespace FenteVel.Database
             get { return m_RecipeItemGroupItemId; }
             set
             {
-                if (m_RecipeItemGroupItemId != value) isFieldChanged[1] = true; m_RecipeItemGroupItemId = value;
+                if (m_RecipeItemGroupItemId != value) isFieldChanged[(int)MCRecipeItemGroupItemField.RecipeItemGroupItemId] = true; m_RecipeItemGroupItemId = value;
             }
         }
 
@@ -210,7 +210,7 @@ namespace FenteVel.Database
             get { return m_RecipeItemGroupId; }
             set
             {
-                if (m_RecipeItemGroupId != value) isFieldChanged[2] = true; m_RecipeItemGroupId = value;
+                if (m_RecipeItemGroupId != value) isFieldChanged[(int)MCRecipeItemGroupItemField.RecipeItemGroupId] = true; m_RecipeItemGroupId = value;
             }
         }
 
@@ -220,7 +220,7 @@ namespace FenteVel.Database
             get { return m_SortKey; }
             set
             {
-                if (m_SortKey != value) isFieldChanged[3] = true; m_SortKey = value;
+                if (m_SortKey != value) isFieldChanged[(int)MCRecipeItemGroupItemField.SortKey] = true; m_SortKey = value;
             }
         }
 
@@ -230,7 +230,7 @@ namespace FenteVel.Database
             get { return m_ReferenceType; }
             set
             {
-                if (m_ReferenceType != value) isFieldChanged[4] = true; m_ReferenceType = value;
+                if (m_ReferenceType != value) isFieldChanged[(int)MCRecipeItemGroupItemField.ReferenceType] = true; m_ReferenceType = value;
             }
         }
 
@@ -240,7 +240,7 @@ namespace FenteVel.Database
             get { return m_ReferenceId; }
             set
             {
-                if (m_ReferenceId != value) isFieldChanged[5] = true; m_ReferenceId = value;
+                if (m_ReferenceId != value) isFieldChanged[(int)MCRecipeItemGroupItemField.ReferenceId] = true; m_ReferenceId = value;
             }
         }
 

@@ -167,7 +167,7 @@ namespace FenteVel.Database
                 // The flag is set only when the value really differs, so assigning the same value
                 // does not mark the field as changed.
                 if( m_RecordId != value )
-                    isFieldChanged[ 0 ] = true;
+                    isFieldChanged[ (int)MCRecipeSlotItemField.RecordId ] = true;
                 m_RecordId = value;
             }
 
@@ -179,7 +179,7 @@ namespace FenteVel.Database
             set
             {
                 if( m_RecipeSlotItemId != value )
-                    isFieldChanged[ 1 ] = true;
+                    isFieldChanged[ (int)MCRecipeSlotItemField.RecipeSlotItemId ] = true;
                 m_RecipeSlotItemId = value;
             }
 
@@ -191,7 +191,7 @@ namespace FenteVel.Database
             set
             {
                 if( m_SlotType != value )
-                    isFieldChanged[ 2 ] = true;
+                    isFieldChanged[ (int)MCRecipeSlotItemField.SlotType ] = true;
                 m_SlotType = value;
             }
 
@@ -203,7 +203,7 @@ namespace FenteVel.Database
             set
             {
                 if( m_SlotId != value )
-                    isFieldChanged[ 3 ] = true;
+                    isFieldChanged[ (int)MCRecipeSlotItemField.SlotId ] = true;
                 m_SlotId = value;
             }
 
@@ -215,7 +215,7 @@ namespace FenteVel.Database
             set
             {
                 if( m_Quantity != value )
-                    isFieldChanged[ 4 ] = true;
+                    isFieldChanged[ (int)MCRecipeSlotItemField.Quantity ] = true;
                 m_Quantity = value;
             }
 
@@ -227,7 +227,7 @@ namespace FenteVel.Database
             set
             {
                 if( m_ReferenceType != value )
-                    isFieldChanged[ 5 ] = true;
+                    isFieldChanged[ (int)MCRecipeSlotItemField.ReferenceType ] = true;
                 m_ReferenceType = value;
             }
 
@@ -239,7 +239,7 @@ namespace FenteVel.Database
             set
             {
                 if( m_ReferenceId != value )
-                    isFieldChanged[ 6 ] = true;
+                    isFieldChanged[ (int)MCRecipeSlotItemField.ReferenceId ] = true;
                 m_ReferenceId = value;
             }
 
@@ -251,7 +251,7 @@ namespace FenteVel.Database
             set
             {
                 if( m_RecipeId != value )
-                    isFieldChanged[ 7 ] = true;
+                    isFieldChanged[ (int)MCRecipeSlotItemField.RecipeId ] = true;
                 m_RecipeId = value;
             }
 

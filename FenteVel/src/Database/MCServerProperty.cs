@@ -185,7 +185,7 @@ namespace FenteVel.Database
                 // The flag is set only when the value actually differs, so assigning the same
                 // value leaves the field marked unchanged.
                 if(m_RecordId != value)
-                    isFieldChanged[0] = true;
+                    isFieldChanged[(int)MCServerPropertyField.RecordId] = true;
 
                 m_RecordId = value;
             }
@@ -202,7 +202,7 @@ namespace FenteVel.Database
             set
             {
                 if(m_ServerPropertyId != value)
-                    isFieldChanged[1] = true;
+                    isFieldChanged[(int)MCServerPropertyField.ServerPropertyId] = true;
 
                 m_ServerPropertyId = value;
             }
@@ -221,7 +221,7 @@ namespace FenteVel.Database
                 // Uses string value equality, so assigning an equal string in a different instance
                 // does not count as a change. Going from null to an empty string does count.
                 if(m_Name != value)
-                    isFieldChanged[2] = true;
+                    isFieldChanged[(int)MCServerPropertyField.Name] = true;
 
                 m_Name = value;
             }
@@ -238,7 +238,7 @@ namespace FenteVel.Database
             set
             {
                 if(m_Value != value)
-                    isFieldChanged[3] = true;
+                    isFieldChanged[(int)MCServerPropertyField.Value] = true;
 
                 m_Value = value;
             }
@@ -255,7 +255,7 @@ namespace FenteVel.Database
             set
             {
                 if(m_DataType != value)
-                    isFieldChanged[4] = true;
+                    isFieldChanged[(int)MCServerPropertyField.DataType] = true;
 
                 m_DataType = value;
             }
@@ -272,7 +272,7 @@ namespace FenteVel.Database
             set
             {
                 if(m_PropertyType != value)
-                    isFieldChanged[5] = true;
+                    isFieldChanged[(int)MCServerPropertyField.PropertyType] = true;
 
                 m_PropertyType = value;
             }
@@ -289,7 +289,7 @@ namespace FenteVel.Database
             set
             {
                 if(m_Inherit != value)
-                    isFieldChanged[6] = true;
+                    isFieldChanged[(int)MCServerPropertyField.Inherit] = true;
 
                 m_Inherit = value;
             }
@@ -306,7 +306,7 @@ namespace FenteVel.Database
             set
             {
                 if(m_ServerId != value)
-                    isFieldChanged[7] = true;
+                    isFieldChanged[(int)MCServerPropertyField.ServerId] = true;
 
                 m_ServerId = value;
             }
@@ -323,7 +323,7 @@ namespace FenteVel.Database
             set
             {
                 if(m_WorldId != value)
-                    isFieldChanged[8] = true;
+                    isFieldChanged[(int)MCServerPropertyField.WorldId] = true;
 
                 m_WorldId = value;
             }

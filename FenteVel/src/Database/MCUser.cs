@@ -221,21 +221,21 @@ namespace FenteVel.Database
             get { return m_RecordId; }
             // The flag is raised only when the value actually differs, so setting a field to its
             // current value leaves it unchanged.
-            set { if (m_RecordId != value) isFieldChanged[0] = true; m_RecordId = value; }
+            set { if (m_RecordId != value) isFieldChanged[(int)MCUserField.RecordId] = true; m_RecordId = value; }
         }
         /// <summary>Field/column name: UserId</summary>
         [Browsable(false)]
         public Guid UserId
         {
             get { return m_UserId; }
-            set { if (m_UserId != value) isFieldChanged[1] = true; m_UserId = value; }
+            set { if (m_UserId != value) isFieldChanged[(int)MCUserField.UserId] = true; m_UserId = value; }
         }
         /// <summary>Field/column name: UserName</summary>
         [Browsable(false)]
         public String UserName
         {
             get { return m_UserName; }
-            set { if (m_UserName != value) isFieldChanged[2] = true; m_UserName = value; }
+            set { if (m_UserName != value) isFieldChanged[(int)MCUserField.UserName] = true; m_UserName = value; }
         }
         /// <summary>Field/column name: Password</summary>
         [Browsable(false)]
@@ -244,14 +244,14 @@ namespace FenteVel.Database
             get { return m_Password; }
             // The comparison is by reference, so assigning a new array with equal bytes marks the
             // field changed, while editing the current array in place does not.
-            set { if (m_Password != value) isFieldChanged[3] = true; m_Password = value; }
+            set { if (m_Password != value) isFieldChanged[(int)MCUserField.Password] = true; m_Password = value; }
         }
         /// <summary>Field/column name: PlayerId</summary>
         [Browsable(false)]
         public Guid PlayerId
         {
             get { return m_PlayerId; }
-            set { if (m_PlayerId != value) isFieldChanged[4] = true; m_PlayerId = value; }
+            set { if (m_PlayerId != value) isFieldChanged[(int)MCUserField.PlayerId] = true; m_PlayerId = value; }
         }
         #endregion Field Properties
 
