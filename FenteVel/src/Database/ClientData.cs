@@ -220,8 +220,7 @@ namespace FenteVel.Database
         /// </summary>
         internal bool IsFieldChanged(MCServerField MCServerField)
         {
-            bool result = isFieldChanged[(int)MCServerField];
-            return result;
+            return isFieldChanged[(int)MCServerField];
         }
 
         internal MCServerField AutoNumField
@@ -777,8 +776,7 @@ namespace FenteVel.Database
         /// </summary>
         internal bool IsFieldChanged(MCServerItemField MCServerItemField)
         {
-            bool result = isFieldChanged[(int)MCServerItemField];
-            return result;
+            return isFieldChanged[(int)MCServerItemField];
         }
 
         internal MCServerItemField AutoNumField

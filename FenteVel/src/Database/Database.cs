@@ -280,8 +280,7 @@ m_MCInventoryItemSum.InventoryId};
         internal bool IsFieldChanged(MCInventoryItemTransactionField MCInventoryItemTransactionField)
 		{
             // Any field value outside 0..8 throws IndexOutOfRangeException from the array.
-            Boolean b = isFieldChanged[(int)MCInventoryItemTransactionField];
-            return b;
+            return isFieldChanged[(int)MCInventoryItemTransactionField];
 		}
 
         /// <summary>

@@ -52,8 +52,7 @@ namespace FenteVel.Database
         {
             // Casting the enum to int assumes its values run 0 to 7; any other value throws
             // IndexOutOfRangeException here.
-            bool result = this.isFieldChanged[(int)MCEmbeddedFileField];
-            return result;
+            return this.isFieldChanged[(int)MCEmbeddedFileField];
         }
         internal MCEmbeddedFileField AutoNumField
         {

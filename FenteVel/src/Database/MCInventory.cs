@@ -52,8 +52,7 @@ namespace FenteVel.Database
         {
             // Relies on the enum values running from 0 to FieldCount - 1. Any other value throws
             // IndexOutOfRangeException.
-            bool result = isFieldChanged[(int)MCInventoryField];
-            return result;
+            return isFieldChanged[(int)MCInventoryField];
         }
 
         internal MCInventoryField AutoNumField

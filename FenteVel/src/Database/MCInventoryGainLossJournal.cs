@@ -67,8 +67,7 @@ namespace FenteVel.Database
         /// </summary>
         internal bool IsFieldChanged(MCInventoryGainLossJournalField MCInventoryGainLossJournalField)
         {
-            bool returnValue = isFieldChanged[(int)MCInventoryGainLossJournalField];
-            return returnValue;
+            return isFieldChanged[(int)MCInventoryGainLossJournalField];
         }
 
         internal MCInventoryGainLossJournalField AutoNumField

@@ -114,8 +114,7 @@ namespace FenteVel.Database
 		/// </summary>
 		internal bool IsFieldChanged( MCInventoryGainLossLineField MCInventoryGainLossLineField )
 		{
-			bool result = isFieldChanged[ ( int )MCInventoryGainLossLineField ];
-			return result;
+			return isFieldChanged[ ( int )MCInventoryGainLossLineField ];
 		}
 		#endregion
 

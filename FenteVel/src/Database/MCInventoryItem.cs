@@ -60,8 +60,7 @@ namespace FenteVel.Database
 		/// </summary>
 		internal Boolean IsFieldChanged(MCInventoryItemField MCInventoryItemField)
 		{
-			Boolean isChanged = this.isFieldChanged[(Int32)MCInventoryItemField];
-			return isChanged;
+			return this.isFieldChanged[(Int32)MCInventoryItemField];
 		}
 
 		private Int32 m_RecordId = 0;

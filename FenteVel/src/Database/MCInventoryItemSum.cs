@@ -55,8 +55,7 @@ namespace FenteVel.Database
 		/// </summary>
 		internal Boolean IsFieldChanged(MCInventoryItemSumField MCInventoryItemSumField)
 		{
-			Boolean isChanged = this.isFieldChanged[(Int32)MCInventoryItemSumField];
-			return isChanged;
+			return this.isFieldChanged[(Int32)MCInventoryItemSumField];
 		}
 
 		private Int32 m_RecordId = 0;

@@ -248,8 +248,7 @@ namespace FenteVel.Database
         /// </summary>
         internal bool IsFieldChanged(MCItemField MCItemField)
         {
-            bool ret = this.isFieldChanged[(int)MCItemField];
-            return ret;
+            return this.isFieldChanged[(int)MCItemField];
         }
 
         /// <summary>

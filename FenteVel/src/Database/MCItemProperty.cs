@@ -216,9 +216,7 @@ namespace FenteVel.Database
         /// </summary>
         internal bool IsFieldChanged( MCItemPropertyField MCItemPropertyField )
         {
-            bool isFieldChanged = this.isFieldChanged[ (int)MCItemPropertyField ];
-
-            return isFieldChanged;
+            return this.isFieldChanged[ (int)MCItemPropertyField ];
         }
 
         internal MCItemPropertyField AutoNumField

@@ -198,9 +198,7 @@ namespace FenteVel.Database
         /// </summary>
         internal bool IsFieldChanged( MCItemPropertyTypeField MCItemPropertyTypeField )
         {
-            bool isFieldChanged = this.isFieldChanged[ (int)MCItemPropertyTypeField ];
-
-            return isFieldChanged;
+            return this.isFieldChanged[ (int)MCItemPropertyTypeField ];
         }
 
         internal MCItemPropertyTypeField AutoNumField

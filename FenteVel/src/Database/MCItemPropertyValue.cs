@@ -182,9 +182,7 @@ namespace FenteVel.Database
         /// </summary>
         internal bool IsFieldChanged( MCItemPropertyValueField MCItemPropertyValueField )
         {
-            bool isFieldChanged = this.isFieldChanged[ (int)MCItemPropertyValueField ];
-
-            return isFieldChanged;
+            return this.isFieldChanged[ (int)MCItemPropertyValueField ];
         }
 
         internal MCItemPropertyValueField AutoNumField

@@ -61,8 +61,7 @@ namespace FenteVel.Database
         /// </summary>
         internal bool IsFieldChanged(MCOperatorListEntryField MCOperatorListEntryField)
         {
-            bool result = isFieldChanged[(int)MCOperatorListEntryField];
-            return result;
+            return isFieldChanged[(int)MCOperatorListEntryField];
         }
 
         /// <summary>

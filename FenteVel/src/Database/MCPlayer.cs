@@ -67,8 +67,7 @@ namespace FenteVel.Database
         {
             // An enum value outside 0..9 throws IndexOutOfRangeException here rather than
             // KeyNotFoundException.
-            Boolean b = isFieldChanged[(int)MCPlayerField];
-            return b;
+            return isFieldChanged[(int)MCPlayerField];
         }
 
         /// <summary>

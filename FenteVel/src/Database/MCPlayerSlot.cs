@@ -76,8 +76,7 @@ namespace FenteVel.Database
         /// </summary>
         internal bool IsFieldChanged(MCPlayerSlotField MCPlayerSlotField)
         {
-            bool isChanged = isFieldChanged[(int)MCPlayerSlotField];
-            return isChanged;
+            return isFieldChanged[(int)MCPlayerSlotField];
         }
 
         internal MCPlayerSlotField AutoNumField

@@ -71,8 +71,7 @@ namespace FenteVel.Database
         /// </summary>
         internal bool IsFieldChanged(MCPurchaseOrderField MCPurchaseOrderField)
         {
-            bool isChanged = isFieldChanged[(int)MCPurchaseOrderField];
-            return isChanged;
+            return isFieldChanged[(int)MCPurchaseOrderField];
         }
 
         internal MCPurchaseOrderField AutoNumField

@@ -69,8 +69,7 @@ namespace FenteVel.Database
         /// </summary>
         internal bool IsFieldChanged(MCRecipeField MCRecipeField)
         {
-            bool result = isFieldChanged[(int)MCRecipeField];
-            return result;
+            return isFieldChanged[(int)MCRecipeField];
         }
 
         internal MCRecipeField AutoNumField

@@ -66,8 +66,7 @@ namespace FenteVel.Database
         {
             // A value outside 0 to 8 throws IndexOutOfRangeException here, not
             // KeyNotFoundException.
-            bool isChangedTempVar = isFieldChanged[(int)MCRecipeItemGroupField];
-            return isChangedTempVar;
+            return isFieldChanged[(int)MCRecipeItemGroupField];
         }
 
         internal MCRecipeItemGroupField AutoNumField

@@ -66,8 +66,7 @@ namespace FenteVel.Database
         /// </summary>
         internal bool IsFieldChanged(MCRecipeItemGroupItemField MCRecipeItemGroupItemField)
         {
-            bool output = isFieldChanged[(int)MCRecipeItemGroupItemField];
-            return output;
+            return isFieldChanged[(int)MCRecipeItemGroupItemField];
         }
 
         internal MCRecipeItemGroupItemField AutoNumField

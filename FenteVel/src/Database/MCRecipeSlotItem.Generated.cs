@@ -75,8 +75,7 @@ namespace FenteVel.Database
 
         internal bool IsFieldChanged( MCRecipeSlotItemField MCRecipeSlotItemField )
         {
-            bool result = this.isFieldChanged[ ( Int32 )MCRecipeSlotItemField];
-            return result;
+            return this.isFieldChanged[ ( Int32 )MCRecipeSlotItemField];
         }
 
         internal MCRecipeSlotItemField AutoNumField { get { return MCRecipeSlotItemField.RecordId; } }

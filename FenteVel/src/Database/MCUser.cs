@@ -58,8 +58,7 @@ namespace FenteVel.Database
         // “friend” access to the isFieldChanged array
         internal bool IsFieldChanged(MCUserField MCUserField)
         {
-            bool bRet = isFieldChanged[(int)MCUserField];
-            return bRet;
+            return isFieldChanged[(int)MCUserField];
         }
         #endregion
        

@@ -51,8 +51,7 @@ namespace FenteVel.Database
 		{
 			// Throws IndexOutOfRangeException for an enum value outside 0..4, unlike the indexer,
 			// which throws KeyNotFoundException.
-			bool returnValue = isFieldChanged[(int)MCWhiteListEntryField];
-			return returnValue;
+			return isFieldChanged[(int)MCWhiteListEntryField];
 		}
 
 		internal MCWhiteListEntryField AutoNumField

@@ -55,8 +55,7 @@ namespace FenteVel.Database
 		internal bool IsFieldChanged(MCWorldField MCWorldField)
 		{
 			// Throws IndexOutOfRangeException for an enum value outside 0..6.
-			bool returnValue = isFieldChanged[(int)MCWorldField];
-			return returnValue;
+			return isFieldChanged[(int)MCWorldField];
 		}
 
 		internal MCWorldField AutoNumField

@@ -47,8 +47,7 @@ namespace FenteVel.Database
 
 		internal bool IsFieldChanged(MCWorldPlayerField MCWorldPlayerField)
 		{
-			bool returnValue = isFieldChanged[(int)MCWorldPlayerField];
-			return returnValue;
+			return isFieldChanged[(int)MCWorldPlayerField];
 		}
 
 		internal MCWorldPlayerField AutoNumField
