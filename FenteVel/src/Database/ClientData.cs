@@ -264,8 +264,7 @@ namespace FenteVel.Database
                 {
                     throw new InvalidCastException(String.Format("Invalid field, expected MCServerField not {0}", field.GetType().Name));
                 }
-                MCServerField MCServerField = (MCServerField)field;
-                return this[MCServerField];
+                return this[(MCServerField)field];
             }
             set
             {
@@ -273,8 +272,7 @@ namespace FenteVel.Database
                 {
                     throw new InvalidCastException(String.Format("Invalid field, expected MCServerField not {0}", field.GetType().Name));
                 }
-                MCServerField MCServerField = (MCServerField)field;
-                this[MCServerField] = value;
+                this[(MCServerField)field] = value;
             }
         }
 
@@ -819,8 +817,7 @@ namespace FenteVel.Database
                 {
                     throw new InvalidCastException(String.Format("Invalid field, expected MCServerItemField not {0}", field.GetType().Name));
                 }
-                MCServerItemField MCServerItemField = (MCServerItemField)field;
-                return this[MCServerItemField];
+                return this[(MCServerItemField)field];
             }
             set
             {
@@ -828,8 +825,7 @@ namespace FenteVel.Database
                 {
                     throw new InvalidCastException(String.Format("Invalid field, expected MCServerItemField not {0}", field.GetType().Name));
                 }
-                MCServerItemField MCServerItemField = (MCServerItemField)field;
-                this[MCServerItemField] = value;
+                this[(MCServerItemField)field] = value;
             }
         }
 

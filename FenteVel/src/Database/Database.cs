@@ -330,15 +330,13 @@ m_MCInventoryItemSum.InventoryId};
                 // NullReferenceException here.
                 if (field.GetType() != typeof(FenteVel.Database.MCInventoryItemTransactionField))
                     throw new InvalidCastException(string.Format("Invalid field, expected MCInventoryItemTransactionField not {0}", field.GetType().Name));
-				MCInventoryItemTransactionField f =  (MCInventoryItemTransactionField)field;
-				return this[f];
+				return this[(MCInventoryItemTransactionField)field];
 			}
 			set
 			{
                 if (field.GetType() != typeof(FenteVel.Database.MCInventoryItemTransactionField))
                     throw new InvalidCastException(string.Format("Invalid field, expected MCInventoryItemTransactionField not {0}", field.GetType().Name));
-				MCInventoryItemTransactionField f =  (MCInventoryItemTransactionField)field;
-				this[f] = value;
+				this[(MCInventoryItemTransactionField)field] = value;
 			}
 		}
 		

@@ -88,9 +88,7 @@ namespace FenteVel.Database {
 		public override object this[Enum field] {
 			get {
 				if( field is MCUserCacheListEntryField ) {
-					MCUserCacheListEntryField MCUserCacheListEntryField = (MCUserCacheListEntryField)field;
-
-					return this[MCUserCacheListEntryField];
+					return this[(MCUserCacheListEntryField)field];
 				}
 				else {
 					throw new InvalidCastException(string.Format("Invalid field, expected MCUserCacheListEntryField not {0}", field.GetType().Name));
@@ -98,9 +96,7 @@ namespace FenteVel.Database {
 			}
 			set {
 				if( field is MCUserCacheListEntryField ) {
-					MCUserCacheListEntryField MCUserCacheListEntryField = (MCUserCacheListEntryField)field;
-
-					this[MCUserCacheListEntryField] = value;
+					this[(MCUserCacheListEntryField)field] = value;
 				}
 				else {
 					throw new InvalidCastException(string.Format("Invalid field, expected MCUserCacheListEntryField not {0}", field.GetType().Name));
@@ -477,9 +473,7 @@ namespace FenteVel.Database {
 		public override object this[Enum field] {
 			get {
 				if( field is MCVersionField ) {
-					MCVersionField MCVersionField = (MCVersionField)field;
-
-					return this[MCVersionField];
+					return this[(MCVersionField)field];
 				}
 				else {
 					throw new InvalidCastException(string.Format("Invalid field, expected MCVersionField not {0}", field.GetType().Name));
@@ -487,9 +481,7 @@ namespace FenteVel.Database {
 			}
 			set {
 				if( field is MCVersionField ) {
-					MCVersionField MCVersionField = (MCVersionField)field;
-
-					this[MCVersionField] = value;
+					this[(MCVersionField)field] = value;
 				}
 				else {
 					throw new InvalidCastException(string.Format("Invalid field, expected MCVersionField not {0}", field.GetType().Name));

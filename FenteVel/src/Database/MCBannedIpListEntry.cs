@@ -131,14 +131,12 @@ namespace FenteVel.Database
                 // otherwise fail with a less clear cast error. A null field is not guarded here
                 // and fails on the GetType call.
                 if (!(field is MCBannedIpListEntryField)) throw new InvalidCastException(String.Format("Invalid field, expected MCBannedIpListEntryField not {0}", field.GetType().Name));
-                MCBannedIpListEntryField cField = (MCBannedIpListEntryField)field;
-                return this[cField];
+                return this[(MCBannedIpListEntryField)field];
             }
             set
             {
                 if (!(field is MCBannedIpListEntryField)) throw new InvalidCastException(String.Format("Invalid field, expected MCBannedIpListEntryField not {0}", field.GetType().Name));
-                MCBannedIpListEntryField cField = (MCBannedIpListEntryField)field;
-                this[cField] = value;
+                this[(MCBannedIpListEntryField)field] = value;
             }
         }
         

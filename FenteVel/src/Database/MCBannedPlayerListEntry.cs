@@ -121,16 +121,14 @@ namespace FenteVel.Database
                 if (!(field is MCBannedPlayerListEntryField))
                     throw new InvalidCastException(String.Format("Invalid field, expected MCBannedPlayerListEntryField not {0}", field.GetType().Name));
 
-                MCBannedPlayerListEntryField MCBannedPlayerListEntryField = (MCBannedPlayerListEntryField)field;
-                return this[MCBannedPlayerListEntryField];
+                return this[(MCBannedPlayerListEntryField)field];
             }
             set
             {
                 if (!(field is MCBannedPlayerListEntryField))
                     throw new InvalidCastException(String.Format("Invalid field, expected MCBannedPlayerListEntryField not {0}", field.GetType().Name));
 
-                MCBannedPlayerListEntryField MCBannedPlayerListEntryField = (MCBannedPlayerListEntryField)field;
-                this[MCBannedPlayerListEntryField] = value;
+                this[(MCBannedPlayerListEntryField)field] = value;
             }
         }
 

@@ -96,16 +96,14 @@ namespace FenteVel.Database
                 if (!(field is MCDropItemField))
                     throw new InvalidCastException(String.Format("Invalid field, expected MCDropItemField not {0}", field.GetType().Name));
 
-                MCDropItemField MCDropItemField = (MCDropItemField)field;
-                return this[MCDropItemField];
+                return this[(MCDropItemField)field];
             }
             set
             {
                 if (!(field is MCDropItemField))
                     throw new InvalidCastException(String.Format("Invalid field, expected MCDropItemField not {0}", field.GetType().Name));
 
-                MCDropItemField MCDropItemField = (MCDropItemField)field;
-                this[MCDropItemField] = value;
+                this[(MCDropItemField)field] = value;
             }
         }
 

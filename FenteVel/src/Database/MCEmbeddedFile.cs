@@ -88,8 +88,7 @@ namespace FenteVel.Database
                     throw new System.InvalidCastException(string.Format("Invalid field, expected MCEmbeddedFileField not {0}", field.GetType().Name));
                 }
 
-                MCEmbeddedFileField mCEmbeddedFileField = (MCEmbeddedFileField)((object)field);
-                return this[mCEmbeddedFileField];
+                return this[(MCEmbeddedFileField)field];
             }
             set
             {
@@ -98,8 +97,7 @@ namespace FenteVel.Database
                     throw new System.InvalidCastException(string.Format("Invalid field, expected MCEmbeddedFileField not {0}", field.GetType().Name));
                 }
 
-                MCEmbeddedFileField mCEmbeddedFileField = (MCEmbeddedFileField)((object)field);
-                this[mCEmbeddedFileField] = value;
+                this[(MCEmbeddedFileField)field] = value;
             }
         }
         internal object this[MCEmbeddedFileField MCEmbeddedFileField]

@@ -87,8 +87,7 @@ namespace FenteVel.Database
                 if (!(field is MCInventoryField))
                     throw new InvalidCastException(string.Format("Invalid field, expected MCInventoryField not {0}",
                         field.GetType().Name));
-                MCInventoryField MCInventoryField = (MCInventoryField)field;
-                return this[MCInventoryField];
+                return this[(MCInventoryField)field];
             }
             // A value of the wrong type for the field throws InvalidCastException in the typed
             // indexer. So does null for RecordId, InventoryId or IsTemplate.
@@ -97,8 +96,7 @@ namespace FenteVel.Database
                 if (!(field is MCInventoryField))
                     throw new InvalidCastException(string.Format("Invalid field, expected MCInventoryField not {0}",
                         field.GetType().Name));
-                MCInventoryField MCInventoryField = (MCInventoryField)field;
-                this[MCInventoryField] = value;
+                this[(MCInventoryField)field] = value;
             }
         }
 

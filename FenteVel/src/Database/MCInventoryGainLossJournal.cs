@@ -104,16 +104,14 @@ namespace FenteVel.Database
                 if (!(field is MCInventoryGainLossJournalField))
 					throw new InvalidCastException(String.Format("Invalid field, expected MCInventoryGainLossJournalField not {0}", field.GetType().Name));
 
-                MCInventoryGainLossJournalField MCInventoryGainLossJournalField = (MCInventoryGainLossJournalField)field;
-                return this[MCInventoryGainLossJournalField];
+                return this[(MCInventoryGainLossJournalField)field];
             }
             set
             {
                 if (!(field is MCInventoryGainLossJournalField))
 					throw new InvalidCastException(String.Format("Invalid field, expected MCInventoryGainLossJournalField not {0}", field.GetType().Name));
 
-                MCInventoryGainLossJournalField MCInventoryGainLossJournalField = (MCInventoryGainLossJournalField)field;
-                this[MCInventoryGainLossJournalField] = value;
+                this[(MCInventoryGainLossJournalField)field] = value;
             }
         }
 

@@ -210,16 +210,14 @@ namespace FenteVel.Database
 				if( ! ( field is MCInventoryGainLossLineField ) )
 					throw new InvalidCastException( string.Format( "Invalid field, expected MCInventoryGainLossLineField not {0}", field.GetType().Name ) );
 
-				MCInventoryGainLossLineField item = ( MCInventoryGainLossLineField )field;
-				return this[ item ];
+				return this[ ( MCInventoryGainLossLineField )field ];
 			}
 			set
 			{
 				if( ! ( field is MCInventoryGainLossLineField ) )
 					throw new InvalidCastException( string.Format( "Invalid field, expected MCInventoryGainLossLineField not {0}", field.GetType().Name ) );
 
-				MCInventoryGainLossLineField item = ( MCInventoryGainLossLineField )field;
-				this[ item ] = value;
+				this[ ( MCInventoryGainLossLineField )field ] = value;
 			}
 		}
 		#endregion

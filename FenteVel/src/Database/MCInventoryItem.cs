@@ -144,17 +144,14 @@ namespace FenteVel.Database
 				if (!(field is MCInventoryItemField))
 					throw new InvalidCastException("Invalid field, expected MCInventoryItemField not " + field.GetType().Name);
 
-				MCInventoryItemField MCInventoryItemField = (MCInventoryItemField)field;
-
-				return this[MCInventoryItemField];
+				return this[(MCInventoryItemField)field];
 			}
 			set
 			{
 				if (!(field is MCInventoryItemField))
 					throw new InvalidCastException("Invalid field, expected MCInventoryItemField not " + field.GetType().Name);
 
-				MCInventoryItemField MCInventoryItemField = (MCInventoryItemField)field;
-				this[MCInventoryItemField] = value;
+				this[(MCInventoryItemField)field] = value;
 			}
 		}
 		internal System.Object this[MCInventoryItemField MCInventoryItemField]

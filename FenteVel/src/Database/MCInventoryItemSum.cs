@@ -138,17 +138,14 @@ namespace FenteVel.Database
 				if (!(field is MCInventoryItemSumField))
 					throw new InvalidCastException("Invalid field, expected MCInventoryItemSumField not " + field.GetType().Name);
 
-				MCInventoryItemSumField MCInventoryItemSumField = (MCInventoryItemSumField)field;
-
-				return this[MCInventoryItemSumField];
+				return this[(MCInventoryItemSumField)field];
 			}
 			set
 			{
 				if (!(field is MCInventoryItemSumField))
 					throw new InvalidCastException("Invalid field, expected MCInventoryItemSumField not " + field.GetType().Name);
 
-				MCInventoryItemSumField MCInventoryItemSumField = (MCInventoryItemSumField)field;
-				this[MCInventoryItemSumField] = value;
+				this[(MCInventoryItemSumField)field] = value;
 			}
 		}
 		internal System.Object this[MCInventoryItemSumField MCInventoryItemSumField]

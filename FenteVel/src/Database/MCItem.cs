@@ -286,15 +286,13 @@ namespace FenteVel.Database
 				// NullReferenceException before the formatted message is built.
 				if (!(field is MCItemField))
 					throw new InvalidCastException(string.Format("Invalid field, expected MCItemField not {0}", field.GetType().Name));
-				MCItemField MCItemField = (MCItemField)field;
-				return this[MCItemField];
+				return this[(MCItemField)field];
 			}
 			set
 			{
 				if (!(field is MCItemField))
 					throw new InvalidCastException(string.Format("Invalid field, expected MCItemField not {0}", field.GetType().Name));
-				MCItemField MCItemField = (MCItemField)field;
-				this[MCItemField] = value;
+				this[(MCItemField)field] = value;
 			}
         }
 

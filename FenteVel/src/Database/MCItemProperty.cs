@@ -254,17 +254,13 @@ namespace FenteVel.Database
             {
                 if (!(field is MCItemPropertyField))
                     throw new InvalidCastException(String.Format("Invalid field, expected MCItemPropertyField not {0}", field.GetType().Name));
-                MCItemPropertyField MCItemPropertyField = (MCItemPropertyField)field;
-
-                return this[MCItemPropertyField];
+                return this[(MCItemPropertyField)field];
             }
             set
             {
                 if (!(field is MCItemPropertyField))
                     throw new InvalidCastException(String.Format("Invalid field, expected MCItemPropertyField not {0}", field.GetType().Name));
-                MCItemPropertyField MCItemPropertyField = (MCItemPropertyField)field;
-
-                this[MCItemPropertyField] = value;
+                this[(MCItemPropertyField)field] = value;
             }
         }
 

@@ -234,17 +234,13 @@ namespace FenteVel.Database
             {
                 if (!(field is MCItemPropertyTypeField))
                     throw new InvalidCastException(String.Format("Invalid field, expected MCItemPropertyTypeField not {0}", field.GetType().Name));
-                MCItemPropertyTypeField MCItemPropertyTypeField = (MCItemPropertyTypeField)field;
-
-                return this[MCItemPropertyTypeField];
+                return this[(MCItemPropertyTypeField)field];
             }
             set
             {
                 if (!(field is MCItemPropertyTypeField))
                     throw new InvalidCastException(String.Format("Invalid field, expected MCItemPropertyTypeField not {0}", field.GetType().Name));
-                MCItemPropertyTypeField MCItemPropertyTypeField = (MCItemPropertyTypeField)field;
-
-                this[MCItemPropertyTypeField] = value;
+                this[(MCItemPropertyTypeField)field] = value;
             }
         }
 

@@ -215,17 +215,13 @@ namespace FenteVel.Database
             {
                 if (!(field is MCItemPropertyValueField))
                     throw new InvalidCastException(String.Format("Invalid field, expected MCItemPropertyValueField not {0}", field.GetType().Name));
-                MCItemPropertyValueField MCItemPropertyValueField = (MCItemPropertyValueField)field;
-
-                return this[MCItemPropertyValueField];
+                return this[(MCItemPropertyValueField)field];
             }
             set
             {
                 if (!(field is MCItemPropertyValueField))
                     throw new InvalidCastException(String.Format("Invalid field, expected MCItemPropertyValueField not {0}", field.GetType().Name));
-                MCItemPropertyValueField MCItemPropertyValueField = (MCItemPropertyValueField)field;
-
-                this[MCItemPropertyValueField] = value;
+                this[(MCItemPropertyValueField)field] = value;
             }
         }
 

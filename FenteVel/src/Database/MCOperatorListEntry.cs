@@ -107,15 +107,13 @@ namespace FenteVel.Database
                 // record's enum fails with a message instead of being reinterpreted by its number.
                 if (!(field is MCOperatorListEntryField))
                     throw new InvalidCastException(String.Format("Invalid field, expected MCOperatorListEntryField not {0}", field.GetType().Name));
-                MCOperatorListEntryField MCOperatorListEntryField = (MCOperatorListEntryField)field;
-                return this[MCOperatorListEntryField];
+                return this[(MCOperatorListEntryField)field];
             }
             set
             {
                 if (!(field is MCOperatorListEntryField))
                     throw new InvalidCastException(String.Format("Invalid field, expected MCOperatorListEntryField not {0}", field.GetType().Name));
-                MCOperatorListEntryField MCOperatorListEntryField = (MCOperatorListEntryField)field;
-                this[MCOperatorListEntryField] = value;
+                this[(MCOperatorListEntryField)field] = value;
             }
         }
 

@@ -98,14 +98,12 @@ namespace FenteVel.Database
                 if (!(field is MCPlayerField)) throw new InvalidCastException(String.Format("Invalid field, expected {0} not {1}", "MCPlayerField", field.GetType().Name));
                 // The detour through object is needed because Enum cannot be cast directly to a
                 // specific enum type.
-                MCPlayerField f = (MCPlayerField)(object)field;
-                return this[f];
+                return this[(MCPlayerField)field];
             }
             set
             {
                 if (!(field is MCPlayerField)) throw new InvalidCastException(String.Format("Invalid field, expected {0} not {1}", "MCPlayerField", field.GetType().Name));
-                MCPlayerField f = (MCPlayerField)(object)field;
-                this[f] = value;
+                this[(MCPlayerField)field] = value;
             }
         }
 

@@ -109,8 +109,7 @@ namespace FenteVel.Database
             {
                 if (field is MCPlayerSlotField) 
                 {   
-                    MCPlayerSlotField e = (MCPlayerSlotField)field;
-                    return this[e];
+                    return this[(MCPlayerSlotField)field];
                 }
                 else
                     throw new InvalidCastException(String.Format("Invalid field, expected MCPlayerSlotField not {0}", field.GetType().Name));
@@ -119,8 +118,7 @@ namespace FenteVel.Database
             {
                 if (field is MCPlayerSlotField)
                 {
-                    MCPlayerSlotField e = (MCPlayerSlotField)field;
-                    this[e] = value;
+                    this[(MCPlayerSlotField)field] = value;
                 }
                 else
                     throw new InvalidCastException(String.Format("Invalid field, expected MCPlayerSlotField not {0}", field.GetType().Name));

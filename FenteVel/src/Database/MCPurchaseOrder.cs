@@ -99,8 +99,7 @@ namespace FenteVel.Database
             {
                 if (field is MCPurchaseOrderField) 
                 {   
-                    MCPurchaseOrderField e = (MCPurchaseOrderField)field;
-                    return this[e];
+                    return this[(MCPurchaseOrderField)field];
                 }
                 else
                     throw new InvalidCastException(String.Format("Invalid field, expected MCPurchaseOrderField not {0}", field.GetType().Name));
@@ -109,8 +108,7 @@ namespace FenteVel.Database
             {
                 if (field is MCPurchaseOrderField)
                 {
-                    MCPurchaseOrderField e = (MCPurchaseOrderField)field;
-                    this[e] = value;
+                    this[(MCPurchaseOrderField)field] = value;
                 }
                 else
                     throw new InvalidCastException(String.Format("Invalid field, expected MCPurchaseOrderField not {0}", field.GetType().Name));

@@ -111,15 +111,13 @@ namespace FenteVel.Database
                 // field.
                 if (!(field is MCRecipeField))
                     throw new InvalidCastException(String.Format("Invalid field, expected MCRecipeField not {0}", field.GetType().Name));
-                MCRecipeField MCRecipeField = (MCRecipeField)field;
-                return this[MCRecipeField];
+                return this[(MCRecipeField)field];
             }
             set
             {
                 if (!(field is MCRecipeField))
                     throw new InvalidCastException(String.Format("Invalid field, expected MCRecipeField not {0}", field.GetType().Name));
-                MCRecipeField MCRecipeField = (MCRecipeField)field;
-                this[MCRecipeField] = value;
+                this[(MCRecipeField)field] = value;
             }
         }
 

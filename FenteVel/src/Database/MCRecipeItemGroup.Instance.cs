@@ -98,14 +98,12 @@ namespace FenteVel.Database
                 // Rejects enums of any other type, so generic record code cannot set a field
                 // through the wrong field enum.
                 if (!(field is MCRecipeItemGroupField)) { throw (new InvalidCastException("Invalid field, expected MCRecipeItemGroupField not " + field.GetType().Name)); }
-                MCRecipeItemGroupField fieldTempVar = (MCRecipeItemGroupField)field;
-                this[fieldTempVar] = value;
+                this[(MCRecipeItemGroupField)field] = value;
             }
             get
             {
                 if (!(field is MCRecipeItemGroupField)) { throw (new InvalidCastException("Invalid field, expected MCRecipeItemGroupField not " + field.GetType().Name)); }
-                MCRecipeItemGroupField fieldTempVar = (MCRecipeItemGroupField)field;
-                return this[fieldTempVar];
+                return this[(MCRecipeItemGroupField)field];
             }
         }
 

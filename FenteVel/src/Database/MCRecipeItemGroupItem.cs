@@ -102,14 +102,12 @@ namespace FenteVel.Database
             get
             {
                 if (!(field is MCRecipeItemGroupItemField)) throw new InvalidCastException(string.Format("Invalid field, expected MCRecipeItemGroupItemField not {0}", field.GetType().Name));
-                var MCRecipeItemGroupItemField = (MCRecipeItemGroupItemField)field;
-                return this[MCRecipeItemGroupItemField];
+                return this[(MCRecipeItemGroupItemField)field];
             }
             set
             {
                 if (!(field is MCRecipeItemGroupItemField)) throw new InvalidCastException(string.Format("Invalid field, expected MCRecipeItemGroupItemField not {0}", field.GetType().Name));
-                var MCRecipeItemGroupItemField = (MCRecipeItemGroupItemField)field;
-                this[MCRecipeItemGroupItemField] = value;
+                this[(MCRecipeItemGroupItemField)field] = value;
             }
         }
 

@@ -95,16 +95,14 @@ namespace FenteVel.Database
                 if( field.GetType() != typeof( MCRecipeSlotItemField ) )
                     throw new InvalidCastException( string.Format( "Invalid field, expected MCRecipeSlotItemField not {0}", field.GetType().Name ) );
 
-                MCRecipeSlotItemField myField = ( MCRecipeSlotItemField )field;
-                return this[ myField ];
+                return this[ ( MCRecipeSlotItemField )field ];
             }
             set
             {
                 if( field.GetType() != typeof( MCRecipeSlotItemField ) )
                     throw new InvalidCastException( string.Format( "Invalid field, expected MCRecipeSlotItemField not {0}", field.GetType().Name ) );
 
-                MCRecipeSlotItemField myField = ( MCRecipeSlotItemField )field;
-                this[ myField ] = value;
+                this[ ( MCRecipeSlotItemField )field ] = value;
             }
         }
         internal object this[ MCRecipeSlotItemField MCRecipeSlotItemField ]

@@ -98,8 +98,7 @@ namespace FenteVel.Database
                 if(!(field is MCServerPropertyField))
                     throw new InvalidCastException(String.Format("Invalid field, expected MCServerPropertyField not {0}", field.GetType().Name));
 
-                MCServerPropertyField MCServerPropertyField = (MCServerPropertyField)((object)field);
-                return this[MCServerPropertyField];
+                return this[(MCServerPropertyField)field];
                 
             }
             set
@@ -107,8 +106,7 @@ namespace FenteVel.Database
                 if(!(field is MCServerPropertyField))
                     throw new InvalidCastException(String.Format("Invalid field, expected MCServerPropertyField not {0}", field.GetType().Name));
 
-                MCServerPropertyField MCServerPropertyField = (MCServerPropertyField)((object)field);
-                this[MCServerPropertyField] = value;
+                this[(MCServerPropertyField)field] = value;
             }
         }
 

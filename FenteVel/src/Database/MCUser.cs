@@ -129,16 +129,14 @@ namespace FenteVel.Database
                 // we accept any Enum as long as it is an MCUserField
                 if (!(field is MCUserField))
                     throw new InvalidCastException(string.Format("Invalid field, expected MCUserField not {0}", field.GetType().Name));
-                MCUserField MCUserField = (MCUserField)field;
-                return this[MCUserField];
+                return this[(MCUserField)field];
             }
             set
             {
                 // we accept any Enum as long as it is an MCUserField
                 if (!(field is MCUserField))
                     throw new InvalidCastException(string.Format("Invalid field, expected MCUserField not {0}", field.GetType().Name));
-                MCUserField MCUserField = (MCUserField)field;
-                this[MCUserField] = value;
+                this[(MCUserField)field] = value;
             }
         }
 

@@ -90,15 +90,13 @@ namespace FenteVel.Database
 				// its number onto an unrelated field.
 				if(!(field is MCWhiteListEntryField))
 					throw new System.InvalidCastException(string.Format("Invalid field, expected MCWhiteListEntryField not {0}", field.GetType().Name));
-				MCWhiteListEntryField MCWhiteListEntryField = (MCWhiteListEntryField)field;
-				return this[MCWhiteListEntryField];
+				return this[(MCWhiteListEntryField)field];
 			}
 			set
 			{
 				if(!(field is MCWhiteListEntryField))
 					throw new System.InvalidCastException(string.Format("Invalid field, expected MCWhiteListEntryField not {0}", field.GetType().Name));
-				MCWhiteListEntryField MCWhiteListEntryField = (MCWhiteListEntryField)field;
-				this[MCWhiteListEntryField] = value;
+				this[(MCWhiteListEntryField)field] = value;
 			}
 		}
 

@@ -91,15 +91,13 @@ namespace FenteVel.Database
 			{
 				if(!(field is MCWorldField))
 					throw new System.InvalidCastException(string.Format("Invalid field, expected MCWorldField not {0}", field.GetType().Name));
-				MCWorldField MCWorldField = (MCWorldField)field;
-				return this[MCWorldField];
+				return this[(MCWorldField)field];
 			}
 			set
 			{
 				if(!(field is MCWorldField))
 					throw new System.InvalidCastException(string.Format("Invalid field, expected MCWorldField not {0}", field.GetType().Name));
-				MCWorldField MCWorldField = (MCWorldField)field;
-				this[MCWorldField] = value;
+				this[(MCWorldField)field] = value;
 			}
 		}
 

@@ -80,15 +80,13 @@ namespace FenteVel.Database
 			{
 				if(!(field is MCWorldPlayerField))
 					throw new System.InvalidCastException(string.Format("Invalid field, expected MCWorldPlayerField not {0}", field.GetType().Name));
-				MCWorldPlayerField MCWorldPlayerField = (MCWorldPlayerField)field;
-				return this[MCWorldPlayerField];
+				return this[(MCWorldPlayerField)field];
 			}
 			set
 			{
 				if(!(field is MCWorldPlayerField))
 					throw new System.InvalidCastException(string.Format("Invalid field, expected MCWorldPlayerField not {0}", field.GetType().Name));
-				MCWorldPlayerField MCWorldPlayerField = (MCWorldPlayerField)field;
-				this[MCWorldPlayerField] = value;
+				this[(MCWorldPlayerField)field] = value;
 			}
 		}
 
