@@ -103,18 +103,14 @@ namespace FenteVel.Database
         {
             for (int i = 0; i < Count; i++)
             {
-                MCPurchaseOrder b;
-                b = GetByIndex(i);
-                yield return b;
+                yield return GetByIndex(i);
             }
         }
         IEnumerator IEnumerable.GetEnumerator()
         {
             for (int i = 0; i < Count; i++)
             {
-                object b;
-                b = GetByIndex(i);
-                yield return b;
+                yield return GetByIndex(i);
             }
         }
 
@@ -562,9 +558,7 @@ namespace FenteVel.Database
         {
             for (int i = 0; i < FieldCount; i++)
             {
-                object o;
-                o = this[(MCServerField)i];
-                yield return o;
+                yield return this[(MCServerField)i];
             }
         }
 
@@ -675,18 +669,14 @@ namespace FenteVel.Database
         {
             for (int i = 0; i < Count; i++)
             {
-                MCServer b;
-                b = GetByIndex(i);
-                yield return b;
+                yield return GetByIndex(i);
             }
         }
         IEnumerator IEnumerable.GetEnumerator()
         {
             for (int i = 0; i < Count; i++)
             {
-                object b;
-                b = GetByIndex(i);
-                yield return b;
+                yield return GetByIndex(i);
             }
         }
 
@@ -1073,9 +1063,7 @@ namespace FenteVel.Database
         {
             for (int i = 0; i < FieldCount; i++)
             {
-                object o;
-                o = this[(MCServerItemField)i];
-                yield return o;
+                yield return this[(MCServerItemField)i];
             }
         }
 

@@ -33,7 +33,7 @@ namespace FenteVel.Database
 		#region GetByIndex
 		public MCInventoryGainLossLine GetByIndex(int index)
 		{
-			return m_MCInventoryGainLossLine[(int) index];
+			return m_MCInventoryGainLossLine[index];
 		}
 		#endregion
 

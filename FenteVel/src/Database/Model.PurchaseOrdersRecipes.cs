@@ -74,18 +74,18 @@ namespace FenteVel.Database
         {
             return new MCPurchaseOrder(
                this,
-               (int)reader.GetInt32((int)reader.GetOrdinal("RecordId")),
-               (System.Guid)reader.GetGuid((int)reader.GetOrdinal("PurchaseOrderId")),
-               (System.Guid)reader.GetGuid((int)reader.GetOrdinal("ClientRequestId")),
-               (System.Guid)reader.GetGuid((int)reader.GetOrdinal("BaseItemId")),
-               (int)reader.GetInt32((int)reader.GetOrdinal("Qty")),
-               (int)reader.GetInt32((int)reader.GetOrdinal("DeliveredQty")),
-               (int)reader.GetInt32((int)reader.GetOrdinal("UndeliveredQty")),
-               (System.DateTime)reader.GetDateTime((int)reader.GetOrdinal("PurchDate")),
-               (System.Guid)reader.GetGuid((int)reader.GetOrdinal("ServerId")),
-               (System.Guid)reader.GetGuid((int)reader.GetOrdinal("PlayerId")),
-               (System.Guid)reader.GetGuid((int)reader.GetOrdinal("ServerPlayerId")),
-               (PurchOrderStatus)(int)reader.GetInt32((int)reader.GetOrdinal("Status")));
+               reader.GetInt32(reader.GetOrdinal("RecordId")),
+               reader.GetGuid(reader.GetOrdinal("PurchaseOrderId")),
+               reader.GetGuid(reader.GetOrdinal("ClientRequestId")),
+               reader.GetGuid(reader.GetOrdinal("BaseItemId")),
+               reader.GetInt32(reader.GetOrdinal("Qty")),
+               reader.GetInt32(reader.GetOrdinal("DeliveredQty")),
+               reader.GetInt32(reader.GetOrdinal("UndeliveredQty")),
+               reader.GetDateTime(reader.GetOrdinal("PurchDate")),
+               reader.GetGuid(reader.GetOrdinal("ServerId")),
+               reader.GetGuid(reader.GetOrdinal("PlayerId")),
+               reader.GetGuid(reader.GetOrdinal("ServerPlayerId")),
+               (PurchOrderStatus)reader.GetInt32(reader.GetOrdinal("Status")));
         }
         #endregion
 
@@ -469,14 +469,14 @@ namespace FenteVel.Database
         {
             return new MCRecipe(
                this,
-               (int)reader.GetInt32((int)reader.GetOrdinal("RecordId")),
-               (System.Guid)reader.GetGuid((int)reader.GetOrdinal("RecipeId")),
-               (RecipeType)(int)reader.GetInt32((int)reader.GetOrdinal("RecipeType")),
-               (bool)reader.GetBoolean((int)reader.GetOrdinal("Shapeless")),
-               (System.DateTime)reader.GetDateTime((int)reader.GetOrdinal("CreatedDateTime")),
-               (System.DateTime)reader.GetDateTime((int)reader.GetOrdinal("ModifiedDateTime")),
-               (int)reader.GetInt32((int)reader.GetOrdinal("ServerVersion")),
-               (int)reader.GetInt32((int)reader.GetOrdinal("RecipeIndex")));
+               reader.GetInt32(reader.GetOrdinal("RecordId")),
+               reader.GetGuid(reader.GetOrdinal("RecipeId")),
+               (RecipeType)reader.GetInt32(reader.GetOrdinal("RecipeType")),
+               reader.GetBoolean(reader.GetOrdinal("Shapeless")),
+               reader.GetDateTime(reader.GetOrdinal("CreatedDateTime")),
+               reader.GetDateTime(reader.GetOrdinal("ModifiedDateTime")),
+               reader.GetInt32(reader.GetOrdinal("ServerVersion")),
+               reader.GetInt32(reader.GetOrdinal("RecipeIndex")));
         }
         #endregion
 
@@ -833,15 +833,15 @@ namespace FenteVel.Database
         {
             return new MCRecipeItemGroup(
                this,
-               (int)reader.GetInt32((int)reader.GetOrdinal("RecordId")),
-               (System.Guid)reader.GetGuid((int)reader.GetOrdinal("RecipeItemGroupId")),
-               (System.DateTime)reader.GetDateTime((int)reader.GetOrdinal("CreatedDateTime")),
-               (System.DateTime)reader.GetDateTime((int)reader.GetOrdinal("ModifiedDateTIme")),
-               (int)reader.GetInt32((int)reader.GetOrdinal("ServerVersion")),
-               (string)reader.GetString((int)reader.GetOrdinal("Name")),
-               (string)reader.GetString((int)reader.GetOrdinal("ImageSmallFileName")),
-               (string)reader.GetString((int)reader.GetOrdinal("ImageNormalFileName")),
-               (bool)reader.GetBoolean((int)reader.GetOrdinal("HideOnRecipes")));
+               reader.GetInt32(reader.GetOrdinal("RecordId")),
+               reader.GetGuid(reader.GetOrdinal("RecipeItemGroupId")),
+               reader.GetDateTime(reader.GetOrdinal("CreatedDateTime")),
+               reader.GetDateTime(reader.GetOrdinal("ModifiedDateTIme")),
+               reader.GetInt32(reader.GetOrdinal("ServerVersion")),
+               reader.GetString(reader.GetOrdinal("Name")),
+               reader.GetString(reader.GetOrdinal("ImageSmallFileName")),
+               reader.GetString(reader.GetOrdinal("ImageNormalFileName")),
+               reader.GetBoolean(reader.GetOrdinal("HideOnRecipes")));
         }
         #endregion
 

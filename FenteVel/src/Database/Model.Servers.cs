@@ -51,11 +51,11 @@ public MCRecipeSlotItem InsertMCRecipeSlotItem(MCRecipeSlotItem MCRecipeSlotItem
 			// The batch returns one row with the new identity value. The incoming object's own
 			// record id is ignored, and the returned object carries the database value.
 			reader.Read();
-			retval = (int)reader.GetInt32(0);
+			retval = reader.GetInt32(0);
 			// The reader is closed before the finally block closes the connection.
 			reader.Close();
 			// Return object representing the new entry
-			return new MCRecipeSlotItem(this, (int)retval, MCRecipeSlotItem.RecipeSlotItemId, MCRecipeSlotItem.SlotType, MCRecipeSlotItem.SlotId, MCRecipeSlotItem.Quantity, MCRecipeSlotItem.ReferenceType, MCRecipeSlotItem.ReferenceId, MCRecipeSlotItem.RecipeId);
+			return new MCRecipeSlotItem(this, retval, MCRecipeSlotItem.RecipeSlotItemId, MCRecipeSlotItem.SlotType, MCRecipeSlotItem.SlotId, MCRecipeSlotItem.Quantity, MCRecipeSlotItem.ReferenceType, MCRecipeSlotItem.ReferenceId, MCRecipeSlotItem.RecipeId);
 		}
 		finally
 		{
@@ -100,10 +100,10 @@ public MCRecipeSlotItem CreateMCRecipeSlotItem(System.Guid pRecipeSlotItemId, Re
 			OpenConnection();
 			reader = cmd.ExecuteReader();
 			reader.Read();
-			retval = (int)reader.GetInt32(0);
+			retval = reader.GetInt32(0);
 			reader.Close();
 			// Return object representing the new entry
-			return new MCRecipeSlotItem(this, (int)retval, pRecipeSlotItemId, pSlotType, pSlotId, pQuantity, pReferenceType, pReferenceId, pRecipeId);
+			return new MCRecipeSlotItem(this, retval, pRecipeSlotItemId, pSlotType, pSlotId, pQuantity, pReferenceType, pReferenceId, pRecipeId);
 		}
 		finally
 		{
@@ -440,10 +440,10 @@ public MCServer InsertMCServer(MCServer MCServer)
 			reader = cmd.ExecuteReader();
 			// The single result row holds the new identity cast to int.
 			reader.Read();
-			retval = (int)reader.GetInt32(0);
+			retval = reader.GetInt32(0);
 			reader.Close();
 			// Return object representing the new entry
-			return new MCServer(this, (int)retval, MCServer.ServerId, MCServer.Name, MCServer.Description, MCServer.Address, MCServer.DefaultServer, MCServer.DefaultInventoryId);
+			return new MCServer(this, retval, MCServer.ServerId, MCServer.Name, MCServer.Description, MCServer.Address, MCServer.DefaultServer, MCServer.DefaultInventoryId);
 		}
 		finally
 		{
@@ -489,10 +489,10 @@ public MCServer CreateMCServer(System.Guid pServerId, string pName, string pDesc
 			OpenConnection();
 			reader = cmd.ExecuteReader();
 			reader.Read();
-			retval = (int)reader.GetInt32(0);
+			retval = reader.GetInt32(0);
 			reader.Close();
 			// Return object representing the new entry
-			return new MCServer(this, (int)retval, pServerId, pName, pDescription, pAddress, pDefaultServer, pDefaultInventoryId);
+			return new MCServer(this, retval, pServerId, pName, pDescription, pAddress, pDefaultServer, pDefaultInventoryId);
 		}
 		finally
 		{
@@ -798,10 +798,10 @@ public MCServerItem InsertMCServerItem(MCServerItem MCServerItem)
 			reader = cmd.ExecuteReader();
 			// The identity select yields one row whose first column is the new RecordId.
 			reader.Read();
-			retval = (int)reader.GetInt32(0);
+			retval = reader.GetInt32(0);
 			reader.Close();
 			// Return object representing the new entry
-			return new MCServerItem(this, (int)retval, MCServerItem.ServerItemId, MCServerItem.BaseItemId, MCServerItem.Price, MCServerItem.Stock, MCServerItem.ServerId);
+			return new MCServerItem(this, retval, MCServerItem.ServerItemId, MCServerItem.BaseItemId, MCServerItem.Price, MCServerItem.Stock, MCServerItem.ServerId);
 		}
 		finally
 		{
@@ -844,10 +844,10 @@ public MCServerItem CreateMCServerItem(System.Guid pServerItemId, System.Guid pB
 			OpenConnection();
 			reader = cmd.ExecuteReader();
 			reader.Read();
-			retval = (int)reader.GetInt32(0);
+			retval = reader.GetInt32(0);
 			reader.Close();
 			// Return object representing the new entry
-			return new MCServerItem(this, (int)retval, pServerItemId, pBaseItemId, pPrice, pStock, pServerId);
+			return new MCServerItem(this, retval, pServerItemId, pBaseItemId, pPrice, pStock, pServerId);
 		}
 		finally
 		{
