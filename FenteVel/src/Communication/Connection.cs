@@ -115,67 +115,67 @@ namespace FenteVel.Communication
             //   [length ] [byte byte byte byte  ]
             const int BUFFER_SIZE=4096;
             byte[] bytes = new byte[BUFFER_SIZE];
-            byte[] radData = null;
-            int radCount = 0;
-            int radLen = 0;
-            int radPos = 0;
-            int bc = 0;
+            byte[] messageData = null;
+            int messageReceived = 0;
+            int messageLength = 0;
+            int bufferPos = 0;
+            int bufferedCount = 0;
             Running = true;
      
                 while (Running)
                 {
-                    int k = 0;
+                    int bufferEnd = 0;
                     try
                     {
                         // Wait until there is more data 
-                        if (bc == 0)
+                        if (bufferedCount == 0)
                         {
-                            k = ConnectionStream.Read(bytes, 0, BUFFER_SIZE);
-                            bc = k;
-                            radPos = 0;
+                            bufferEnd = ConnectionStream.Read(bytes, 0, BUFFER_SIZE);
+                            bufferedCount = bufferEnd;
+                            bufferPos = 0;
                         }
-                        while (radPos < k)
+                        while (bufferPos < bufferEnd)
                         {
-                            if (radCount == 0 && radLen == 0)
+                            if (messageReceived == 0 && messageLength == 0)
                             {
-                                while (bc < sizeof(Int32))
+                                while (bufferedCount < sizeof(Int32))
                                 {// the length itself may arrive split across reads
-                                    Array.Copy(bytes, radPos, bytes, 0, bc);
-                                    radPos = 0;
-                                    int r = ConnectionStream.Read(bytes, bc, BUFFER_SIZE - bc);
+                                    Array.Copy(bytes, bufferPos, bytes, 0, bufferedCount);
+                                    bufferPos = 0;
+                                    int r = ConnectionStream.Read(bytes, bufferedCount, BUFFER_SIZE - bufferedCount);
                                     if (r == 0)
                                         throw new System.IO.EndOfStreamException();
-                                    bc += r;
-                                    k = bc;
+                                    bufferedCount += r;
+                                    bufferEnd = bufferedCount;
                                 }
-                                radLen = BitConverter.ToInt32(bytes, radPos);
-                                if (radLen < 0)
+                                messageLength = BitConverter.ToInt32(bytes, bufferPos);
+                                if (messageLength < 0)
                                 {
                                     throw new System.IO.InvalidDataException("Invalid message length.");
                                 }
                                 // the buffer grows with the data actually received, up to the announced length
-                                radData = new byte[Math.Min(radLen, BUFFER_SIZE)];
-                                radPos += sizeof(Int32);
-                                bc -= sizeof(Int32);
+                                messageData = new byte[Math.Min(messageLength, BUFFER_SIZE)];
+                                bufferPos += sizeof(Int32);
+                                bufferedCount -= sizeof(Int32);
                             }
 
-                            int cl = Math.Min(bc, radLen - radCount);
-                            if (radCount + cl > radData.Length)
+                            int copyLength = Math.Min(bufferedCount, messageLength - messageReceived);
+                            if (messageReceived + copyLength > messageData.Length)
                             {
-                                int newSize = (int)Math.Min((long)radLen, Math.Max((long)radData.Length * 2, (long)radCount + cl));
-                                Array.Resize(ref radData, newSize);
+                                int newSize = (int)Math.Min((long)messageLength, Math.Max((long)messageData.Length * 2, (long)messageReceived + copyLength));
+                                Array.Resize(ref messageData, newSize);
                             }
-                            Array.Copy(bytes, radPos, radData, radCount, cl);
-                            radPos += cl;
-                            bc -= cl;
-                            radCount += cl;
+                            Array.Copy(bytes, bufferPos, messageData, messageReceived, copyLength);
+                            bufferPos += copyLength;
+                            bufferedCount -= copyLength;
+                            messageReceived += copyLength;
 
-                            if (radCount == radLen)
+                            if (messageReceived == messageLength)
                             {
-                                radCount = 0;
-                                radLen = 0;
+                                messageReceived = 0;
+                                messageLength = 0;
 
-                                ProcessMessage(DoEncrypt ? Cryption.DecryptToBytes(radData, SharedSecret) : radData);
+                                ProcessMessage(DoEncrypt ? Cryption.DecryptToBytes(messageData, SharedSecret) : messageData);
                             }
                         }
                     }
@@ -188,7 +188,7 @@ namespace FenteVel.Communication
                         break;
                     }
 
-                    if (k == 0)
+                    if (bufferEnd == 0)
                     {
                         //Connection Closed
                         break;
