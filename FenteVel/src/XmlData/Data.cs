@@ -1637,12 +1637,12 @@ namespace FenteVel.XmlData
         /// </summary>
         void SaveItems(XmlDocument xmlDoc, XmlElement parent)
         {
-            XmlElement elementE = AddTag(xmlDoc, parent, "Elements", "");
+            XmlElement elementsElement = AddTag(xmlDoc, parent, "Elements", "");
             XmlElement elementSingle;
             foreach (DCItem item in Items)
             {
 
-                elementSingle = AddTag(xmlDoc, elementE, "Element", "");
+                elementSingle = AddTag(xmlDoc, elementsElement, "Element", "");
                 AddAttribute(xmlDoc, elementSingle, "ID", item.ItemId.ToString());
                 AddAttribute(xmlDoc, elementSingle, "MinecraftID", item.MinecraftId);
                 // This attribute is informational; Load reads Name from the child element instead.
@@ -1779,11 +1779,11 @@ namespace FenteVel.XmlData
         {
             if (item.DropItems.Count == 0)
                 return;
-            XmlElement edi = AddTag(xmlDoc, parent, "DropItems", "");
+            XmlElement dropItemsElement = AddTag(xmlDoc, parent, "DropItems", "");
             XmlElement xmlElement;
             foreach (DCDropItem dropItem in item.DropItems)
             {
-                xmlElement = AddTag(xmlDoc, edi, "DropItem", "");
+                xmlElement = AddTag(xmlDoc, dropItemsElement, "DropItem", "");
                 AddAttribute(xmlDoc, xmlElement, "ID", dropItem.Item.ItemId.ToString());
                 AddTag(xmlDoc, xmlElement, "Name", dropItem.Item.Name);
                 AddTag(xmlDoc, xmlElement, "Quantity", dropItem.Quantity.ToString());
@@ -1798,12 +1798,12 @@ namespace FenteVel.XmlData
         {
             if (item.Properties.Count == 0)
                 return;
-            XmlElement ePs = AddTag(xmlDoc, parent, "Properties", "");
+            XmlElement propertiesElement = AddTag(xmlDoc, parent, "Properties", "");
             XmlElement xmlProperty;
             foreach (DCProperty property in item.Properties)
             {
                 // The value is set as text, so any markup in it is escaped on output.
-                xmlProperty = AddTag(xmlDoc, ePs, "Property", property.Value);
+                xmlProperty = AddTag(xmlDoc, propertiesElement, "Property", property.Value);
                 AddAttribute(xmlDoc, xmlProperty, "Name", property.Name);
             }
         }
@@ -1815,13 +1815,13 @@ namespace FenteVel.XmlData
         /// </summary>
         void SaveRecipes(XmlDocument xmlDoc, XmlElement parent)
         {
-            XmlElement eRs = AddTag(xmlDoc, parent, "Recipes", "");
-            XmlElement xmlElement, itemsEle, slotEle, xeRi;
+            XmlElement recipesElement = AddTag(xmlDoc, parent, "Recipes", "");
+            XmlElement xmlElement, itemsEle, slotEle, inputItemsElement;
             DCRecipeItem recipeItem;
             DCRecipeItemSlot recipeItemSlot;
             foreach (DCRecipe recipe in Recipes)
             {
-                xmlElement = AddTag(xmlDoc, eRs, "Recipe", "");
+                xmlElement = AddTag(xmlDoc, recipesElement, "Recipe", "");
                 AddAttribute(xmlDoc, xmlElement, "RecipeType", recipe.RecipeType.ToString());
                 AddAttribute(xmlDoc, xmlElement, "ID", recipe.RecipeId.ToString());
                 AddAttribute(xmlDoc, xmlElement, "CreatedDateTime", recipe.CreatedDateTime.ToString("yyyy-MM-dd HH:mm:ss"));
@@ -1838,14 +1838,14 @@ namespace FenteVel.XmlData
                 if (recipe.OutputItemSlot.Quantity != 1)
                     AddAttribute(xmlDoc, slotEle, "Quantity", recipe.OutputItemSlot.Quantity.ToString());
 
-                xeRi = AddTag(xmlDoc, xmlElement, "InputItems", "");
+                inputItemsElement = AddTag(xmlDoc, xmlElement, "InputItems", "");
                 for (int i = 0; i < recipe.InputItemsSlot.Length; i++)
                 {
                     recipeItemSlot = recipe.InputItemsSlot[i];
                     recipeItem = recipeItemSlot.RecipeItem;
                     if (recipeItem == null)
                         continue;
-                    slotEle = AddTag(xmlDoc, xeRi, recipeItem.GetType() == typeof(DCItem) ? "Item" : "ItemGroup", "");
+                    slotEle = AddTag(xmlDoc, inputItemsElement, recipeItem.GetType() == typeof(DCItem) ? "Item" : "ItemGroup", "");
                     AddAttribute(xmlDoc, slotEle, "ElementId", recipeItem.ItemId.ToString());
                     AddAttribute(xmlDoc, slotEle, "SlotId", (i + 1).ToString());
                     if (recipeItemSlot.Quantity != 1)
@@ -1860,16 +1860,16 @@ namespace FenteVel.XmlData
         /// </summary>
         void SaveRecipeItemGroups(XmlDocument xmlDoc, XmlElement parent)
         {
-            XmlElement eRs = AddTag(xmlDoc, parent, "RecipeItemGroups", "");
+            XmlElement groupsElement = AddTag(xmlDoc, parent, "RecipeItemGroups", "");
             DCRecipeItem_ItemGroup recipeItemGroup;
-            XmlElement xmlElement, eIL, itemEle;
+            XmlElement xmlElement, itemListElement, itemEle;
             foreach (DCRecipeItem recipeItem in RecipeItems)
             {
                 if (recipeItem is DCRecipeItem_ItemGroup)
                 {
                     recipeItemGroup = recipeItem as DCRecipeItem_ItemGroup;
 
-                    xmlElement = AddTag(xmlDoc, eRs, "RecipeItemGroup", "");
+                    xmlElement = AddTag(xmlDoc, groupsElement, "RecipeItemGroup", "");
                     AddAttribute(xmlDoc, xmlElement, "ID", recipeItem.ItemId.ToString());
                     AddAttribute(xmlDoc, xmlElement, "CreatedDateTime", recipeItem.CreatedDateTime.ToString("yyyy-MM-dd HH:mm:ss"));
                     AddAttribute(xmlDoc, xmlElement, "ModifiedDateTime", recipeItem.ModifiedDateTime.ToString("yyyy-MM-dd HH:mm:ss"));
@@ -1883,12 +1883,12 @@ namespace FenteVel.XmlData
                     AddTag(xmlDoc, xmlElement, "ImageSmallFileName", recipeItem.ImageSmallFileName.ToString());
                     AddTag(xmlDoc, xmlElement, "ImageNormalFileName", recipeItem.ImageNormalFileName.ToString());
 
-                    eIL = AddTag(xmlDoc, xmlElement, "ItemList", "");
+                    itemListElement = AddTag(xmlDoc, xmlElement, "ItemList", "");
                     foreach (DCRecipeItem recipeItemChild in recipeItemGroup.RecipeItems)
                     {
                         // Load accepts both element names, so the tag is only a label; ElementId
                         // alone identifies the entry.
-                        itemEle = AddTag(xmlDoc, eIL, recipeItemChild.GetType() == typeof(DCItem) ? "Item" : "ItemGroup", "");
+                        itemEle = AddTag(xmlDoc, itemListElement, recipeItemChild.GetType() == typeof(DCItem) ? "Item" : "ItemGroup", "");
                         AddAttribute(xmlDoc, itemEle, "ElementId", recipeItemChild.ItemId.ToString());
                         AddAttribute(xmlDoc, itemEle, "Name", recipeItemChild.Name);
                         if (recipeItemChild.HideOnRecipes)
