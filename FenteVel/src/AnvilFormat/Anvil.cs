@@ -42,15 +42,15 @@ namespace FenteVel.AnvilFormat
 
         public AnvilRegion LoadRegion(RegionCoordinate regionCoordinate)
         {
-            string folder = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-            string folder2 = string.Format("{0}\\{1}", folder, "Fentevel Server");
-            string folder3 = string.Format("{0}\\Servers", folder2);
-            string folder4 = string.Format("{0}\\{1}", folder3, Server.Name);
-            string folder5 = string.Format("{0}\\{1}", folder4, World.Name);
-            string folder6 = string.Format("{0}\\{1}", folder5, "region");
+            string appDataFolder = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            string appFolder = string.Format("{0}\\{1}", appDataFolder, "Fentevel Server");
+            string serversFolder = string.Format("{0}\\Servers", appFolder);
+            string serverFolder = string.Format("{0}\\{1}", serversFolder, Server.Name);
+            string worldFolder = string.Format("{0}\\{1}", serverFolder, World.Name);
+            string regionFolder = string.Format("{0}\\{1}", worldFolder, "region");
 
-            string regionFile = string.Format("{0}\\{1}", folder6, string.Format("r.{0}.{1}.mca", regionCoordinate.X, regionCoordinate.Z));
-            string regionCopyFile = string.Format("{0}\\{1}", folder6, string.Format("r.{0}.{1}_FenteVelCopy.mca", regionCoordinate.X, regionCoordinate.Z));
+            string regionFile = string.Format("{0}\\{1}", regionFolder, string.Format("r.{0}.{1}.mca", regionCoordinate.X, regionCoordinate.Z));
+            string regionCopyFile = string.Format("{0}\\{1}", regionFolder, string.Format("r.{0}.{1}_FenteVelCopy.mca", regionCoordinate.X, regionCoordinate.Z));
 
             if (!File.Exists(regionFile)) throw new AnvilException(string.Format("Region file {0} does not exists", regionFile));
             // The copy is always recreated, so a stale copy from an earlier call is never read.

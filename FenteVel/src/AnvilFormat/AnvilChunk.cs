@@ -70,21 +70,21 @@ namespace FenteVel.AnvilFormat
             // Skips the length (4), the compression byte (1) and a 2-byte zlib header, so the raw
             // deflate stream is handed to DeflateStream; the length shrinks by those 2 header
             // bytes.
-            MemoryStream chunkByteFirstMemoryStream = new MemoryStream(RegionBytes, ByteOffset + 4 + 1 + 2, ChunkLength - 2);
+            MemoryStream compressedStream = new MemoryStream(RegionBytes, ByteOffset + 4 + 1 + 2, ChunkLength - 2);
 
             byte[] unCompressedChunkBytes;
 
-            DeflateStream deflateStream = new DeflateStream(chunkByteFirstMemoryStream,
+            DeflateStream deflateStream = new DeflateStream(compressedStream,
                 CompressionMode.Decompress, true);
-            MemoryStream chunkByteSecondMemoryStream = new MemoryStream();
-            deflateStream.CopyTo(chunkByteSecondMemoryStream);
+            MemoryStream decompressedStream = new MemoryStream();
+            deflateStream.CopyTo(decompressedStream);
             deflateStream.Close();
-            chunkByteFirstMemoryStream.Close();
+            compressedStream.Close();
 
-            unCompressedChunkBytes = new byte[chunkByteSecondMemoryStream.Length];
-            chunkByteSecondMemoryStream.Seek(0, SeekOrigin.Begin);
-            chunkByteSecondMemoryStream.Read(unCompressedChunkBytes, 0, unCompressedChunkBytes.Length);
-            chunkByteSecondMemoryStream.Close();
+            unCompressedChunkBytes = new byte[decompressedStream.Length];
+            decompressedStream.Seek(0, SeekOrigin.Begin);
+            decompressedStream.Read(unCompressedChunkBytes, 0, unCompressedChunkBytes.Length);
+            decompressedStream.Close();
 
             // Construct an NBTReader to read this chunk as NBTFileFormat
             ChunkBytes = unCompressedChunkBytes;

@@ -53,10 +53,10 @@ namespace FenteVel.Languages
 
             var fileBytes = new byte[fi.Length];
             var f = fi.OpenRead();
-            var charsRead = f.Read(fileBytes, 0, fileBytes.Length);
+            var bytesRead = f.Read(fileBytes, 0, fileBytes.Length);
             f.Close();
 
-            string data = Encoding.UTF8.GetString(fileBytes, 0, charsRead);
+            string data = Encoding.UTF8.GetString(fileBytes, 0, bytesRead);
 
             string[] lines = data.Split('\n');
             foreach (var lin in lines)

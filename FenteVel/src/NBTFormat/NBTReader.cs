@@ -80,12 +80,12 @@ namespace FenteVel.NBTFormat
 
                 case NBTTagType.List:
                     NBTTagType listTagType = ReadTagType();
-                    int forItems = ReadInteger();
+                    int itemCount = ReadInteger();
                     // Caps the count by the remaining bytes before looping. A negative count
                     // yields an empty list.
-                    if ( forItems > Content.Length - Offset )
+                    if ( itemCount > Content.Length - Offset )
                         throw new FormatException( "List length exceeds the remaining content" );
-                    for ( int i = 0; i < forItems; i++ )
+                    for ( int i = 0; i < itemCount; i++ )
                     {
                         NBTTag newTag = ReadTag( currentTag, listTagType );
                         // Items get positional names like "[0]" and "[1]". They stay out of

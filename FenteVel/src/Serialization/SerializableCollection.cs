@@ -109,9 +109,9 @@ namespace FenteVel.Serialization
 
         protected void DeserializeObject(UInt16 serializedObjectType, byte[] serializedObjectBytes)
         {
-            var message = Activator.CreateInstance<TType>();
-            message.Deserialize(serializedObjectBytes);
-            Add(message);
+            var item = Activator.CreateInstance<TType>();
+            item.Deserialize(serializedObjectBytes);
+            Add(item);
         }
 
         #endregion
@@ -179,14 +179,14 @@ namespace FenteVel.Serialization
             if (!(obj is SerializableCollection<TType>))
                 return false;
 
-            var discountCollection = obj as SerializableCollection<TType>;
+            var otherCollection = obj as SerializableCollection<TType>;
 
-            if (this.Count != discountCollection.Count)
+            if (this.Count != otherCollection.Count)
                 return false;
 
             for (int i = 0; i < this.Count; i++)
             {
-                if (!this[i].Equals(discountCollection[i]))
+                if (!this[i].Equals(otherCollection[i]))
                     return false;
             }
 

@@ -20,7 +20,7 @@ namespace FenteVel.Protocols.MCQuery
         private const int RequestDelay = 500;
 
         private MCQueryEvent queryRan;
-        private MCQueryEvent mcqp_Stopped;
+        private MCQueryEvent queryStopped;
         private Thread queryThread = null;
         private bool m_Running = false;
 
@@ -160,7 +160,7 @@ namespace FenteVel.Protocols.MCQuery
             // Listeners to QueryStopped receive a copy of the cleared data, not the last values
             // seen.
             QueryData.Clear();
-            if (mcqp_Stopped != null) mcqp_Stopped(this, new MCQueryEventArgs(QueryData.Copy()));
+            if (queryStopped != null) queryStopped(this, new MCQueryEventArgs(QueryData.Copy()));
         }
 
         public void Stop()
@@ -400,9 +400,9 @@ namespace FenteVel.Protocols.MCQuery
                 do
                 {
                     oldHandler = assumedHandler;
-                    MCQueryEvent newPoolHandler = (MCQueryEvent)Delegate.Combine(oldHandler, value);
+                    MCQueryEvent newHandler = (MCQueryEvent)Delegate.Combine(oldHandler, value);
                     assumedHandler = System.Threading.Interlocked.CompareExchange<MCQueryEvent>(
-                            ref this.queryRan, newPoolHandler, oldHandler);
+                            ref this.queryRan, newHandler, oldHandler);
                 }
                 while (assumedHandler != oldHandler);
             }
@@ -413,9 +413,9 @@ namespace FenteVel.Protocols.MCQuery
                 do
                 {
                     oldHandler = assumedHandler;
-                    MCQueryEvent newPoolHandler = (MCQueryEvent)Delegate.Remove(oldHandler, value);
+                    MCQueryEvent newHandler = (MCQueryEvent)Delegate.Remove(oldHandler, value);
                     assumedHandler = System.Threading.Interlocked.CompareExchange<MCQueryEvent>(
-                            ref this.queryRan, newPoolHandler, oldHandler);
+                            ref this.queryRan, newHandler, oldHandler);
                 }
                 while (assumedHandler != oldHandler);
             }
@@ -426,26 +426,26 @@ namespace FenteVel.Protocols.MCQuery
             add
             {
                 MCQueryEvent oldHandler;
-                MCQueryEvent assumedHandler = mcqp_Stopped;
+                MCQueryEvent assumedHandler = queryStopped;
                 do
                 {
                     oldHandler = assumedHandler;
-                    MCQueryEvent newPoolHandler = (MCQueryEvent)Delegate.Combine(oldHandler, value);
+                    MCQueryEvent newHandler = (MCQueryEvent)Delegate.Combine(oldHandler, value);
                     assumedHandler = System.Threading.Interlocked.CompareExchange<MCQueryEvent>(
-                            ref this.mcqp_Stopped, newPoolHandler, oldHandler);
+                            ref this.queryStopped, newHandler, oldHandler);
                 }
                 while (assumedHandler != oldHandler);
             }
             remove
             {
                 MCQueryEvent oldHandler;
-                MCQueryEvent assumedHandler = mcqp_Stopped;
+                MCQueryEvent assumedHandler = queryStopped;
                 do
                 {
                     oldHandler = assumedHandler;
-                    MCQueryEvent newPoolHandler = (MCQueryEvent)Delegate.Remove(oldHandler, value);
+                    MCQueryEvent newHandler = (MCQueryEvent)Delegate.Remove(oldHandler, value);
                     assumedHandler = System.Threading.Interlocked.CompareExchange<MCQueryEvent>(
-                            ref this.mcqp_Stopped, newPoolHandler, oldHandler);
+                            ref this.queryStopped, newHandler, oldHandler);
                 }
                 while (assumedHandler != oldHandler);
             }

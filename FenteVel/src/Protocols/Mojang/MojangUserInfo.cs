@@ -10,7 +10,7 @@ namespace FenteVel.Protocols.Mojang
     {
         private Guid m_Guid;
         private string m_Name;
-        private bool m_DemoUsername;
+        private bool m_IsDemo;
         private bool m_IsLegacy;
         private string m_Error;
         private string m_ErrorMessage;
@@ -40,7 +40,7 @@ namespace FenteVel.Protocols.Mojang
         }
 
         /// <summary>
-        /// Backed by m_IsLegacy, and Demo by m_DemoUsername; the field names differ from the
+        /// Backed by m_IsLegacy, and Demo by m_IsDemo; the field names differ from the
         /// properties.
         /// </summary>
         public bool Legacy
@@ -59,11 +59,11 @@ namespace FenteVel.Protocols.Mojang
         {
             get
             {
-                return this.m_DemoUsername;
+                return this.m_IsDemo;
             }
             set
             {
-                this.m_DemoUsername = value;
+                this.m_IsDemo = value;
             }
         }
 
