@@ -66,9 +66,7 @@ namespace FenteVel.AnvilFormat
             fs.Read(regionBytes, 0, regionBytes.Length);
             fs.Close();
 
-            AnvilRegion region = new AnvilRegion(regionBytes);
-
-            return region;
+            return new AnvilRegion(regionBytes);
         }
 
     }

@@ -181,13 +181,10 @@ namespace FenteVel.AnvilFormat
                 }
             }
 
-            AnvilBlockEntity blockEntity;
             // Null means no block entity at that exact coordinate.
             if(tileEntity == null) return null;
 
-            blockEntity = AnvilBlockEntity.Construct(tileEntity);
-
-            return blockEntity;
+            return AnvilBlockEntity.Construct(tileEntity);
         }
 
     }

@@ -45,8 +45,8 @@ namespace FenteVel.Messages
 
         protected override void SerializeMessage(ObjectSerializer objectSerializer)
         {
-            objectSerializer.AddField((ushort)FieldNumbers.PlayerName, (object)PlayerName);
-            objectSerializer.AddField((ushort)FieldNumbers.UserId, (object)UserId);
+            objectSerializer.AddField((ushort)FieldNumbers.PlayerName, PlayerName);
+            objectSerializer.AddField((ushort)FieldNumbers.UserId, UserId);
         }
     }
 }

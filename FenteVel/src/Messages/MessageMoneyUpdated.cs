@@ -36,7 +36,7 @@ namespace FenteVel.Messages
 
         protected override void SerializeMessage(ObjectSerializer objectSerializer)
         {
-            objectSerializer.AddField((ushort)FieldNumbers.Money, (object)Money);
+            objectSerializer.AddField((ushort)FieldNumbers.Money, Money);
         }
     }
 }

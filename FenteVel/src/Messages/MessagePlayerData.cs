@@ -62,11 +62,11 @@ namespace FenteVel.Messages
 
         protected override void SerializeMessage(ObjectSerializer objectSerializer)
         {
-            objectSerializer.AddField((ushort)FieldNumbers.PlayerName, (object)PlayerName);
-            objectSerializer.AddField((ushort)FieldNumbers.RealName, (object)RealName);
-            objectSerializer.AddField((ushort)FieldNumbers.PlayerSlotName, (object)PlayerSlotName);
-            objectSerializer.AddField((ushort)FieldNumbers.Money, (object)Money);
-            objectSerializer.AddField((ushort)FieldNumbers.EnableShopping, (object)EnableShopping);
+            objectSerializer.AddField((ushort)FieldNumbers.PlayerName, PlayerName);
+            objectSerializer.AddField((ushort)FieldNumbers.RealName, RealName);
+            objectSerializer.AddField((ushort)FieldNumbers.PlayerSlotName, PlayerSlotName);
+            objectSerializer.AddField((ushort)FieldNumbers.Money, Money);
+            objectSerializer.AddField((ushort)FieldNumbers.EnableShopping, EnableShopping);
         }
     }
 }

@@ -52,9 +52,9 @@ namespace FenteVel.Messages
 
         protected override void SerializeMessage(ObjectSerializer objectSerializer)
         {
-            objectSerializer.AddField((ushort)FieldNumbers.OrderRequest, (object)OrderRequest);
-            objectSerializer.AddField((ushort)FieldNumbers.ElementId, (object)ElementId);
-            objectSerializer.AddField((ushort)FieldNumbers.Qty, (object)Qty);
+            objectSerializer.AddField((ushort)FieldNumbers.OrderRequest, OrderRequest);
+            objectSerializer.AddField((ushort)FieldNumbers.ElementId, ElementId);
+            objectSerializer.AddField((ushort)FieldNumbers.Qty, Qty);
         }
     }
 }

@@ -745,8 +745,7 @@ namespace FenteVel.Serialization {
 
         public static Guid ReadGuid(byte[] source, ref int offset) {
             byte[] guidBytes = ReadBytes(source, HASHLENGTH, ref offset);
-            Guid guid = new Guid(guidBytes);
-            return guid;
+            return new Guid(guidBytes);
         }
 
         public static decimal ReadDecimal(byte[] source, ref int offset) {

@@ -154,8 +154,7 @@ namespace FenteVel.Serialization
         {
             for (int i = 0; i < Count; i++)
             {
-                var returned = this[i];
-                yield return returned;
+                yield return this[i];
             }
         }
 
@@ -167,8 +166,7 @@ namespace FenteVel.Serialization
         {
             for (int i = 0; i < Count; i++)
             {
-                var returned = this[i];
-                yield return returned;
+                yield return this[i];
             }
         }
 

@@ -7,8 +7,7 @@ namespace FenteVel.Shared
         public static Image GetImage(string resourceName)
         {
             // Returns null when the entry is missing or holds a non-Image object.
-            Image image = SharedResources.ResourceManager.GetObject(resourceName) as Image;
-            return image;
+            return SharedResources.ResourceManager.GetObject(resourceName) as Image;
         }
     }
 
