@@ -355,7 +355,7 @@ namespace FenteVel.Client
             {
                 ListViewItem listViewItem;
 
-                int check = 0;
+                int listedCount = 0;
                 foreach (UCRecipeItem recipeItem in RecipeItems)
                 {
                     // The edited item itself always passes the text filter, but it still counts
@@ -365,7 +365,7 @@ namespace FenteVel.Client
                         // Once 21 entries are listed, only names that equal the search text
                         // (case-insensitive) are still added. With a long match list, typing the
                         // full name still brings the item up.
-                        if (check > 20 && !recipeItem.Name.ToLower().Equals(txtSearch.Text.Trim().ToLower()))
+                        if (listedCount > 20 && !recipeItem.Name.ToLower().Equals(txtSearch.Text.Trim().ToLower()))
                             continue;
                         listViewItem = new ListViewItem(recipeItem.NameBlock);
                         if (!ImageLists.ImageListx32.Images.ContainsKey(recipeItem.NameBlock))
@@ -374,7 +374,7 @@ namespace FenteVel.Client
                         listViewItem.ImageKey = recipeItem.NameBlock;
                         listViewItem.Tag = recipeItem;
                         lvwSelector.Items.Add(listViewItem);
-                        check ++;
+                        listedCount ++;
                     }
                 }
             }

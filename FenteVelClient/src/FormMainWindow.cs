@@ -575,9 +575,9 @@ namespace FenteVel.Client
             if (!(e.Item is UCWorldItem))
                 return;
 
-            FormEditCreateWorld fecw = new FormEditCreateWorld(e.Item as UCWorldItem, Function);
+            FormEditCreateWorld editWorldForm = new FormEditCreateWorld(e.Item as UCWorldItem, Function);
 
-            if (fecw.ShowDialog() == DialogResult.OK)
+            if (editWorldForm.ShowDialog() == DialogResult.OK)
             {
 
             }
@@ -726,12 +726,12 @@ namespace FenteVel.Client
 
                 // Recipes are matched through the item's recipe entry, so only recipes that use or
                 // produce this item are offered for editing.
-                UCRecipeItem cRecipeItem = AllRecipeItems[EditForm.Item.ItemId];
+                UCRecipeItem recipeItem = AllRecipeItems[EditForm.Item.ItemId];
 
-                foreach (UCRecipe cRecipe in AllRecipes)
+                foreach (UCRecipe recipe in AllRecipes)
                 {
-                    if (cRecipe.Contains(cRecipeItem) == true)
-                        EditForm.Recipes.Add(cRecipe);
+                    if (recipe.Contains(recipeItem) == true)
+                        EditForm.Recipes.Add(recipe);
                 }
 
                 if (EditForm.ShowDialog() == DialogResult.OK)
@@ -1365,16 +1365,16 @@ namespace FenteVel.Client
 
                         // A stopped world shows a Start button only on hover. A running world
                         // always shows a Stop button.
-                        UCListItemButton worldInfo = new UCListItemButton(new Point(5, 5), new Size(32, 32), "Start world", "PlayGreenx32");
+                        UCListItemButton startStopButton = new UCListItemButton(new Point(5, 5), new Size(32, 32), "Start world", "PlayGreenx32");
                         if (ucWorld.IsRunning == true)
                         {
-                            worldInfo.ToolTip = "Stop world";
-                            worldInfo.ImageKey = "StopBluex32";
+                            startStopButton.ToolTip = "Stop world";
+                            startStopButton.ImageKey = "StopBluex32";
                         }
                         else
-                            worldInfo.VisibilityMode = VisibilityMode.VisibleOnHover;
-                        worldInfo.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-                        ucWorld.ListItemButtons.Add(worldInfo);
+                            startStopButton.VisibilityMode = VisibilityMode.VisibleOnHover;
+                        startStopButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+                        ucWorld.ListItemButtons.Add(startStopButton);
 
                         worldList.Add(ucWorld);
 

@@ -97,15 +97,15 @@ namespace FenteVel.Client.UserInterface
             CharacterValues[(int)'£'] = 156;
             CharacterValues[(int)'Ø'] = 157;
 
-            Bitmap origi = Resources.ascii;
+            Bitmap sheet = Resources.ascii;
             Bitmap charc;
-            int height,xpos,ypos,cid;
+            int width,xpos,ypos,cid;
             int y = 0;
             for (; y < 16; y++)
             {
                 for (int x = 0; x < 16; x++)
                 {
-                    height = 0;
+                    width = 0;
 
                     xpos = x * 8;
                     ypos = y * 8;
@@ -114,34 +114,34 @@ namespace FenteVel.Client.UserInterface
                     // The space glyph is empty, so it is given a fixed width of 2 instead of being
                     // dropped as blank.
                     if (cid == 32){
-                        height = 2;
+                        width = 2;
                     }else{
                         // Scans columns from the right; the first column with any non-transparent
                         // pixel sets the width. A glyph whose rightmost ink is in column 4 gets
                         // width 5.
                         for (int col = 7; col >= 0; col--){
                             for (int j = 0; j < 8; j++){
-                                if (origi.GetPixel(xpos + col, ypos + j).A != 0){
-                                    height = col + 1;
+                                if (sheet.GetPixel(xpos + col, ypos + j).A != 0){
+                                    width = col + 1;
                                     break;
                                 }
                             }
-                            if (height > 0)
+                            if (width > 0)
                             {
                                 break;
                             }
                         }
                     }
 
-                    if (height == 0)
+                    if (width == 0)
                         charc = null;
                     else
                     {
-                        charc = origi.Clone(new Rectangle(xpos, ypos, height, 8), origi.PixelFormat);
+                        charc = sheet.Clone(new Rectangle(xpos, ypos, width, 8), sheet.PixelFormat);
                     }
 
                     Characters[cid] = charc;
-                    CharacterWidth[cid] = height;
+                    CharacterWidth[cid] = width;
                 }
             }
         }
@@ -221,7 +221,7 @@ namespace FenteVel.Client.UserInterface
         /// </summary>
         public static Size MeasureString(string text, int maxWidth, PngFont font)
         {
-            string[] a = text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            string[] words = text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
             int startPoint = 0, startpointY = 0;
             int x = startPoint;
@@ -233,7 +233,7 @@ namespace FenteVel.Client.UserInterface
             int lineCount = 1;
             int lineSpace = font.DoubleSize ? 6 : 3;
 
-            foreach (string word in a)
+            foreach (string word in words)
             {
                 wordSize = MeasureString(word, font);
                 // Wrap before a word that would run past maxWidth; a word wider than maxWidth
@@ -265,7 +265,7 @@ namespace FenteVel.Client.UserInterface
         {
             if (string.IsNullOrEmpty(text)) return;
             
-            InterpolationMode I = g.InterpolationMode;
+            InterpolationMode oldInterpolationMode = g.InterpolationMode;
             // Nearest neighbour keeps pixels sharp when double size stretches glyphs; the caller's
             // mode is restored at the end.
             g.InterpolationMode = InterpolationMode.NearestNeighbor;
@@ -281,10 +281,8 @@ namespace FenteVel.Client.UserInterface
 
             CheckColor(font.Color);
             CheckColor(font.ShadowColor);
-            // These per-colour arrays share the name of the static sheet array but hide it within
-            // this method.
-            Bitmap[] Characters = CharacterColors[font.Color];
-            Bitmap[] ShadowCharacters = CharacterColors[font.ShadowColor];
+            Bitmap[] glyphs = CharacterColors[font.Color];
+            Bitmap[] shadowGlyphs = CharacterColors[font.ShadowColor];
 
             foreach (char c in text)
             {
@@ -300,10 +298,10 @@ namespace FenteVel.Client.UserInterface
                     continue;
 
                 // Coloured glyphs are built on first use and cached in the per-colour array.
-                CheckColor(Characters, c, font.Color);
-                if (font.Shadow) CheckColor(ShadowCharacters, c, font.ShadowColor);
-                charc = Characters[charidx];
-                if (font.Shadow) charcshadow = ShadowCharacters[charidx];
+                CheckColor(glyphs, c, font.Color);
+                if (font.Shadow) CheckColor(shadowGlyphs, c, font.ShadowColor);
+                charc = glyphs[charidx];
+                if (font.Shadow) charcshadow = shadowGlyphs[charidx];
                 // The gap before a glyph mirrors MeasureString, doubled for double size.
                 if (move > 0)
                 {
@@ -344,7 +342,7 @@ namespace FenteVel.Client.UserInterface
                 }
             }
 
-            g.InterpolationMode = I;
+            g.InterpolationMode = oldInterpolationMode;
         }
 
         /// <summary>
@@ -353,7 +351,7 @@ namespace FenteVel.Client.UserInterface
         /// </summary>
         public static Size DrawString(Graphics g, string text, int x, int y, int maxWidth, PngFont font)
         {
-            string[] a = text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            string[] words = text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
             int wx = x;
             int wy = y;
@@ -364,7 +362,7 @@ namespace FenteVel.Client.UserInterface
             int lineCount = 1;
             int lineSpace = font.DoubleSize ? 6 : 3;
 
-            foreach (string word in a){
+            foreach (string word in words){
                 wordSize = MeasureString(word, font);
                 if (maxWidth < wordSize.Width + wx - x){
                     wx = x;

@@ -95,8 +95,8 @@ namespace FenteVel.Client.UserInterface
         private Rectangle navDownRectangle = Rectangle.Empty;
         private bool navTopHovered = false;
         private bool navBottomHovered = false;
-        private bool navLeftHoveredPrev = false;
-        private bool navRightHoveredPrev = false;
+        private bool navTopHoveredPrev = false;
+        private bool navBottomHoveredPrev = false;
         private bool canNavDown = false;
 
         private SideTabPageCollection m_TabPages = new SideTabPageCollection();
@@ -174,8 +174,8 @@ namespace FenteVel.Client.UserInterface
             navTopHovered = navTopRectangle.Contains(mouseX, mouseY);
             navBottomHovered = navDownRectangle.Contains(mouseX, mouseY);
 
-            refreshRequested |= navTopHovered != navLeftHoveredPrev
-                             || navBottomHovered != navRightHoveredPrev;
+            refreshRequested |= navTopHovered != navTopHoveredPrev
+                             || navBottomHovered != navBottomHoveredPrev;
 
             if (refreshRequested)
                 this.Refresh();
@@ -231,10 +231,10 @@ namespace FenteVel.Client.UserInterface
             // split into whole buttons, and the leftover is halved to centre the column. At the
             // default height of 240: clientSize is 238, 238 - 32 = 206, 206 % 44 = 30, 30 / 2 =
             // 15, plus 32 / 2 = 16, giving 31.
-            int tabPageCoordXStart = (clientSize - tabPageCoordY) % tabButtonHeight / 2 + tabPageCoordY / 2;
+            int buttonTop = (clientSize - tabPageCoordY) % tabButtonHeight / 2 + tabPageCoordY / 2;
             // How many buttons fit at once. With the default height, 206 / 44 = 4. Any more
             // visible pages turns on the scroll arrows.
-            int tabPageCoordYOffset = (clientSize - tabPageCoordY) / tabButtonHeight;
+            int buttonsThatFit = (clientSize - tabPageCoordY) / tabButtonHeight;
 
 
             int tabPageHeaderCoordX = 0;
@@ -267,11 +267,11 @@ namespace FenteVel.Client.UserInterface
             int tabPagesVisible = 0;
             // The first pass counts visible pages for the overflow test, and gives hidden pages a
             // zero size before any drawing.
-            foreach (var tabPageToRect in TabPages)
+            foreach (var page in TabPages)
             {
-                tabPageRectangleInfo = TabPageToRectangleInfo[tabPageToRect];
+                tabPageRectangleInfo = TabPageToRectangleInfo[page];
 
-                if(tabPageToRect.Visible)
+                if(page.Visible)
                 {
                     tabPageRectangleInfo.TabWidth = tabButtonWidth;
                     tabPageRectangleInfo.TabHeight = tabButtonHeight;
@@ -307,7 +307,7 @@ namespace FenteVel.Client.UserInterface
                 // Once as many buttons as fit have been drawn, the loop stops. canNavDown records
                 // whether more visible pages lie below, and MouseDown reads it to allow scrolling
                 // down.
-                if (drawedTabPageCounter == tabPageCoordYOffset)
+                if (drawedTabPageCounter == buttonsThatFit)
                 {
                     canNavDown = drawedTabPageCounter + tabPageOffset < tabPagesVisible;
                     break;
@@ -315,7 +315,7 @@ namespace FenteVel.Client.UserInterface
                 ++drawedTabPageCounter;
 
                 tabPageHeaderCoordX = 4;
-                tabPageHeaderCoordY = tabPageCoordXStart + 5;
+                tabPageHeaderCoordY = buttonTop + 5;
 
 
                 borderPen = borderPenDefault;
@@ -345,28 +345,28 @@ namespace FenteVel.Client.UserInterface
                 e.Graphics.SmoothingMode = SmoothingMode.None;
                     // The stored rectangle is what hover and click hit tests use. Only buttons
                     // drawn in this pass get a fresh rectangle.
-                    tabPageRectangleInfo.TabHeaderRectangle = new Rectangle(tabPageCoordX, tabPageCoordXStart, tabButtonWidth, tabButtonHeight);
-                    e.Graphics.DrawImage(navImage, tabPageCoordX, tabPageCoordXStart);
+                    tabPageRectangleInfo.TabHeaderRectangle = new Rectangle(tabPageCoordX, buttonTop, tabButtonWidth, tabButtonHeight);
+                    e.Graphics.DrawImage(navImage, tabPageCoordX, buttonTop);
                 // The page's own icon sits 4 pixels in and 5 pixels down inside the 42 by 44
                 // button image.
                 e.Graphics.DrawImage(tabPage.Image, new Point(tabPageHeaderCoordX, tabPageHeaderCoordY));
                 e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
 
                 // Each drawn button moves the next one down by one button height, 44 pixels.
-                tabPageCoordXStart += tabPageHeaderHeight;
+                buttonTop += tabPageHeaderHeight;
             }
 
             // The arrow areas are set only when the pages overflow. The up arrow is drawn only
             // when scrolled past the top. The down arrow is drawn only while pages remain below
             // the window.
-            if (tabPagesVisible > tabPageCoordYOffset)
+            if (tabPagesVisible > buttonsThatFit)
             {
                 navTopRectangle = new Rectangle(0, 0, 40, 15);
                 navDownRectangle = new Rectangle(0, Height - 16, 40, 15);
 
                 if(tabPageOffset > 0)
                     DrawNavButton(e.Graphics, navTopHovered, navTopRectangle, true);
-                if(tabPageOffset + tabPageCoordYOffset < tabPagesVisible)
+                if(tabPageOffset + buttonsThatFit < tabPagesVisible)
                     DrawNavButton(e.Graphics, navBottomHovered, navDownRectangle, false);
             }
 
@@ -419,8 +419,8 @@ namespace FenteVel.Client.UserInterface
             foreach (SideTabPagesRectangleInfo info in TabPageToRectangleInfo.Values)
                 info.SavePaintState();
 
-            navLeftHoveredPrev = navTopHovered;
-            navRightHoveredPrev = navBottomHovered;
+            navTopHoveredPrev = navTopHovered;
+            navBottomHoveredPrev = navBottomHovered;
         }
         /// <summary>
         /// A linear mix, where amount is the weight of color. For amount 0.25, R of 200 and

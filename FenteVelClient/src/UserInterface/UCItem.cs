@@ -25,12 +25,12 @@ namespace FenteVel.Client.UserInterface
                 // The label is cached per language code and rebuilt only when the main language
                 // differs from the one it was made for, so switching language retranslates it on
                 // the next read.
-                if (Language != LanguageHandler.MainLanguage.Code)
+                if (labelLanguageCode != LanguageHandler.MainLanguage.Code)
                 {
                     m_Label = LanguageHandler.Translate(LabelKey);
                     // The language is recorded before the null check, so a missing translation is
                     // not looked up again on each read while the language stays the same.
-                    Language = LanguageHandler.MainLanguage.Code;
+                    labelLanguageCode = LanguageHandler.MainLanguage.Code;
                     // A key with no translation, or no key (a new item), shows the item's Name
                     // instead; the label can still be null if Name is null too.
                     if (string.IsNullOrEmpty(m_Label)) { m_Label = Name; }
@@ -57,7 +57,7 @@ namespace FenteVel.Client.UserInterface
                 // A new key drops the cached label and the language it was made for, so the old
                 // translation is not returned for the new key.
                 m_Label = null;
-                Language = "";
+                labelLanguageCode = "";
             }
         }
 
@@ -165,16 +165,16 @@ namespace FenteVel.Client.UserInterface
                 // resource name without extension when it does not. Consumers must accept both.
                 if (m_ImageNormalKey == null)
                 {
-                    string ImageNormalFilePath = string.Format("{0}\\{1}", XmlData.Data.ImageNormalPath, ImageNormalFileName);
+                    string filePath = string.Format("{0}\\{1}", XmlData.Data.ImageNormalPath, ImageNormalFileName);
                     // File existence is checked only on first read. The key is cached and does not
                     // follow later changes on disk.
-                    if(File.Exists(ImageNormalFilePath))
+                    if(File.Exists(filePath))
                     {
-                        m_ImageNormalKey = ImageNormalFilePath;
+                        m_ImageNormalKey = filePath;
                     }
                     else
                     {
-                        FileInfo fi = new FileInfo(ImageNormalFilePath);
+                        FileInfo fi = new FileInfo(filePath);
                         m_ImageNormalKey = fi.Name.Substring(0, fi.Name.Length - fi.Extension.Length);
                     }
                 }
@@ -264,7 +264,7 @@ namespace FenteVel.Client.UserInterface
         /// <summary>
         /// The language code the cached label was made for.
         /// </summary>
-        private string Language = "";
+        private string labelLanguageCode = "";
 
         public UCItem()
         {

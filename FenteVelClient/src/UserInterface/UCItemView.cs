@@ -153,10 +153,10 @@ namespace FenteVel.Client.UserInterface
 
             // Earlier views are removed before new ones are added, so switching items doesn't pile
             // up views.
-            foreach (UCRecipeView ucrr in AddedRecipes)
+            foreach (UCRecipeView recipeView in AddedRecipes)
             {
-                this.Controls.Remove(ucrr);
-                ucrr.Dispose();
+                this.Controls.Remove(recipeView);
+                recipeView.Dispose();
             }
             AddedRecipes.Clear();
 
@@ -636,18 +636,18 @@ namespace FenteVel.Client.UserInterface
             }
             if (checkInput)
             {
-                foreach (UCRecipeItemSlot ucris in InputItemSlots)
+                foreach (UCRecipeItemSlot slot in InputItemSlots)
                 {
-                    if (ucris.RecipeItem == null)
+                    if (slot.RecipeItem == null)
                         continue;
-                    if (ucris.RecipeItem is UCRecipeItem_Item)
+                    if (slot.RecipeItem is UCRecipeItem_Item)
                     {
-                        if (ucris.RecipeItem.Equals(item))
+                        if (slot.RecipeItem.Equals(item))
                             return true;
                     }
-                    else if (ucris.RecipeItem is UCRecipeItem_ItemGroup)
+                    else if (slot.RecipeItem is UCRecipeItem_ItemGroup)
                     {
-                        UCRecipeItem_ItemGroup group = ucris.RecipeItem as UCRecipeItem_ItemGroup;
+                        UCRecipeItem_ItemGroup group = slot.RecipeItem as UCRecipeItem_ItemGroup;
                         if (group.HideOnRecipes)
                             continue;
 
@@ -687,18 +687,18 @@ namespace FenteVel.Client.UserInterface
             }
             if (checkInput)
             {
-                foreach (UCRecipeItemSlot ucris in InputItemSlots)
+                foreach (UCRecipeItemSlot slot in InputItemSlots)
                 {
-                    if (ucris.RecipeItem == null)
+                    if (slot.RecipeItem == null)
                         continue;
-                    if (ucris.RecipeItem is UCRecipeItem_Item)
+                    if (slot.RecipeItem is UCRecipeItem_Item)
                     {
-                        if (ucris.RecipeItem.ItemId.Equals(item.ItemId))
+                        if (slot.RecipeItem.ItemId.Equals(item.ItemId))
                             return true;
                     }
-                    else if (ucris.RecipeItem is UCRecipeItem_ItemGroup)
+                    else if (slot.RecipeItem is UCRecipeItem_ItemGroup)
                     {
-                        UCRecipeItem_ItemGroup group = ucris.RecipeItem as UCRecipeItem_ItemGroup;
+                        UCRecipeItem_ItemGroup group = slot.RecipeItem as UCRecipeItem_ItemGroup;
                         // Groups marked HideOnRecipes are ignored as inputs only. The output check
                         // above doesn't look at this flag.
                         if (group.HideOnRecipes)

@@ -82,7 +82,7 @@ namespace FenteVel.Client.UserInterface {
 		}
 
 		protected override void OnPaint(PaintEventArgs e) {
-			Pen ipen = new Pen(BorderColor, 2);
+			Pen borderPen = new Pen(BorderColor, 2);
 
 			base.OnPaint(e);
 			Size stringSize = PngFont.MeasureString("");
@@ -114,7 +114,7 @@ namespace FenteVel.Client.UserInterface {
 				// must be drawn after the text.
 				g.FillRectangle(Brushes.Black, 2, 2, 9, Height - 4);
 				g.FillRectangle(Brushes.Black, Width - 11, 2, 9, Height - 4);
-				g.DrawRectangle(ipen, new Rectangle(1, 1, Width - 2, Height - 2));
+				g.DrawRectangle(borderPen, new Rectangle(1, 1, Width - 2, Height - 2));
 			}
 
 			e.Graphics.DrawImage(cachedImage, 0, 0);
@@ -227,14 +227,14 @@ namespace FenteVel.Client.UserInterface {
 					if(MapVirtualKey((uint)e.KeyData & 0xFF, 2) == 0) return;
 
 					// The low byte strips modifier flags from KeyData before mapping.
-					char upper = Convert.ToChar(MapVirtualKey((uint)e.KeyData & 0xFF, 2));
+					char typedChar = Convert.ToChar(MapVirtualKey((uint)e.KeyData & 0xFF, 2));
 
-					if(!e.Shift) upper = upper.ToString().ToLower()[0];
-					else upper = upper.ToString().ToUpper()[0];
+					if(!e.Shift) typedChar = typedChar.ToString().ToLower()[0];
+					else typedChar = typedChar.ToString().ToUpper()[0];
 
 					string text1 = Text.Substring(0, SelectionStart);
 					string text2 = Text.Substring(SelectionStart);
-					base.Text = text1 + upper + text2;
+					base.Text = text1 + typedChar + text2;
 					SelectionStart += 1;
 					SelectionLength = 0;
 					RaiseTextChanged();
@@ -279,14 +279,14 @@ namespace FenteVel.Client.UserInterface {
 				// The offset moves forward by at most one character per call, so one keystroke
 				// scrolls one character.
 				if(measureToSelection > MaxTextWidth) {
-					int substring = measureToSelection - MaxTextWidth;
-					int targetString = 0;
+					int overflowWidth = measureToSelection - MaxTextWidth;
+					int skippedWidth = 0;
 
 					for(int i = TextOffset; i < Text.Length; i++) {
 						char c = Text[i];
-						targetString += PngFont.MeasureString(c.ToString(), pngFont).Width + pngFont.CharacterSpace;
+						skippedWidth += PngFont.MeasureString(c.ToString(), pngFont).Width + pngFont.CharacterSpace;
 
-						if(targetString > substring) {
+						if(skippedWidth > overflowWidth) {
 							TextOffset++;
 							break;
 						}

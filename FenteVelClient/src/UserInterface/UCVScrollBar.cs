@@ -298,21 +298,21 @@ namespace FenteVel.Client.UserInterface
         {
             base.OnPaint(e);
             //Draw some stuff
-            double rozsah = Maximum - Minimum;
+            double range = Maximum - Minimum;
             // This is the number of pages in the range. With the defaults, 99 / 50 = 1.98.
-            double pocVisible = rozsah / LargeChange;
+            double pageCount = range / LargeChange;
             // Thumb height is proportional to one page. With a height of 382 and no border, 382 /
             // 1.98 ≈ 193, and it is then raised to at least MinimumDrawingHeight.
-            double visibleHeight = Math.Max(((this.Height - BorderHeight) / pocVisible), MinimumDrawingHeight);
+            double visibleHeight = Math.Max(((this.Height - BorderHeight) / pageCount), MinimumDrawingHeight);
             if (MaximumDrawingHeight > 0)
                 visibleHeight = Math.Min(MaximumDrawingHeight, visibleHeight);
             // This is the track length the thumb's top edge can travel.
-            double bordersHeight = this.Height - visibleHeight - BorderHeight;
+            double trackLength = this.Height - visibleHeight - BorderHeight;
             double realValue = Value - Minimum;
             // The top edge is mapped linearly so that Value = Maximum - LargeChange puts the thumb
             // at the bottom. If the range equals LargeChange, this divides by zero and yields
             // Infinity or NaN.
-            double start = bordersHeight / (rozsah - LargeChange) * realValue;
+            double start = trackLength / (range - LargeChange) * realValue;
             //round it upwards
             if (start > (int)start) start++;
             // The border lines are 2 pixels wide: dark on the top and left, light on the bottom
@@ -359,19 +359,19 @@ namespace FenteVel.Client.UserInterface
         private void UCVScrollBar_MouseClick(object sender, MouseEventArgs e)
         {
             //actual process the same as in on paint
-            double rozsah = Maximum - Minimum;
+            double range = Maximum - Minimum;
             // This repeats the OnPaint geometry, so any change there must be mirrored here or
             // clicks will stop matching the drawn thumb.
-            double pocVisible = rozsah / LargeChange;
-            double visibleHeight = Math.Max(((this.Height - BorderHeight) / pocVisible), MinimumDrawingHeight);
+            double pageCount = range / LargeChange;
+            double visibleHeight = Math.Max(((this.Height - BorderHeight) / pageCount), MinimumDrawingHeight);
             if (MaximumDrawingHeight > 0)
                 visibleHeight = Math.Min(MaximumDrawingHeight, visibleHeight);
-            double bordersHeight = this.Height - visibleHeight - BorderHeight;
+            double trackLength = this.Height - visibleHeight - BorderHeight;
             // The cursor is placed three quarters of the way down the thumb rather than at its top
             // edge.
             int realStart = e.Y - (int)(visibleHeight / 4 * 3);
             int oldValue = Value;
-            double change = realStart / bordersHeight * (rozsah - LargeChange);
+            double change = realStart / trackLength * (range - LargeChange);
             change += Minimum;
             // The result is clamped to the valid range, because the click position can lie outside
             // the track.
