@@ -69,7 +69,6 @@ namespace FenteVel.Client {
             OrigImage = image;
             // The resized copy is what is shown and cropped. OrigImage keeps the unscaled picture.
             Image = ImageUtil.ResizeImage(image, new Size(1024, 1024));
-            Rectangle r = Screen.PrimaryScreen.WorkingArea;
             // This is the window frame size, so the client area fits the image plus the right
             // panel and status strip exactly.
             int borderWidth = Width - ClientRectangle.Width;

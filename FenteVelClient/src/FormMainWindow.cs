@@ -954,7 +954,7 @@ namespace FenteVel.Client
         {
             foreach (DCItem fItem in Function.Data.Items)
             {
-                UCItem item = InitializeItem(fItem);
+                InitializeItem(fItem);
             }
 
             foreach (DCItem fItem in Function.Data.Items)

@@ -29,10 +29,7 @@ namespace FenteVel.Client
 
         private void FormSettings_Load(object sender, EventArgs e)
         {
-            ServerAddressSetting fenteVelServerAddressSetting;
-
-            fenteVelServerAddressSetting = new ServerAddressSetting("gameserver.example", 9898);
-            cboServerAddress.Items.Add(fenteVelServerAddressSetting);
+            cboServerAddress.Items.Add(new ServerAddressSetting("gameserver.example", 9898));
             cboServerAddress.Text = Parameters.FenteVelServerAddress;
             txtServerPort.Text = Parameters.FenteVelServerPort.ToString();
             cbxAlwaysOnTop.Checked = Parameters.AlwaysOnTop;

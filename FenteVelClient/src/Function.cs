@@ -142,7 +142,7 @@ namespace FenteVel.Client
             {
                 FileStream fs = fileInfo.OpenRead();
                 byte[] data = new byte[fileInfo.Length];
-                int bytesRead = fs.Read(data, 0, data.Length);
+                fs.Read(data, 0, data.Length);
                 fs.Close();
                 xml = System.Text.Encoding.UTF8.GetString(data, 3, data.Length - 3);
             }

@@ -77,7 +77,7 @@ namespace FenteVel.Client
             //New Height
             int destHeight = (int)(sourceHeight * nPercent);
             Bitmap tempBitmap = new Bitmap(destWidth, destHeight);
-            Graphics g = Graphics.FromImage((System.Drawing.Image)tempBitmap);
+            Graphics g = Graphics.FromImage(tempBitmap);
             // Interpolation method used when enlarging or shriking the image
             g.InterpolationMode = InterpolationMode.HighQualityBicubic;
 
@@ -123,9 +123,7 @@ namespace FenteVel.Client
 
             EncoderParameters encParams = new EncoderParameters(1); //设置保存参数
          
-            Encoder encoder = Encoder.Quality;
-            EncoderParameter param = new EncoderParameter(encoder, 50L);
-            encParams.Param[0] = param;
+            encParams.Param[0] = new EncoderParameter(Encoder.Quality, 50L);
             imgToSave.Save(fullFilename, jpgInfo, encParams);
     
         }

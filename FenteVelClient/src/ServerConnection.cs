@@ -111,9 +111,7 @@ namespace FenteVel.Client
         // Method to process incoming messages. Called from the Listen thread.
         protected override void ProcessMessage(Message message)
         {
-            MessageType messageType = message.MessageType;
-
-            switch (messageType)
+            switch (message.MessageType)
             {
                 case MessageType.EncryptionRequest:
                     MessageEncryptionRequest messageEncryptionRequest = message as MessageEncryptionRequest;
@@ -147,7 +145,6 @@ namespace FenteVel.Client
                     this.ResponseMailBoxChest(messageResponseMailBoxChest.ItemSlots);
                     break;
                 case MessageType.ResponseUpdateWorld:
-                    MessageResponseUpdateWorld messageResponseUpdateWorld = message as MessageResponseUpdateWorld;
                     this.ResponseUpdateWorld(message as MessageResponseUpdateWorld);
                     break;
                 case MessageType.ResponseWorldImage:
@@ -368,8 +365,7 @@ namespace FenteVel.Client
             if (UCImageLoader.Contains(imageKey))
                 return;
             MemoryStream ms = new MemoryStream(message.ImageBytes);
-            Image im = Image.FromStream(ms);
-            UCImageLoader.AddImageManually(imageKey, im);
+            UCImageLoader.AddImageManually(imageKey, Image.FromStream(ms));
         }
 
 
@@ -405,10 +401,10 @@ namespace FenteVel.Client
         public void DoHandshake()
         {
             // create handshake message
-            MessageHandshake messageHandshake = new MessageHandshake(1, this.ServerAddressSetting.ServerAddress, this.ServerAddressSetting.ServerPort);
+            MessageHandshake messageHandshake = new MessageHandshake(ProtocolVersion, this.ServerAddressSetting.ServerAddress, this.ServerAddressSetting.ServerPort);
 
             // send handshake message
-            this.SendMessage((Message)messageHandshake);
+            this.SendMessage(messageHandshake);
         }
 
         // LoginRequest method
@@ -418,7 +414,7 @@ namespace FenteVel.Client
             MessageLogin messageLogin = new MessageLogin(username, password);
 
             // send login request message
-            this.SendMessage((Message)messageLogin);
+            this.SendMessage(messageLogin);
         }
 
         // EncryptionResponse method: Client -> Server
@@ -428,7 +424,7 @@ namespace FenteVel.Client
             MessageEncryptionResponse messageEncryptionResponse = new MessageEncryptionResponse(sharedKey, verificationToken);
 
             // send encryption response
-            this.SendMessage((Message)messageEncryptionResponse);
+            this.SendMessage(messageEncryptionResponse);
 
             // use encrypted communication
             this.InitializeEncryption();
@@ -440,7 +436,7 @@ namespace FenteVel.Client
             MessagePurchaseRequest messagePurchaseRequest = new MessagePurchaseRequest(purchaseRequest, elementId, quantity);
 
             // send purchase request
-            this.SendMessage((Message)messagePurchaseRequest);
+            this.SendMessage(messagePurchaseRequest);
 
             // use encrypted communication
             this.InitializeEncryption();
@@ -452,7 +448,7 @@ namespace FenteVel.Client
             MessageRequestServerList messageRequestServerList = new MessageRequestServerList();
 
             // send list request message
-            this.SendMessage((Message)messageRequestServerList);
+            this.SendMessage(messageRequestServerList);
         }
 
         public void RequestWorldList(Guid serverId)
@@ -461,7 +457,7 @@ namespace FenteVel.Client
             MessageRequestWorldList messageRequestWorldList = new MessageRequestWorldList(serverId);
 
             // send list request message
-            this.SendMessage((Message)messageRequestWorldList);
+            this.SendMessage(messageRequestWorldList);
         }
 
         public void StartStopServerWorld(Guid serverId, Guid worldId, bool startServer)
@@ -470,7 +466,7 @@ namespace FenteVel.Client
             MessageStartStopServerWorld messageStartStopServerWorld = new MessageStartStopServerWorld(serverId, worldId, startServer);
 
             // send start/stop message
-            this.SendMessage((Message)messageStartStopServerWorld);
+            this.SendMessage(messageStartStopServerWorld);
         }
 
         public void ChangeServer(Guid serverId)
@@ -479,7 +475,7 @@ namespace FenteVel.Client
             MessageChangeServer messageChangeServer = new MessageChangeServer(serverId);
 
             // send change server message
-            this.SendMessage((Message)messageChangeServer);
+            this.SendMessage(messageChangeServer);
         }
 
         public void ChangeWorld(Guid serverId, Guid worldId)
@@ -488,7 +484,7 @@ namespace FenteVel.Client
             MessageChangeWorld messageChangeWorld = new MessageChangeWorld(serverId, worldId);
 
             // send change world message
-            this.SendMessage((Message)messageChangeWorld);
+            this.SendMessage(messageChangeWorld);
         }
 
 
@@ -502,7 +498,7 @@ namespace FenteVel.Client
             MessageRequestMailBoxChest messageRequestMailBoxChest = new MessageRequestMailBoxChest();
 
             // send mailbox chest request
-            this.SendMessage((Message)messageRequestMailBoxChest);
+            this.SendMessage(messageRequestMailBoxChest);
         }
 
         public void RequestUpdateWorld(Guid worldId, string name, byte[] image, bool updateImage)
@@ -515,7 +511,7 @@ namespace FenteVel.Client
             MessageRequestUpdateWorld messageRequestUpdateWorld = new MessageRequestUpdateWorld(worldId, name, image, updateImage);
 
             // send update request
-            this.SendMessage((Message)messageRequestUpdateWorld);
+            this.SendMessage(messageRequestUpdateWorld);
         }
 
         public void RequestWorldImage(Guid worldImageId)
@@ -528,7 +524,7 @@ namespace FenteVel.Client
             MessageRequestWorldImage messageRequestWorldImage = new MessageRequestWorldImage(worldImageId);
 
             // send image request
-            this.SendMessage((Message)messageRequestWorldImage);
+            this.SendMessage(messageRequestWorldImage);
         }
 
         public void RequestWorldInventory()
@@ -541,7 +537,7 @@ namespace FenteVel.Client
             MessageRequestWorldInventory messageRequestWorldInventory = new MessageRequestWorldInventory();
 
             // send world inventory request
-            this.SendMessage((Message)messageRequestWorldInventory);
+            this.SendMessage(messageRequestWorldInventory);
         }
     }
 }

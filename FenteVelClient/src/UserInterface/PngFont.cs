@@ -14,7 +14,7 @@ namespace FenteVel.Client.UserInterface
     public class PngFont
     {
         /// <summary>
-        /// Measuring and drawing add a literal 1 pixel instead of this constant.
+        /// The gap in pixels between two glyphs of a font without shadow.
         /// </summary>
         private const int CHARACTERSPACE = 1;
 
@@ -194,7 +194,7 @@ namespace FenteVel.Client.UserInterface
                 // pixel after every glyph. For "ab" with widths 5 and 4, plain gives 5+1+4 = 10,
                 // shadow gives 5+1+4+1 = 11.
                 if (width > 0 && !font.Shadow)
-                    width += 1;
+                    width += CHARACTERSPACE;
                 width += charw;
                 if (font.Bold)
                     width += 1;
@@ -306,9 +306,9 @@ namespace FenteVel.Client.UserInterface
                 if (move > 0)
                 {
                     if (!font.Shadow){
-                        move += 1;
+                        move += CHARACTERSPACE;
                         if (font.DoubleSize)
-                            move += 1;
+                            move += CHARACTERSPACE;
                     }
                     if (font.Bold){
                         move += 1;

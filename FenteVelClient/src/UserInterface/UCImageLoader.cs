@@ -146,8 +146,7 @@ namespace FenteVel.Client.UserInterface
             {
                 // Loads synchronously on the caller's thread, and the result is not stored in
                 // Images.
-                Image img = LoadImage(key);
-                return img;
+                return LoadImage(key);
             }
             if (!Running) Start();
             lock (Images)

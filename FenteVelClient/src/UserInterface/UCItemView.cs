@@ -338,9 +338,7 @@ namespace FenteVel.Client.UserInterface
 
         private void UCItemView_Load(object sender, EventArgs e)
         {
-            int max = this.VerticalScroll.Maximum;                
             RefreshGui();
-            max = this.VerticalScroll.Maximum;
 
             
         }

@@ -176,8 +176,6 @@ namespace FenteVel.Client.UserInterface {
 			// Alt and Control combinations are left to the host.
 			if(e.Alt || e.Control) return;
 
-			int TextWidth = PngFont.MeasureString(Text, pngFont).Width;
-
 			switch(e.KeyData) {
 				case Keys.Back:
 					if(Text.Length > 0 && SelectionStart > 0) {
@@ -244,8 +242,6 @@ namespace FenteVel.Client.UserInterface {
 
 			// SelectionLength is cleared unless Shift is held.
 			if(!e.Shift) SelectionLength = 0;
-
-			int newTextWidth = PngFont.MeasureString(Text, pngFont).Width;
 
 			CheckCursor();
 
