@@ -71,10 +71,6 @@ namespace FenteVel.Client.UserInterface
             Text = this.Name;
             TextAlign = ContentAlignment.TopLeft;
 
-            // The font captures the colours now; later changes to TextColor or TextShadowColor
-            // rebuild it.
-            this.PngFont = new PngFont(true, TextColor, TextShadowColor);
-            
             InitializeComponent();
         }
 

@@ -64,8 +64,6 @@ namespace FenteVel.Client.UserInterface {
 			TextColor = Color.FromArgb(224, 224, 224);
 			TextShadowColor = Color.FromArgb(56, 56, 56);
 
-			pngFont = new PngFont(true, TextColor, TextShadowColor);
-
 			InitializeComponent();
 		}
 
