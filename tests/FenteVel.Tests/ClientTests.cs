@@ -164,6 +164,16 @@ namespace FenteVel.Tests
                     Assert.Null(grid.InventoryItems[0].Item);
                     using (Bitmap bitmap = new Bitmap(grid.Width, grid.Height))
                         grid.DrawToBitmap(bitmap, new Rectangle(Point.Empty, grid.Size));
+
+                    // An item whose picture names no resource paints once its image has loaded.
+                    grid.InventoryItems[1].Item.ImageNormalKey = "no_such_picture";
+                    using (Bitmap bitmap = new Bitmap(grid.Width, grid.Height))
+                    {
+                        grid.DrawToBitmap(bitmap, new Rectangle(Point.Empty, grid.Size));
+                        while (!UCImageLoader.Contains("no_such_picture"))
+                            Application.DoEvents();
+                        grid.DrawToBitmap(bitmap, new Rectangle(Point.Empty, grid.Size));
+                    }
                     form.Close();
                 }
             });
@@ -180,6 +190,37 @@ namespace FenteVel.Tests
             sideTab.SelectedIndex = 2;
             sideTab.TabPages[2].Visible = false;
             Assert.Equal("search", sideTab.SelectedTabPage.Name);
+
+            // Removing every page leaves nothing selected; a page added again is selected.
+            while (sideTab.TabPages.Count > 0)
+                sideTab.TabPages.Remove(sideTab.TabPages[sideTab.TabPages.Count - 1]);
+            Assert.Null(sideTab.SelectedTabPage);
+            sideTab.TabPages.Add(new SideTabPage { Name = "search" });
+            Assert.Equal("search", sideTab.SelectedTabPage.Name);
+        }
+
+        // A press on the strip, as the mouse gives it, on the buttons last painted.
+        private class PressableSideTab : SideTabControl
+        {
+            public void Press(int x, int y)
+            {
+                using (Bitmap bitmap = new Bitmap(Width, Height))
+                    DrawToBitmap(bitmap, new Rectangle(Point.Empty, Size));
+                OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+            }
+        }
+
+        [Fact]
+        public void AfterScrollingDownAPressOnTheTopButtonSelectsThePageShownThere()
+        {
+            // 240 pixels high: four buttons fit, the first at the top of 31; the down arrow is at
+            // the bottom.
+            PressableSideTab sideTab = new PressableSideTab();
+            for (int i = 0; i < 6; i++)
+                sideTab.TabPages.Add(new SideTabPage { Name = "page" + i, Image = new Bitmap(1, 1) });
+            sideTab.Press(20, sideTab.Height - 8);
+            sideTab.Press(20, 40);
+            Assert.Equal("page1", sideTab.SelectedTabPage.Name);
         }
     }
 }

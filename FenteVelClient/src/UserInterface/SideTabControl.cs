@@ -24,7 +24,7 @@ namespace FenteVel.Client.UserInterface
         {
             get
             {
-                int TabPageIndex = m_SelectedIndex;
+                int TabPageIndex = Math.Max(m_SelectedIndex, 0);
 
                 // The getter may correct the stored index. On an empty collection the result is
                 // -1. Otherwise it walks forward from the stored index past hidden pages to the
@@ -53,8 +53,10 @@ namespace FenteVel.Client.UserInterface
 
                 // Writing back through the setter keeps page visibility and the
                 // SelectedTabPageChanged event in step with the corrected value. It is not a plain
-                // field write.
-                if (TabPageIndex != m_SelectedIndex)
+                // field write, but for -1, where no page is left to show.
+                if (TabPageIndex == -1)
+                    m_SelectedIndex = -1;
+                else if (TabPageIndex != m_SelectedIndex)
                     SelectedIndex = TabPageIndex;
                 
                 return m_SelectedIndex;
@@ -265,8 +267,8 @@ namespace FenteVel.Client.UserInterface
             Brush brushFillColor;
             Pen borderPenColor;
             int tabPagesVisible = 0;
-            // The first pass counts visible pages for the overflow test, and gives hidden pages a
-            // zero size before any drawing.
+            // The first pass counts visible pages for the overflow test, gives hidden pages a
+            // zero size and clears every page's rectangle before any drawing.
             foreach (var page in TabPages)
             {
                 tabPageRectangleInfo = TabPageToRectangleInfo[page];
@@ -282,6 +284,9 @@ namespace FenteVel.Client.UserInterface
                     tabPageRectangleInfo.TabWidth = 0;
                     tabPageRectangleInfo.TabHeight = 0;
                 }
+                // Only buttons drawn below get a rectangle, so a page scrolled out of view is not
+                // hit.
+                tabPageRectangleInfo.TabHeaderRectangle = Rectangle.Empty;
             }
 
             Image navImage;

@@ -109,9 +109,8 @@ namespace FenteVel.Client.UserInterface
                 }
                 else
                 {
-                    // A missing resource or one that is not an Image gives null here rather than
-                    // the fallback.
-                    image = Properties.Resources.ResourceManager.GetObject(key) as Image;
+                    // A missing resource or one that is not an Image gives the fallback too.
+                    image = Properties.Resources.ResourceManager.GetObject(key) as Image ?? FallBackImage;
                 }
             }
             catch (Exception)
